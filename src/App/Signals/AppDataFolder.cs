@@ -1,0 +1,62 @@
+using System;
+using System.IO;
+
+namespace App.Signals
+{
+    /// <summary>
+    /// Resolves once and caches the result, so later calls never touch the disk.
+    /// </summary>
+    public static class AppDataFolder
+    {
+        private static string? _appDataFolder = null;
+
+        public static string DataFolder
+        {
+            get
+            {
+                if (_appDataFolder != null) return _appDataFolder;
+
+                string appData = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
+                string newFolder = Path.Combine(appData, "LuminaArc");
+                string oldFolder = Path.Combine(appData, "SB3iClient");
+
+                // Auto-migrate legacy folder data if present
+                if (Directory.Exists(oldFolder) && !Directory.Exists(newFolder))
+                {
+                    try
+                    {
+                        Directory.Move(oldFolder, newFolder);
+                    }
+                    catch { }
+                }
+
+                if (Directory.Exists(newFolder))
+                {
+                    _appDataFolder = newFolder;
+                    return newFolder;
+                }
+
+                if (Directory.Exists(oldFolder))
+                {
+                    _appDataFolder = oldFolder;
+                    return oldFolder;
+                }
+
+                // Default to new folder
+                try
+                {
+                    Directory.CreateDirectory(newFolder);
+                    _appDataFolder = newFolder;
+                    return newFolder;
+                }
+                catch
+                {
+                    // Even when creation fails, the new path is cached and returned. Callers must
+                    // cope with the folder not existing.
+                    _appDataFolder = newFolder;
+                    return newFolder;
+                }
+            }
+        }
+    }
+}
