@@ -599,68 +599,72 @@ namespace EmuControlers.Views
         /// </summary>
         None = 0,
         /// <summary>
-        /// This enum has Ok but no No member, while CustomDialogButtons has No but no Ok. The two
+        /// Ok and Cancel come from the OkOnly and OkCancel layouts of CustomDialogButtons. The two
         /// enums cannot be converted into each other by name or by number.
         /// </summary>
         Ok = 1,
         Cancel = 2,
-        Yes = 3,
+        /// <summary>
+        /// ApplyRestart is the primary button of the YesNo layout; Modify is its secondary one.
+        /// </summary>
+        ApplyRestart = 3,
+        Modify = 4,
     }
 }
 namespace EmuControlers.Views
 {
     /// <summary>
-    /// Player tabs are numbered from zero. Player1 is 0, and in general PlayerN is N - 1, so
-    /// Player3 is 2. There are exactly four members, matching the four players.
+    /// The tabs of ConfigureJoysticksWindow in XAML order, numbered from zero: the general tab,
+    /// then the topology, device-settings and button-map tabs.
     /// </summary>
     public enum ConfigureJoysticksTab
     {
         /// <summary>
-        /// Player1 is 0 and therefore the default value. An unset tab field selects the first
-        /// player.
+        /// General is 0 and therefore the default value. An unset tab field selects the first
+        /// tab.
         /// </summary>
-        Player1 = 0,
-        Player2 = 1,
-        Player3 = 2,
+        General = 0,
+        Profiles = 1,
+        Mapping = 2,
         /// <summary>
-        /// Player4 = 3 is the highest value. Casting an int outside 0 to 3 still compiles and
+        /// Remap = 3 is the highest value. Casting an int outside 0 to 3 still compiles and
         /// produces a value with no named member.
         /// </summary>
-        Player4 = 3,
+        Remap = 3,
     }
 }
 namespace App.Signals
 {
     /// <summary>
-    /// Option has the same four values, 0 to 3, as Choice and ConfigureJoysticksTab. A numeric cast
-    /// between them keeps the position: Third (2) becomes Player3 (2).
+    /// The licence status. Option has the same four values, 0 to 3, as Choice and
+    /// ConfigureJoysticksTab. A numeric cast between them keeps the position.
     /// </summary>
     public enum Option
     {
         /// <summary>
-        /// First is 0, so default(Option) is First rather than a separate "no option" value.
+        /// Unlicensed is 0, so default(Option) is Unlicensed rather than a separate "no option" value.
         /// </summary>
-        First = 0,
-        Second = 1,
-        Third = 2,
-        Fourth = 3,
+        Unlicensed = 0,
+        Active = 1,
+        TrialExpired = 2,
+        LimitedBuild = 3,
     }
 }
 namespace App.Signals
 {
     /// <summary>
-    /// Choice uses the same numbering as Option, so casting one to the other maps First to First,
-    /// Second to Second and so on.
+    /// The outcome of an update check. Choice uses the same numbering as Option, so casting one to
+    /// the other keeps the position.
     /// </summary>
     public enum Choice
     {
         /// <summary>
-        /// First is 0 and therefore default(Choice). An unassigned Choice reads as First.
+        /// Available is 0 and therefore default(Choice). An unassigned Choice reads as Available.
         /// </summary>
-        First = 0,
-        Second = 1,
-        Third = 2,
-        Fourth = 3,
+        Available = 0,
+        NoUpdate = 1,
+        FetchFailure = 2,
+        OfflineTransient = 3,
     }
 }
 namespace EmuControlers.Models
@@ -708,23 +712,22 @@ namespace EmuControlers.Models
 namespace EmuControlers.Views
 {
     /// <summary>
-    /// Buttons a custom dialog can show. These numbers differ from CustomDialogResult: Yes is 0
-    /// here and 3 there, Cancel is 2 in both. A cast by number between the two enums does not map
-    /// Yes to Yes.
+    /// The button layouts a custom dialog can show. These numbers are not those of
+    /// CustomDialogResult: a cast by number between the two enums does not map a button to its
+    /// result.
     /// </summary>
     public enum CustomDialogButtons
     {
         /// <summary>
-        /// Yes is 0 and therefore default(CustomDialogButtons). An unset value of this type means
-        /// Yes.
+        /// OkOnly is 0 and therefore default(CustomDialogButtons). An unset value of this type means
+        /// a single OK button.
         /// </summary>
-        Yes = 0,
-        No = 1,
+        OkOnly = 0,
+        OkCancel = 1,
         /// <summary>
-        /// Cancel has the value 2 in both this enum and CustomDialogResult. It is the only member
-        /// whose number matches across the two.
+        /// YesNo shows the primary and secondary buttons that give ApplyRestart and Modify.
         /// </summary>
-        Cancel = 2,
+        YesNo = 2,
     }
 }
 namespace EmuControlers.Models

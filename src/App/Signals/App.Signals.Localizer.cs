@@ -183,6 +183,16 @@ namespace App.Signals
         /// </summary>
         public static event Action LanguageChanged;
 
+        public static void AddLanguageChanged(Action handler)
+        {
+            LanguageChanged += handler;
+        }
+
+        public static void RemoveLanguageChanged(Action handler)
+        {
+            LanguageChanged -= handler;
+        }
+
         public static string CurrentLanguage
         {
             // Returns the code as stored. After startup this is one of the values listed in

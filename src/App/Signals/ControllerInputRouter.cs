@@ -120,7 +120,7 @@ public class ControllerInputRouter
         _slotManager.ExcludedIndices = GetClaimedXInputIndices;
         _slotManager.ScanAllowed = _virtualGamepad.HasActiveSlots;
         _virtualGamepad.PollCompleted += OnPollCompleted;
-        _virtualGamepad.ConnectionChanged += OnRumbleRequested;
+        _virtualGamepad.FeedbackReceived += OnRumbleRequested;
         for (int i = 0; i < MaxSlots; i++)
         {
             _lastActiveItems[i] = new HashSet<string>();
@@ -388,8 +388,8 @@ public class ControllerInputRouter
                 // Without a profile, an always-hidden slot is hidden, a slot anchored to itself
                 // keeps its default state, and a slot anchored elsewhere is redirected.
                 mode = alwaysHide
-                    ? ProfileDeviceMode.Hidden
-                    : anchor == slot ? ProfileDeviceMode.Default : ProfileDeviceMode.Redirected;
+                    ? ProfileDeviceMode.Disabled
+                    : anchor == slot ? ProfileDeviceMode.Active : ProfileDeviceMode.Merged;
                 target = anchor;
                 hide = alwaysHide;
             }
@@ -488,8 +488,8 @@ public class ControllerInputRouter
                     }
 
                     // 插槽数量异常时启动连接看门狗
-                    if (!_watchdogActive && !_resuming && _slotManager.GetWinMMSlotCount() > 0 && _virtualGamepad.Xbox360Count() > 0
-                        && (_slotManager.GetXInputSlotCount() + _virtualGamepad.Xbox360Count()) >= 4
+                    if (!_watchdogActive && !_resuming && _slotManager.GetWinMMSlotCount() > 0 && _virtualGamepad.Xbox360Count > 0
+                        && (_slotManager.GetXInputSlotCount() + _virtualGamepad.Xbox360Count) >= 4
                         && currentTime - _lastWatchdogTick >= 4000)
                     {
                         // The watchdog needs a WinMM slot and a virtual Xbox 360 pad to be
@@ -648,12 +648,12 @@ public class ControllerInputRouter
         if (!LicenseManager.HasAccess())
         {
             // Expired access produces no mapped output at all.
-            if (LicenseManager.GetStatus() == Option.Expired)
+            if (LicenseManager.GetStatus() == Option.TrialExpired)
             {
                 return (0, 0, false);
             }
 
-            if (LicenseManager.GetStatus() == Option.Limited)
+            if (LicenseManager.GetStatus() == Option.LimitedBuild)
             {
                 // 受限状态下仅处理第一个控制器的强制关闭组合键
                 if (physicalIndex != 0)

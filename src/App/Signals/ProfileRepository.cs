@@ -47,7 +47,7 @@ public class ProfileRepository
 
     public ProfileRepository()
     {
-        profilesFolder = Path.Combine(AppDataFolder.DataFolder(), StringTable.GetString1778());
+        profilesFolder = Path.Combine(AppDataFolder.DataFolder, StringTable.GetString1778());
         // This is a no-op when the folder exists, and it keeps Directory.GetFiles in Reload from
         // failing on a missing folder.
         Directory.CreateDirectory(profilesFolder);

@@ -49,7 +49,7 @@ namespace App.Signals
                 {
                     // Environment.ProcessPath can be null, in which case this table entry is used
                     // instead.
-                    string? exePath = Environment.ProcessPath ?? StringTable.TextEntry4;
+                    string? exePath = Environment.ProcessPath ?? StringTable.TextEntry4();
                     // Nothing is written when no path is known, but the legacy value is still
                     // removed below.
                     if (!string.IsNullOrEmpty(exePath))

@@ -139,9 +139,9 @@ public class MappingAction
 
     public string GetDescription()
     {
-        // For Passthrough only repeat and toggle are described; with neither set, the unset text
+        // For Disabled only repeat and toggle are described; with neither set, the unset text
         // is returned.
-        if (Type == ActionType.Passthrough)
+        if (Type == ActionType.Disabled)
         {
             if (AutoRepeat && ToggleMode)
             {

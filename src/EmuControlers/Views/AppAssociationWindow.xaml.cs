@@ -72,7 +72,7 @@ namespace EmuControlers.Views
         {
             try
             {
-                string rulesPath = Path.Combine(AppDataFolder.DataFolder(), StringTable.TextEntry216());
+                string rulesPath = Path.Combine(AppDataFolder.DataFolder, StringTable.TextEntry216());
                 if (File.Exists(rulesPath))
                 {
                     string json = File.ReadAllText(rulesPath);
@@ -95,7 +95,7 @@ namespace EmuControlers.Views
         {
             try
             {
-                string rulesDir = AppDataFolder.DataFolder();
+                string rulesDir = AppDataFolder.DataFolder;
                 Directory.CreateDirectory(rulesDir);
 
                 string rulesPath = Path.Combine(rulesDir, StringTable.TextEntry216());
@@ -221,7 +221,7 @@ namespace EmuControlers.Views
             }
             else
             {
-                CustomDialogWindow.Show(Localizer.Translate(StringTable.TextEntry168()), Localizer.Translate(StringTable.TextEntry236()), StringTable.TextEntry110(), CustomDialogButtons.Ok, this);
+                CustomDialogWindow.Show(Localizer.Translate(StringTable.TextEntry168()), Localizer.Translate(StringTable.TextEntry236()), StringTable.TextEntry110(), CustomDialogButtons.OkOnly, this);
             }
         }
 

@@ -315,7 +315,7 @@ namespace EmuControlers.Views
             // is added again.
             if (btn1 == btn2)
             {
-                CustomDialogWindow.Show(Localizer.Translate(StringTable.TextEntry183()), Localizer.Translate(StringTable.TextEntry284()), StringTable.TextEntry169(), CustomDialogButtons.OK, this);
+                CustomDialogWindow.Show(Localizer.Translate(StringTable.TextEntry183()), Localizer.Translate(StringTable.TextEntry284()), StringTable.TextEntry169(), CustomDialogButtons.OkOnly, this);
                 return;
             }
 
@@ -325,7 +325,7 @@ namespace EmuControlers.Views
 
             if (!LicenseManager.HasAccess() && act != SpecialActionType.ForceClose)
             {
-                CustomDialogWindow.Show(Localizer.Translate(StringTable.TextEntry206()), Localizer.Translate(StringTable.TextEntry202()), StringTable.TextEntry207(), CustomDialogButtons.OK, this);
+                CustomDialogWindow.Show(Localizer.Translate(StringTable.TextEntry206()), Localizer.Translate(StringTable.TextEntry202()), StringTable.TextEntry207(), CustomDialogButtons.OkOnly, this);
                 return;
             }
 
@@ -342,7 +342,7 @@ namespace EmuControlers.Views
 
                 if (activeKeys.Count == 0)
                 {
-                    CustomDialogWindow.Show(Localizer.Translate(StringTable.TextEntry183()), Localizer.Translate(StringTable.TextEntry285()), StringTable.TextEntry169(), CustomDialogButtons.OK, this);
+                    CustomDialogWindow.Show(Localizer.Translate(StringTable.TextEntry183()), Localizer.Translate(StringTable.TextEntry285()), StringTable.TextEntry169(), CustomDialogButtons.OkOnly, this);
                     return;
                 }
 

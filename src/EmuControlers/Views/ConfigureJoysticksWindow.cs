@@ -1546,7 +1546,7 @@ namespace EmuControlers.Views
 			GetSelectedDeviceIndex();
 			UpdateSelectedDeviceUi();
 			string message = Localizer.Translate(StringTable.GetString394());
-			CustomDialogWindow.Show(Localizer.Translate(StringTable.TextEntry168()), message, StringTable.TextEntry207(), CustomDialogButtons.Ok, this);
+			CustomDialogWindow.Show(Localizer.Translate(StringTable.TextEntry168()), message, StringTable.TextEntry207(), CustomDialogButtons.OkOnly, this);
 		}
 
 		private void BtnUnlockCurrentOrder_Click(object sender, RoutedEventArgs e)
@@ -1568,7 +1568,7 @@ namespace EmuControlers.Views
 			GetSelectedDeviceIndex();
 			UpdateSelectedDeviceUi();
 			string message = Localizer.Translate(StringTable.GetString395());
-			CustomDialogWindow.Show(Localizer.Translate(StringTable.TextEntry168()), message, StringTable.GetString396(), CustomDialogButtons.Ok, this);
+			CustomDialogWindow.Show(Localizer.Translate(StringTable.TextEntry168()), message, StringTable.GetString396(), CustomDialogButtons.OkOnly, this);
 		}
 
 		private void ChkHidePhysicalDevice_Changed(object sender, RoutedEventArgs e)
@@ -1763,7 +1763,7 @@ namespace EmuControlers.Views
 			}
 			catch (Exception ex)
 			{
-				CustomDialogWindow.Show(Localizer.Translate(StringTable.TextEntry170()), Localizer.Translate(StringTable.GetString398(), ex.Message), StringTable.TextEntry171(), CustomDialogButtons.Ok, this);
+				CustomDialogWindow.Show(Localizer.Translate(StringTable.TextEntry170()), Localizer.Translate(StringTable.GetString398(), ex.Message), StringTable.TextEntry171(), CustomDialogButtons.OkOnly, this);
 			}
 		}
 
@@ -1790,19 +1790,19 @@ namespace EmuControlers.Views
 				else
 				{
 					slotManager.ClearRumble();
-					slotManager.ResetDevices(300, false);
+					slotManager.ScheduleRescan(300, false);
 					await Task.Delay(250);
 					slotManager.Reconcile();
 					slotManager.Poll();
 				}
 				this.OnConfigChanged?.Invoke();
 				RefreshDeviceList();
-				CustomDialogWindow.Show(Localizer.Translate(StringTable.GetString1888()), Localizer.Translate(StringTable.GetString1890()), StringTable.GetString5070(), CustomDialogButtons.Ok, this);
+				CustomDialogWindow.Show(Localizer.Translate(StringTable.GetString1888()), Localizer.Translate(StringTable.GetString1890()), StringTable.GetString5070(), CustomDialogButtons.OkOnly, this);
 			}
 			catch (Exception)
 			{
 				// Failure shows the same dialog as success.
-				CustomDialogWindow.Show(Localizer.Translate(StringTable.GetString1888()), Localizer.Translate(StringTable.GetString1890()), StringTable.GetString5070(), CustomDialogButtons.Ok, this);
+				CustomDialogWindow.Show(Localizer.Translate(StringTable.GetString1888()), Localizer.Translate(StringTable.GetString1890()), StringTable.GetString5070(), CustomDialogButtons.OkOnly, this);
 			}
 			finally
 			{
@@ -1843,18 +1843,18 @@ namespace EmuControlers.Views
 					// Without the router, stored settings are reset before the devices are.
 					slotManager.ResetSettings();
 					slotManager.ClearRumble();
-					slotManager.ResetDevices(300, true);
+					slotManager.ScheduleRescan(300, true);
 					await Task.Delay(250);
 					slotManager.Reconcile();
 					slotManager.Poll();
 				}
 				this.OnConfigChanged?.Invoke();
 				RefreshDeviceList();
-				CustomDialogWindow.Show(Localizer.Translate(StringTable.TextEntry188()), Localizer.Translate(StringTable.GetString1902()), StringTable.GetString5071(), CustomDialogButtons.Ok, this);
+				CustomDialogWindow.Show(Localizer.Translate(StringTable.TextEntry188()), Localizer.Translate(StringTable.GetString1902()), StringTable.GetString5071(), CustomDialogButtons.OkOnly, this);
 			}
 			catch (Exception)
 			{
-				CustomDialogWindow.Show(Localizer.Translate(StringTable.TextEntry168()), Localizer.Translate(StringTable.GetString1902()), StringTable.TextEntry110(), CustomDialogButtons.Ok, this);
+				CustomDialogWindow.Show(Localizer.Translate(StringTable.TextEntry168()), Localizer.Translate(StringTable.GetString1902()), StringTable.TextEntry110(), CustomDialogButtons.OkOnly, this);
 			}
 			finally
 			{

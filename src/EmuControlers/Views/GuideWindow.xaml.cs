@@ -22,7 +22,7 @@ namespace EmuControlers.Views
         {
             TitleText.Text = Localizer.Translate(StringTable.GetString464());
             Version ver = Assembly.GetExecutingAssembly().GetName().Version; VersionText.Text = ver != null ? $"{StringTable.GetString466()}{ver.Major}{StringTable.TextEntry104()}{ver.Minor}{StringTable.TextEntry104()}{ver.Build}{StringTable.GetString467()}" : Localizer.Translate(StringTable.GetString465());
-            FooterText.Text = Localizer.Translate(StringTable.GetString468()); ExitButton.Content = Localizer.Translate(StringTable.GetString469()); _chapters = GuideChapterCatalog.GetChapters(Localizer.CurrentLanguage()); BuildChapterButtons();
+            FooterText.Text = Localizer.Translate(StringTable.GetString468()); ExitButton.Content = Localizer.Translate(StringTable.GetString469()); _chapters = GuideChapterCatalog.GetChapters(Localizer.CurrentLanguage); BuildChapterButtons();
             // The new language's catalog may hold fewer chapters, so an out-of-range selection
             // falls back to the first one. An empty catalog shows nothing, because DisplayChapter
             // ignores the index.
@@ -33,10 +33,10 @@ namespace EmuControlers.Views
             foreach (var lang in techCodes)
             {
                 var btn = new Button { Content = lang, FontSize = 10.5, FontWeight = FontWeights.Bold, Margin = new Thickness(1, 0, 1, 0), Padding = new Thickness(4.5, 2, 4.5, 2), Cursor = Cursors.Hand, Tag = lang, Focusable = false };
-                if (string.Equals(lang, Localizer.CurrentLanguage(), StringComparison.OrdinalIgnoreCase)) { btn.Background = new SolidColorBrush(System.Windows.Media.Color.FromRgb(2, 132, 199)); btn.Foreground = Brushes.White; btn.BorderBrush = new SolidColorBrush(System.Windows.Media.Color.FromRgb(56, 189, 248)); btn.BorderThickness = new Thickness(1.2); btn.FontWeight = FontWeights.ExtraBold; } else { btn.Background = new SolidColorBrush(System.Windows.Media.Color.FromRgb(30, 41, 59)); btn.Foreground = new SolidColorBrush(System.Windows.Media.Color.FromRgb(148, 163, 184)); btn.BorderBrush = Brushes.Transparent; btn.BorderThickness = new Thickness(1); }
+                if (string.Equals(lang, Localizer.CurrentLanguage, StringComparison.OrdinalIgnoreCase)) { btn.Background = new SolidColorBrush(System.Windows.Media.Color.FromRgb(2, 132, 199)); btn.Foreground = Brushes.White; btn.BorderBrush = new SolidColorBrush(System.Windows.Media.Color.FromRgb(56, 189, 248)); btn.BorderThickness = new Thickness(1.2); btn.FontWeight = FontWeights.ExtraBold; } else { btn.Background = new SolidColorBrush(System.Windows.Media.Color.FromRgb(30, 41, 59)); btn.Foreground = new SolidColorBrush(System.Windows.Media.Color.FromRgb(148, 163, 184)); btn.BorderBrush = Brushes.Transparent; btn.BorderThickness = new Thickness(1); }
                 // This only sets the language. The change event then rebuilds these buttons, which
                 // moves the highlight.
-                btn.Click += (s, e) => Localizer.CurrentLanguage(lang); LanguagePanel.Children.Add(btn);
+                btn.Click += (s, e) => Localizer.CurrentLanguage = lang; LanguagePanel.Children.Add(btn);
             }
         }
         private void BuildChapterButtons()

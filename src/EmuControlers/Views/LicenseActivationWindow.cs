@@ -169,7 +169,7 @@ public partial class LicenseActivationWindow : Window
             // UseShellExecute lets the shell open the target with its associated handler; in .NET
             // it defaults to false. Any failure to launch appears as an error message instead of
             // escaping the handler.
-            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(StringTable.TextEntry209()) { UseShellExecute = true });
+            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(StringTable.TextEntry210()) { UseShellExecute = true });
         }
         catch (Exception ex)
         {

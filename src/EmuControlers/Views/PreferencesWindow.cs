@@ -70,7 +70,7 @@ public partial class PreferencesWindow : Window
 
         ExclusionsEnabledCheck.Content = Localizer.Translate(StringTable.GetString508());
 
-        OkButton.Content = Localizer.Translate(StringTable.TextEntry210());
+        OkButton.Content = Localizer.Translate(StringTable.TextEntry209());
         CancelButton.Content = Localizer.Translate(StringTable.TextEntry211());
     }
 

@@ -132,7 +132,7 @@ namespace EmuControlers.Views
             // Blank or whitespace-only input keeps the dialog open.
             if (string.IsNullOrWhiteSpace(ResponseText))
             {
-                CustomDialogWindow.Show(Localizer.Translate("IDS_INVALID_IDENTIFIER"), Localizer.Translate("IDS_ERROR"), "btn_report_bug", CustomDialogButtons.OK, this);
+                CustomDialogWindow.Show(Localizer.Translate("IDS_INVALID_IDENTIFIER"), Localizer.Translate("IDS_ERROR"), "btn_report_bug", CustomDialogButtons.OkOnly, this);
                 return;
             }
             DialogResult = true;

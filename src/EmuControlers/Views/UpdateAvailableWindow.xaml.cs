@@ -36,7 +36,7 @@ namespace EmuControlers.Views
         private void PopulateInfo()
         {
             string currentVersionDisplay = "v" + UpdateChecker.GetCurrentVersionText();
-            string newVersionDisplay = "v" + _updateInfo.VersionString;
+            string newVersionDisplay = "v" + _updateInfo.VersionText;
             versionText.Text = Localizer.Translate("IDS_UPDATE_VERSION_LINE", currentVersionDisplay, newVersionDisplay);
 
             notesText.Text = string.IsNullOrWhiteSpace(_updateInfo.ChangelogBody)
@@ -55,7 +55,7 @@ namespace EmuControlers.Views
         private void BtnWebsite_Click(object sender, RoutedEventArgs e)
         {
             // The website button leaves the window open.
-            OpenUrl(_updateInfo.WebsiteUrl);
+            OpenUrl(_updateInfo.ReleasePageUrl);
         }
 
         private void BtnLater_Click(object sender, RoutedEventArgs e)
@@ -74,7 +74,7 @@ namespace EmuControlers.Views
             {
                 if (skipVersionCheck.IsChecked == true)
                 {
-                    AppSettings.Current.IgnoredUpdateVersion = _updateInfo.VersionString;
+                    AppSettings.Current.IgnoredUpdateVersion = _updateInfo.VersionText;
                     AppSettings.SaveSettings();
                 }
             }
