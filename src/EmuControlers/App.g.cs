@@ -17,6 +17,9 @@ namespace EmuControlers {
         protected override void OnStartup(System.Windows.StartupEventArgs e) {
             base.OnStartup(e);
 
+            // Set before the licence window, so closing it does not shut the program down.
+            ShutdownMode = System.Windows.ShutdownMode.OnExplicitShutdown;
+
             global::App.Signals.LicenseManager.LoadLicenseState();
             global::App.Signals.StartupServices.apo();
             global::App.Signals.StartupServices.apm();
@@ -66,8 +69,6 @@ namespace EmuControlers {
                 eu = new System.Threading.EventWaitHandle(false, System.Threading.EventResetMode.AutoReset, global::Resources.StringTable.TextEntry1());
             }
             catch { }
-
-            ShutdownMode = System.Windows.ShutdownMode.OnExplicitShutdown;
 
             var mainWindow = new MainWindow();
             MainWindow = mainWindow;

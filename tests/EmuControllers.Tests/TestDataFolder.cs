@@ -1,5 +1,8 @@
 using System.Runtime.CompilerServices;
 
+// Tests share static state (licence, settings, devices), so they run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace EmuControllers.Tests;
 
 /// <summary>
