@@ -1,4 +1,5 @@
 using System;
+using System.Text.Json.Serialization;
 
 namespace EmuControlers.Models
 {
@@ -18,6 +19,15 @@ namespace EmuControlers.Models
         /// Throws when Action is null.
         /// </summary>
         public string Description => $"{Button1}{Resources.StringTable.TextEntry287()}{Button2}{Resources.StringTable.GetString4948()}{Action.GetDescription()}";
+
+        /// <summary>
+        /// The two halves of Description, for the rule list's columns; not serialised.
+        /// </summary>
+        [JsonIgnore]
+        public string CombinationKey => $"{Button1}{Resources.StringTable.TextEntry287()}{Button2}";
+
+        [JsonIgnore]
+        public string AtualActionDescription => Action.GetDescription();
 
         /// <summary>
         /// Creates a non-aliased clone of this button alias rule.

@@ -45,6 +45,11 @@ namespace EmuControlers.Views
                 if (availableProfiles.Count > 0) profileCombo.SelectedIndex = 0;
             }
 
+            foreach (var name in new[] { StringTable.GetString456(), StringTable.GetString457(), StringTable.GetString458(), StringTable.GetString459() })
+                specialKeyCombo.Items.Add(new ComboBoxItem { Content = name });
+            foreach (var def in App.Signals.ControlCatalog.ControlItems)
+                forceCloseButtonCombo.Items.Add(new ComboBoxItem { Content = def.DisplayName, Tag = def.Id });
+
             // Loading after localization means LoadAction only sets values and never has its texts
             // overwritten.
             LoadAction(ResultAction);

@@ -27,6 +27,8 @@ public partial class PreferencesWindow : Window
         MinimizeOnCloseCheck.IsChecked = AppSettings.GetControls().MinimizeOnClose;
         HideFromTaskbarCheck.IsChecked = AppSettings.GetControls().HideFromTaskbarWhenMinimized;
         AdvancedCheckTwo.IsChecked = AppSettings.GetManageRetroFeVlc();
+        LanguageComboBox.ItemsSource = Localizer.SupportedLanguages;
+        LanguageComboBox.SelectedItem = Localizer.CurrentLanguage;
         if (!LicenseManager.HasAccess())
         {
             AdvancedCheckTwo.IsEnabled = false;
@@ -106,6 +108,8 @@ public partial class PreferencesWindow : Window
             AppSettings.SetManageRetroFeVlc(AdvancedCheckTwo.IsChecked == true);
 
         AppSettings.Save();
+        if (LanguageComboBox.SelectedItem is string language)
+            Localizer.CurrentLanguage = language;
 
         DialogResult = true;
         Close();
