@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Text.Json;
 
 namespace App.Signals
 {
@@ -57,6 +58,28 @@ namespace App.Signals
                     return newFolder;
                 }
             }
+        }
+
+        /// <summary>
+        /// Reads a JSON file of the data folder; a missing or unreadable file gives a new T.
+        /// </summary>
+        public static T LoadJson<T>(string fileName) where T : new()
+        {
+            try { return JsonSerializer.Deserialize<T>(File.ReadAllText(Path.Combine(DataFolder, fileName))) ?? new T(); }
+            catch { return new T(); }
+        }
+
+        /// <summary>
+        /// Writes a JSON file of the data folder; a failure is ignored.
+        /// </summary>
+        public static void SaveJson(string fileName, object value)
+        {
+            try
+            {
+                Directory.CreateDirectory(DataFolder);
+                File.WriteAllText(Path.Combine(DataFolder, fileName), JsonSerializer.Serialize(value, value.GetType(), new JsonSerializerOptions { WriteIndented = true }));
+            }
+            catch { }
         }
     }
 }

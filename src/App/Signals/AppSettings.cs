@@ -1,6 +1,4 @@
 using System;
-using System.IO;
-using System.Text.Json;
 
 namespace App.Signals
 {
@@ -13,7 +11,7 @@ namespace App.Signals
         private static readonly object _lock = new object();
         private static SettingsData? _current;
 
-        private static string FilePath => Path.Combine(AppDataFolder.DataFolder, "settings.json");
+        private const string FileName = "settings.json";
 
         public static SettingsData Current
         {
@@ -23,9 +21,7 @@ namespace App.Signals
                 {
                     if (_current == null)
                     {
-                        try { _current = JsonSerializer.Deserialize<SettingsData>(File.ReadAllText(FilePath)); }
-                        catch { }
-                        _current ??= new SettingsData();
+                        _current = AppDataFolder.LoadJson<SettingsData>(FileName);
                         _current.Controls ??= new ControlSettings();
                     }
                     return _current;
@@ -58,15 +54,7 @@ namespace App.Signals
 
         public static void Save()
         {
-            lock (_lock)
-            {
-                try
-                {
-                    Directory.CreateDirectory(AppDataFolder.DataFolder);
-                    File.WriteAllText(FilePath, JsonSerializer.Serialize(Current, new JsonSerializerOptions { WriteIndented = true }));
-                }
-                catch { }
-            }
+            lock (_lock) AppDataFolder.SaveJson(FileName, Current);
         }
     }
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
-using System.Text.Json;
 
 namespace App.Signals
 {
@@ -15,7 +14,7 @@ namespace App.Signals
         private static readonly object _lock = new object();
         private static HotkeyData? _data;
 
-        private static string FilePath => Path.Combine(AppDataFolder.DataFolder, "hotkeys.json");
+        private const string FileName = "hotkeys.json";
 
         private static HotkeyData Data
         {
@@ -25,9 +24,7 @@ namespace App.Signals
                 {
                     if (_data == null)
                     {
-                        try { _data = JsonSerializer.Deserialize<HotkeyData>(File.ReadAllText(FilePath)); }
-                        catch { }
-                        _data ??= new HotkeyData();
+                        _data = AppDataFolder.LoadJson<HotkeyData>(FileName);
                         _data.ObservedProcesses ??= new List<string>();
                     }
                     return _data;
@@ -67,15 +64,7 @@ namespace App.Signals
 
         public static void Save()
         {
-            lock (_lock)
-            {
-                try
-                {
-                    Directory.CreateDirectory(AppDataFolder.DataFolder);
-                    File.WriteAllText(FilePath, JsonSerializer.Serialize(Data, new JsonSerializerOptions { WriteIndented = true }));
-                }
-                catch { }
-            }
+            lock (_lock) AppDataFolder.SaveJson(FileName, Data);
         }
 
         private class HotkeyData

@@ -1,7 +1,5 @@
 using System;
-using System.IO;
 using System.Net.Http.Json;
-using System.Text.Json;
 using Resources;
 
 namespace App.Signals
@@ -18,12 +16,11 @@ namespace App.Signals
         private static volatile Option _status = Option.Unlicensed;
         private static LicenseData _data = new LicenseData();
 
-        private static string FilePath => Path.Combine(AppDataFolder.DataFolder, "license.json");
+        private const string FileName = "license.json";
 
         public static void LoadLicenseState()
         {
-            try { _data = JsonSerializer.Deserialize<LicenseData>(File.ReadAllText(FilePath)) ?? new LicenseData(); }
-            catch { _data = new LicenseData(); }
+            _data = AppDataFolder.LoadJson<LicenseData>(FileName);
             string? confirmedId = string.IsNullOrEmpty(_data.LicenseKey) ? null
                 : System.Threading.Tasks.Task.Run(() => ConfirmAsync(_data.LicenseKey)).GetAwaiter().GetResult();
             _status = confirmedId != null ? Option.Active
@@ -56,8 +53,7 @@ namespace App.Signals
                 return new ActivationResult(false, Localizer.Translate(StringTable.TextEntry204()));
             _status = Option.Active;
             _data = new LicenseData { LicenseKey = key, ActivationId = activationId };
-            try { File.WriteAllText(FilePath, JsonSerializer.Serialize(_data)); }
-            catch { }
+            AppDataFolder.SaveJson(FileName, _data);
             return new ActivationResult(true, Localizer.Translate(StringTable.TextEntry197()));
         }
 
