@@ -14,7 +14,7 @@ namespace App.Signals
         /// a cancellation, not an HttpRequestException, so it lands in the final catch.
         /// </summary>
         private static readonly HttpClient store = CreateHttpClient();
-        private static string LatestReleaseUrl => StringTable.GetString4860();
+        private static string LatestReleaseUrl => string.IsNullOrEmpty(AppSettings.Current.UpdateCheckUrl) ? StringTable.GetString4860() : AppSettings.Current.UpdateCheckUrl;
         private static string FallbackUrl => StringTable.GetString4861();
         private static HttpClient CreateHttpClient()
         {
