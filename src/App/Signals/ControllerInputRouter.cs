@@ -514,9 +514,9 @@ public class ControllerInputRouter
                     {
                         var rawState = _slotManager.GetOverrideSlot(i);
                         var currentMode = _virtualGamepad.GetSlotMode(i);
-                        // Toggle and repeat are applied to a copy. The raw state is still what
-                        // goes to the mappings, for stick magnitudes and the force-close combo
-                        // check.
+                        // Toggle and repeat are applied to a copy for the virtual pad. The raw
+                        // state is still what goes to the mappings, which apply their own toggle
+                        // and repeat.
                         var outputState = rawState.Clone();
 
                         // 应用逻辑按键（Toggle / AutoRepeat）到虚拟输出
@@ -533,12 +533,12 @@ public class ControllerInputRouter
 
                         // 检测当前活动按键
                         var activeItemIds = new HashSet<string>();
-                        if (outputState.Active)
+                        if (rawState.Active)
                         {
                             int deadZone = profile.GetDeadZone(i);
                             foreach (var def in ControlCatalog.ControlItems)
                             {
-                                if (outputState.Matches(def.Id, deadZone)) activeItemIds.Add(def.Id);
+                                if (rawState.Matches(def.Id, deadZone)) activeItemIds.Add(def.Id);
                             }
                         }
 
