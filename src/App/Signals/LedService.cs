@@ -38,8 +38,8 @@ namespace App.Signals
         {
             try
             {
-                // GENERIC_WRITE, shared read and write, OPEN_EXISTING.
-                using SafeFileHandle handle = CreateFileW(path, 0x40000000, 3, 0, 3, 0, 0);
+                // GENERIC_READ | GENERIC_WRITE, shared read and write, OPEN_EXISTING.
+                using SafeFileHandle handle = CreateFileW(path, 0xC0000000, 3, 0, 3, 0, 0);
                 if (handle.IsInvalid || !HidD_GetPreparsedData(handle, out nint preparsed)) return;
                 var caps = new byte[64];
                 HidP_GetCaps(preparsed, caps);

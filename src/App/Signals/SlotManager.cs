@@ -275,9 +275,9 @@ public class SlotManager
     }
 
     /// <summary>
-    /// Enumerates the controllers and places them: pinned devices on their preferred slot (the
-    /// earliest pin wins), then each device on the slot it already had, then on the lowest free
-    /// slot. A device that lands in a new slot brings its stored settings with it.
+    /// Enumerates the controllers, places them and reads them: pinned devices on their preferred
+    /// slot (the earliest pin wins), then each device on the slot it already had, then on the
+    /// lowest free slot. A device that lands in a new slot brings its stored settings with it.
     /// </summary>
     public void Reconcile()
     {
@@ -331,6 +331,7 @@ public class SlotManager
             _xinputMask = XInputMask();
             _joystickMask = JoystickMask();
             _lastJoystickCheck = Environment.TickCount64;
+            ReadAll();
         }
     }
 
@@ -396,7 +397,7 @@ public class SlotManager
     }
 
     /// <summary>
-    /// Reads every slot. First it rescans when one is due (and ScanAllowed does not refuse), when
+    /// Reads every slot, rescanning first when one is due (and ScanAllowed does not refuse), when
     /// an XInput pad came or went, or, checked once a second, when a joystick did.
     /// </summary>
     public void Poll()
@@ -414,10 +415,18 @@ public class SlotManager
                 XInput.ClearStateCache();
                 Reconcile();
             }
-            for (int slot = 0; slot < MaxSlots; slot++)
+            else
             {
-                if (_bindings[slot].SlotType != PhysicalSlotType.None) _states[slot] = Read(slot);
+                ReadAll();
             }
+        }
+    }
+
+    private void ReadAll()
+    {
+        for (int slot = 0; slot < MaxSlots; slot++)
+        {
+            if (_bindings[slot].SlotType != PhysicalSlotType.None) _states[slot] = Read(slot);
         }
     }
 
