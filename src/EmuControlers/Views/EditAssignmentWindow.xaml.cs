@@ -47,7 +47,7 @@ namespace EmuControlers.Views
 
             foreach (var name in new[] { StringTable.GetString456(), StringTable.GetString457(), StringTable.GetString458(), StringTable.GetString459() })
                 specialKeyCombo.Items.Add(new ComboBoxItem { Content = name });
-            foreach (var def in App.Signals.ControlCatalog.ControlItems)
+            foreach (var def in global::App.Signals.ControlCatalog.ControlItems)
                 forceCloseButtonCombo.Items.Add(new ComboBoxItem { Content = def.DisplayName, Tag = def.Id });
 
             // Loading after localization means LoadAction only sets values and never has its texts
