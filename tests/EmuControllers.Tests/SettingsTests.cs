@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Reflection;
 using App.Signals;
 using Xunit;
@@ -48,5 +49,37 @@ public class SettingsTests
         HotkeyRegistry.SetHighPriority(false);
         Assert.False(HotkeyRegistry.IsCloseComboEnabled());
         HotkeyRegistry.Save();
+    }
+
+    [Fact]
+    public void ResolveCloseTarget_NamesTheForegroundProgram_ForcedOnlyWhenObservedAndSwitchedOn()
+    {
+        string self = Process.GetCurrentProcess().ProcessName;
+        HotkeyRegistry.GetObservedProcesses().Add(self + ".exe");
+        try
+        {
+            Devices.User32StubSetForeground((uint)Environment.ProcessId);
+            HotkeyRegistry.SetHighPriority(true);
+            HotkeyRegistry.ResolveCloseTarget(out var name, out var force);
+            Assert.Equal((self, true), (name, force));
+
+            HotkeyRegistry.SetHighPriority(false);
+            HotkeyRegistry.ResolveCloseTarget(out name, out force);
+            Assert.Equal((self, false), (name, force));
+
+            HotkeyRegistry.SetHighPriority(true);
+            HotkeyRegistry.GetObservedProcesses()[0] = "other.exe";
+            HotkeyRegistry.ResolveCloseTarget(out name, out force);
+            Assert.Equal((self, false), (name, force));
+
+            Devices.User32StubSetForeground(0);
+            HotkeyRegistry.ResolveCloseTarget(out name, out force);
+            Assert.Equal((string.Empty, false), (name, force));
+        }
+        finally
+        {
+            HotkeyRegistry.GetObservedProcesses().Clear();
+            HotkeyRegistry.SetHighPriority(false);
+        }
     }
 }
