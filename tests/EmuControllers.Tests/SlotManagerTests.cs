@@ -94,4 +94,25 @@ public class SlotManagerTests
             File.Delete(path);
         }
     }
+
+    [Fact]
+    public void AutoLockOrder_PinsANewDeviceToTheSlotItLandsIn()
+    {
+        string path = Path.Combine(AppDataFolder.DataFolder, nameof(ControllerDeviceSettings) + ".json");
+        File.Delete(path);
+        Devices.Pad(2, XInput.ButtonA);
+        AppSettings.SetAutoLockOrder(true);
+        try
+        {
+            var slots = new SlotManager();
+            slots.Reconcile();
+            Assert.Equal(0, slots.GetDeviceConfigs().Values.Single().PreferredSlot);
+        }
+        finally
+        {
+            AppSettings.SetAutoLockOrder(false);
+            Devices.UnplugAll();
+            File.Delete(path);
+        }
+    }
 }

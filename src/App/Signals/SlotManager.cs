@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Text.Json;
 using EmuControlers.Controllers;
 using EmuControlers.Models;
 using Resources;
@@ -36,7 +35,7 @@ public class SlotManager
     private static readonly ControllerProfile NoProfile = new ControllerProfile();
 
     private readonly object _sync = new object();
-    private readonly string _settingsPath = Path.Combine(AppDataFolder.DataFolder, nameof(ControllerDeviceSettings) + ".json");
+    private const string SettingsFile = nameof(ControllerDeviceSettings) + ".json";
     private ControllerDeviceSettings _settings;
     private readonly int[] _presetIds = Enumerable.Repeat(-1, MaxSlots).ToArray();
     private readonly PhysicalSlotBinding[] _bindings = new PhysicalSlotBinding[MaxSlots];
@@ -63,15 +62,7 @@ public class SlotManager
     public SlotManager()
     {
         for (int i = 0; i < MaxSlots; i++) _states[i] = new SignalState();
-        ControllerDeviceSettings? loaded = null;
-        try
-        {
-            if (File.Exists(_settingsPath)) loaded = JsonSerializer.Deserialize<ControllerDeviceSettings>(File.ReadAllText(_settingsPath));
-        }
-        catch
-        {
-        }
-        _settings = Normalize(loaded ?? new ControllerDeviceSettings());
+        _settings = Normalize(AppDataFolder.LoadJson<ControllerDeviceSettings>(SettingsFile));
     }
 
     /// <summary>
@@ -127,17 +118,7 @@ public class SlotManager
 
     public void SaveSettings()
     {
-        lock (_sync)
-        {
-            try
-            {
-                Directory.CreateDirectory(Path.GetDirectoryName(_settingsPath)!);
-                File.WriteAllText(_settingsPath, JsonSerializer.Serialize(_settings, new JsonSerializerOptions { WriteIndented = true }));
-            }
-            catch
-            {
-            }
-        }
+        lock (_sync) AppDataFolder.SaveJson(SettingsFile, _settings);
     }
 
     /// <summary>
@@ -314,6 +295,7 @@ public class SlotManager
                 next[free] = found[i];
             }
 
+            bool pinned = false;
             for (int slot = 0; slot < MaxSlots; slot++)
             {
                 if (next[slot] == _bindings[slot]) continue;
@@ -326,7 +308,15 @@ public class SlotManager
                 DeviceConfig c = ConfigOf(next[slot]);
                 c.IsXInput = next[slot].SlotType == PhysicalSlotType.XInput;
                 LoadSlot(slot, c);
+                // With auto-lock on, a device seen for the first time is pinned where it landed.
+                if (AppSettings.IsAutoLockOrderEnabled() && c.PreferredSlot < 0)
+                {
+                    c.PreferredSlot = slot;
+                    c.PreferredSince = DateTime.UtcNow.Ticks;
+                    pinned = true;
+                }
             }
+            if (pinned) SaveSettings();
             HidDevices.PruneDevices(new HashSet<string>(_bindings.Where(b => b.SlotType == PhysicalSlotType.WinMM && b.Path != string.Empty).Select(b => b.Path), StringComparer.OrdinalIgnoreCase));
             _xinputMask = XInputMask();
             _joystickMask = JoystickMask();
