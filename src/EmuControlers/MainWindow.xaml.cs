@@ -267,6 +267,9 @@ namespace EmuControlers
         private void PadModeCombo_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             if (_loading || PadModeCombo.SelectedItem is not VirtualGamepadMode mode) return;
+            if (mode != VirtualGamepadMode.Disabled && !_router.VirtualGamepad.IsBusAvailable
+                && CustomDialogWindow.Show("Virtual pad", "The virtual gamepad driver is not installed. Install it now?", buttons: CustomDialogButtons.OkCancel, owner: this) == CustomDialogResult.Ok)
+                VirtualGamepadHost.OpenDriverInstaller();
             Profile.SetVirtualGamepadMode(Controller, mode);
             _profiles.SaveProfile(Profile);
             _router.ApplySlotModes(Profile);
@@ -332,7 +335,13 @@ namespace EmuControlers
 
         private void BtnControllers_Click(object sender, RoutedEventArgs e)
         {
-            Own(new ConfigureJoysticksWindow(_slots, _router, _profiles)).ShowDialog();
+            var window = Own(new ConfigureJoysticksWindow(_slots, _router, _profiles));
+            window.OnConfigChanged = () =>
+            {
+                _router.ApplySlotModes(Profile);
+                _router.PublishDeviceReport();
+            };
+            window.ShowDialog();
             RefreshProfiles();
         }
 
