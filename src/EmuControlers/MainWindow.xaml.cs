@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Diagnostics;
 using System.Linq;
@@ -24,6 +25,7 @@ namespace EmuControlers
         private readonly ControllerInputRouter _router;
         private readonly ForegroundAppMonitor _monitor = new ForegroundAppMonitor();
         private readonly ObservableCollection<ControlItemViewModel> _items = new ObservableCollection<ControlItemViewModel>();
+        private readonly Dictionary<int, HashSet<string>> _pressed = new Dictionary<int, HashSet<string>>();
         private System.Windows.Forms.NotifyIcon? _tray;
         private int _stopped;
         private bool _loading;
@@ -40,7 +42,11 @@ namespace EmuControlers
 
             _router = new ControllerInputRouter(_slots, _profiles);
             _router.ActiveButtonsChanged += (slot, ids) => Dispatcher.BeginInvoke(() => ShowActiveButtons(slot, ids));
-            _router.SwitchProfileRequested += name => Dispatcher.BeginInvoke(() => SwitchProfile(name));
+            _router.SwitchProfileRequested += name => Dispatcher.BeginInvoke(() =>
+            {
+                _monitor.SetCurrentProfile(name);
+                SwitchProfile(name);
+            });
             _router.CloseTargetRequested += (name, force) => Dispatcher.BeginInvoke(() => CloseTarget(name, force));
             _router.VirtualGamepadStateChanged += () => Dispatcher.BeginInvoke(UpdateStatus);
             _monitor.AddProfileChanged(name => Dispatcher.BeginInvoke(() => SwitchProfile(name)));
@@ -78,12 +84,14 @@ namespace EmuControlers
                 Hide();
             };
             Closed += (_, _) => ExitProgram();
-            Loaded += async (_, _) =>
-            {
-                var result = await UpdateChecker.CheckForUpdateAsync(respectIgnoredVersion: true);
-                if (result.Status == Choice.Available && result.Info != null)
-                    Own(new UpdateAvailableWindow(result.Info)).ShowDialog();
-            };
+            CheckForUpdatesSilently();
+        }
+
+        private async void CheckForUpdatesSilently()
+        {
+            var result = await UpdateChecker.CheckForUpdateAsync(respectIgnoredVersion: true);
+            if (result.Status == Choice.Available && result.Info != null)
+                Own(new UpdateAvailableWindow(result.Info)).ShowDialog();
         }
 
         // ---- Members App.g.cs calls ----
@@ -99,6 +107,7 @@ namespace EmuControlers
 
         public void NotifyStartedInTray()
         {
+            _shown = true;
             Hide();
             _tray?.ShowBalloonTip(3000, "EmuControllers", "Running in the tray.", System.Windows.Forms.ToolTipIcon.Info);
         }
@@ -143,7 +152,7 @@ namespace EmuControlers
 
         private int Controller => Math.Max(0, ControllerCombo.SelectedIndex);
 
-        private System.Collections.Generic.List<string> ProfileNames() => _profiles.GetProfiles().Select(p => p.Name).ToList();
+        private List<string> ProfileNames() => _profiles.GetProfiles().Select(p => p.Name).ToList();
 
         /// <summary>
         /// Shows the current profile, then applies its pad modes and republishes the devices, as
@@ -161,6 +170,7 @@ namespace EmuControlers
             MouseSpeedSlider.Value = Profile.MouseSpeedMultiplier;
             _loading = false;
             ShowController();
+            _slots.SetProfile(Profile);
             _router.ApplySlotModes(Profile);
             _router.PublishDeviceReport();
         }
@@ -257,11 +267,13 @@ namespace EmuControlers
         private void ItemsList_MouseDoubleClick(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
             if (ItemsList.SelectedItem is not ControlItemViewModel item) return;
-            var dialog = Own(new EditAssignmentWindow(item.ControlName, Profile.GetMapping(Controller, item.Id), ProfileNames()));
+            var profile = Profile;
+            int controller = Controller;
+            var dialog = Own(new EditAssignmentWindow(item.ControlName, profile.GetMapping(controller, item.Id), ProfileNames()));
             if (dialog.ShowDialog() != true) return;
-            Profile.SetMapping(Controller, item.Id, dialog.ResultAction);
-            _profiles.SaveProfile(Profile);
-            item.UpdateFromMapping(Profile.GetMapping(Controller, item.Id));
+            profile.SetMapping(controller, item.Id, dialog.ResultAction);
+            _profiles.SaveProfile(profile);
+            item.UpdateFromMapping(profile.GetMapping(controller, item.Id));
         }
 
         private void PadModeCombo_SelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -292,11 +304,16 @@ namespace EmuControlers
 
         // ---- Router events ----
 
-        private void ShowActiveButtons(int slot, System.Collections.Generic.HashSet<string> ids)
+        /// <summary>
+        /// Highlights the rows pressed on the shown controller, or on any controller with
+        /// HighlightAllTabs.
+        /// </summary>
+        private void ShowActiveButtons(int slot, HashSet<string> ids)
         {
+            _pressed[slot] = ids;
             var controls = AppSettings.GetControls();
-            if (!controls.HighlightPressed || (slot != Controller && !controls.HighlightAllTabs)) return;
-            foreach (var item in _items) item.IsActive = ids.Contains(item.Id);
+            foreach (var item in _items)
+                item.IsActive = controls.HighlightPressed && _pressed.Any(p => (p.Key == Controller || controls.HighlightAllTabs) && p.Value.Contains(item.Id));
         }
 
         private static void CloseTarget(string name, bool force)

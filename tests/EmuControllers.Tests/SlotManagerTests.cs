@@ -96,17 +96,22 @@ public class SlotManagerTests
     }
 
     [Fact]
-    public void AutoLockOrder_PinsANewDeviceToTheSlotItLandsIn()
+    public void AutoLockOrder_PinsNewDevices_AndTheLatestChosenSlotWins()
     {
         string path = Path.Combine(AppDataFolder.DataFolder, nameof(ControllerDeviceSettings) + ".json");
         File.Delete(path);
         Devices.Pad(2, XInput.ButtonA);
+        Devices.Pad(3, XInput.ButtonB);
         AppSettings.SetAutoLockOrder(true);
         try
         {
             var slots = new SlotManager();
             slots.Reconcile();
-            Assert.Equal(0, slots.GetDeviceConfigs().Values.Single().PreferredSlot);
+            Assert.Equal(new[] { 0, 1 }, slots.GetDeviceConfigs().Values.Select(c => c.PreferredSlot).Order());
+
+            // Moving the second pad onto the first one's pinned slot takes it over.
+            slots.SetPreferredSlot(1, 0);
+            Assert.Equal((3, 2), (slots.GetXInputIndex(0), slots.GetXInputIndex(1)));
         }
         finally
         {

@@ -164,6 +164,8 @@ public class ControllerInputRouter
         // 释放所有按住的按键/鼠标/滚轮
         ReleaseAllInputs();
 
+        // Stopped, so this sends the empty hidden set that the flush below waits for.
+        PublishDeviceReport();
         _toolManager.FlushPending();
         _virtualGamepad.DisableAllSlots();
         _slotManager.ClearRumble();

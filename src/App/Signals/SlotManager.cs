@@ -257,7 +257,7 @@ public class SlotManager
 
     /// <summary>
     /// Enumerates the controllers, places them and reads them: pinned devices on their preferred
-    /// slot (the earliest pin wins), then each device on the slot it already had, then on the
+    /// slot (the latest pin wins), then each device on the slot it already had, then on the
     /// lowest free slot. A device that lands in a new slot brings its stored settings with it.
     /// </summary>
     public void Reconcile()
@@ -270,7 +270,7 @@ public class SlotManager
 
             var next = new PhysicalSlotBinding[MaxSlots];
             var placed = new HashSet<int>();
-            foreach (int i in Enumerable.Range(0, found.Count).OrderBy(i => ConfigOf(found[i]).PreferredSince))
+            foreach (int i in Enumerable.Range(0, found.Count).OrderByDescending(i => ConfigOf(found[i]).PreferredSince))
             {
                 int preferred = ConfigOf(found[i]).PreferredSlot;
                 if (preferred >= 0 && preferred < MaxSlots && next[preferred].SlotType == PhysicalSlotType.None)
