@@ -52,7 +52,7 @@ namespace EmuControlers
             _monitor.AddProfileChanged(name => Dispatcher.BeginInvoke(() => SwitchProfile(name)));
 
             RefreshProfiles();
-            _monitor.SetCurrentProfile(_profiles.GetCurrentProfile().Name);
+            _monitor.SetCurrentProfile(Profile.Name);
             _router.Start();
             _monitor.Start();
             UpdateStatus();
@@ -83,7 +83,10 @@ namespace EmuControlers
                 e.Cancel = true;
                 Hide();
             };
-            Closed += (_, _) => ExitProgram();
+            Closed += (_, _) =>
+            {
+                if (!_exiting) ExitProgram();
+            };
             CheckForUpdatesSilently();
         }
 
