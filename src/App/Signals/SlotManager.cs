@@ -208,9 +208,7 @@ public class SlotManager
         lock (_sync)
         {
             if (GetBinding(slot).SlotType == PhysicalSlotType.None) return;
-            DeviceConfig c = ConfigOf(_bindings[slot]);
-            c.PreferredSlot = preferredSlot;
-            c.PreferredSince = DateTime.UtcNow.Ticks;
+            Pin(ConfigOf(_bindings[slot]), preferredSlot);
             Reconcile();
         }
     }
@@ -224,13 +222,16 @@ public class SlotManager
         {
             for (int i = 0; i < MaxSlots; i++)
             {
-                if (_bindings[i].SlotType == PhysicalSlotType.None) continue;
-                DeviceConfig c = ConfigOf(_bindings[i]);
-                c.PreferredSlot = i;
-                c.PreferredSince = DateTime.UtcNow.Ticks;
+                if (_bindings[i].SlotType != PhysicalSlotType.None) Pin(ConfigOf(_bindings[i]), i);
             }
             SaveSettings();
         }
+    }
+
+    private static void Pin(DeviceConfig c, int slot)
+    {
+        c.PreferredSlot = slot;
+        c.PreferredSince = DateTime.UtcNow.Ticks;
     }
 
     public void ClearPreferredSlots()
@@ -311,8 +312,7 @@ public class SlotManager
                 // With auto-lock on, a device seen for the first time is pinned where it landed.
                 if (AppSettings.IsAutoLockOrderEnabled() && c.PreferredSlot < 0)
                 {
-                    c.PreferredSlot = slot;
-                    c.PreferredSince = DateTime.UtcNow.Ticks;
+                    Pin(c, slot);
                     pinned = true;
                 }
             }
