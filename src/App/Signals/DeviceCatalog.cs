@@ -47,9 +47,6 @@ namespace App.Signals
         [DllImport("setupapi.dll")]
         private static extern bool SetupDiDestroyDeviceInfoList(nint set);
 
-        [DllImport("kernel32.dll", SetLastError = true, CharSet = CharSet.Unicode)]
-        private static extern SafeFileHandle CreateFileW(string name, uint access, uint share, nint security, uint disposition, uint flags, nint template);
-
         public static void ClearCaches()
         {
             lock (Sync)
@@ -129,7 +126,7 @@ namespace App.Signals
                             Marshal.WriteInt32(detail, IntPtr.Size == 8 ? 8 : 6);
                             if (!SetupDiGetDeviceInterfaceDetailW(set, ref data, detail, required, out _, 0)) continue;
                             string path = Marshal.PtrToStringUni(detail + 4) ?? string.Empty;
-                            using SafeFileHandle handle = CreateFileW(path, 0, 3, 0, 3, 0, 0);
+                            using SafeFileHandle handle = HidDevices.CreateFileW(path, 0, 3, 0, 3, 0, 0);
                             var attributes = new HidAttributes { Size = Marshal.SizeOf<HidAttributes>() };
                             if (!handle.IsInvalid && HidD_GetAttributes(handle, ref attributes))
                                 list.Add((path, attributes.VendorId, attributes.ProductId));

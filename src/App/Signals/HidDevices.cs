@@ -64,18 +64,18 @@ namespace App.Signals
             new ConcurrentDictionary<string, long>(StringComparer.OrdinalIgnoreCase);
 
         [DllImport("kernel32.dll", SetLastError = true, CharSet = CharSet.Unicode)]
-        private static extern SafeFileHandle CreateFileW(
+        internal static extern SafeFileHandle CreateFileW(
             string lpFileName, uint dwDesiredAccess, uint dwShareMode, IntPtr lpSecurityAttributes,
             uint dwCreationDisposition, uint dwFlagsAndAttributes, IntPtr hTemplateFile);
 
         [DllImport("hid.dll", SetLastError = true)]
-        private static extern bool HidD_GetPreparsedData(SafeFileHandle hObject, out IntPtr preparsedData);
+        internal static extern bool HidD_GetPreparsedData(SafeFileHandle hObject, out IntPtr preparsedData);
 
         [DllImport("hid.dll", SetLastError = true)]
-        private static extern bool HidD_FreePreparsedData(IntPtr preparsedData);
+        internal static extern bool HidD_FreePreparsedData(IntPtr preparsedData);
 
         [DllImport("hid.dll", SetLastError = true)]
-        private static extern int HidP_GetCaps(IntPtr preparsedData, out DeviceCaps caps);
+        internal static extern int HidP_GetCaps(IntPtr preparsedData, out DeviceCaps caps);
 
         [DllImport("hid.dll", SetLastError = true)]
         private static extern int HidP_GetValueCaps(
@@ -915,7 +915,7 @@ namespace App.Signals
         /// HidP_GetCaps fills this by position, so field order and sizes must not change; Usage
         /// comes before UsagePage.
         /// </summary>
-        private struct DeviceCaps
+        internal struct DeviceCaps
         {
             public ushort Usage;
             public ushort UsagePage;

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Runtime.InteropServices;
 using Microsoft.Win32.SafeHandles;
 
 namespace App.Signals
@@ -16,21 +15,6 @@ namespace App.Signals
         private static readonly ushort[] DualShock4 = { 0x05C4, 0x09CC };
         private static readonly ushort[] DualSense = { 0x0CE6, 0x0DF2 };
 
-        [DllImport("kernel32.dll", SetLastError = true, CharSet = CharSet.Unicode)]
-        private static extern SafeFileHandle CreateFileW(string name, uint access, uint share, nint security, uint disposition, uint flags, nint template);
-
-        [DllImport("hid.dll")]
-        private static extern bool HidD_GetPreparsedData(SafeFileHandle device, out nint preparsed);
-
-        [DllImport("hid.dll")]
-        private static extern bool HidD_FreePreparsedData(nint preparsed);
-
-        /// <summary>
-        /// Fills a HIDP_CAPS, whose output report length is the fourth ushort.
-        /// </summary>
-        [DllImport("hid.dll")]
-        private static extern int HidP_GetCaps(nint preparsed, byte[] caps);
-
         public static bool IsRumbleSupported(ushort vendorId, ushort productId) =>
             vendorId == SonyVendorId && (Array.IndexOf(DualShock4, productId) >= 0 || Array.IndexOf(DualSense, productId) >= 0);
 
@@ -39,12 +23,11 @@ namespace App.Signals
             try
             {
                 // GENERIC_READ | GENERIC_WRITE, shared read and write, OPEN_EXISTING.
-                using SafeFileHandle handle = CreateFileW(path, 0xC0000000, 3, 0, 3, 0, 0);
-                if (handle.IsInvalid || !HidD_GetPreparsedData(handle, out nint preparsed)) return;
-                var caps = new byte[64];
-                HidP_GetCaps(preparsed, caps);
-                HidD_FreePreparsedData(preparsed);
-                int length = BitConverter.ToUInt16(caps, 6);
+                using SafeFileHandle handle = HidDevices.CreateFileW(path, 0xC0000000, 3, 0, 3, 0, 0);
+                if (handle.IsInvalid || !HidDevices.HidD_GetPreparsedData(handle, out nint preparsed)) return;
+                HidDevices.HidP_GetCaps(preparsed, out HidDevices.DeviceCaps caps);
+                HidDevices.HidD_FreePreparsedData(preparsed);
+                int length = caps.OutputReportByteLength;
                 if (length < 8) return;
 
                 var report = new byte[length];
