@@ -51,8 +51,7 @@ namespace EmuControlers
             _router.VirtualGamepadStateChanged += () => Dispatcher.BeginInvoke(UpdateStatus);
             _monitor.AddProfileChanged(name => Dispatcher.BeginInvoke(() => SwitchProfile(name)));
 
-            RefreshProfiles();
-            _monitor.SetCurrentProfile(Profile.Name);
+            ShowChosenProfile();
             _router.Start();
             _monitor.Start();
             UpdateStatus();
@@ -190,7 +189,15 @@ namespace EmuControlers
         {
             if (_loading || ProfileCombo.SelectedItem is not ControllerProfile profile) return;
             _profiles.SetCurrentProfile(profile);
-            _monitor.SetCurrentProfile(profile.Name);
+            ShowChosenProfile();
+        }
+
+        /// <summary>
+        /// A profile the user chose becomes the monitor's fallback, then is shown.
+        /// </summary>
+        private void ShowChosenProfile()
+        {
+            _monitor.SetCurrentProfile(Profile.Name);
             RefreshProfiles();
         }
 
@@ -205,8 +212,7 @@ namespace EmuControlers
             if (AskName("New profile", string.Empty) is string name)
             {
                 _profiles.CreateProfile(name);
-                _monitor.SetCurrentProfile(name);
-                RefreshProfiles();
+                ShowChosenProfile();
             }
         }
 
@@ -215,8 +221,7 @@ namespace EmuControlers
             if (AskName("Rename profile", Profile.Name) is string name)
             {
                 _profiles.RenameProfile(Profile, name);
-                _monitor.SetCurrentProfile(name);
-                RefreshProfiles();
+                ShowChosenProfile();
             }
         }
 
@@ -225,8 +230,7 @@ namespace EmuControlers
             if (AskName("Clone profile", Profile.Name) is string name)
             {
                 _profiles.CloneProfile(Profile, name);
-                _monitor.SetCurrentProfile(name);
-                RefreshProfiles();
+                ShowChosenProfile();
             }
         }
 
@@ -241,8 +245,7 @@ namespace EmuControlers
                 CustomDialogWindow.Show("Delete profile", ex.Message, owner: this);
                 return;
             }
-            _monitor.SetCurrentProfile(Profile.Name);
-            RefreshProfiles();
+            ShowChosenProfile();
         }
 
         // ---- A controller's mappings, pad type, dead zone (jobs 2, 3, 9) ----
