@@ -7,7 +7,7 @@ namespace EmuControllers.Tests;
 
 public class LicenseTests
 {
-    private static string FreeLoopbackUrl()
+    internal static string FreeLoopbackUrl()
     {
         var socket = new TcpListener(IPAddress.Loopback, 0);
         socket.Start();

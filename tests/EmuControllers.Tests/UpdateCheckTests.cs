@@ -1,6 +1,5 @@
 using System.Net;
 using System.Net.NetworkInformation;
-using System.Net.Sockets;
 using System.Text;
 using System.Text.Json;
 using App.Signals;
@@ -21,11 +20,7 @@ public class UpdateCheckTests : IDisposable
 
     public UpdateCheckTests()
     {
-        var probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
-        string prefix = $"http://127.0.0.1:{port}/";
+        string prefix = LicenseTests.FreeLoopbackUrl();
         _listener.Prefixes.Add(prefix);
         _listener.Start();
         _ = Task.Run(async () =>
