@@ -134,6 +134,22 @@ public class RouterTests
     }
 
     [Fact]
+    public void HeldClick_PressesAndReleasesOnce_AndSendsNothingWhileIdle()
+    {
+        Devices.Pad(0);
+        using var rig = new Rig(true, p => p.SetMapping(0, Rig.Button(1), new MappingAction { Type = ActionType.Mouse, LeftClick = true }));
+        rig.Settle(10);
+        Assert.Empty(rig.Events);
+        Devices.Pad(0, XInput.ButtonA);
+        Assert.True(rig.Until(r => r.Events.Any(e => e.D == 0x0002)));
+        Devices.Pad(0);
+        Assert.True(rig.Until(r => r.Events.Any(e => e.D == 0x0004)));
+        rig.Settle(10);
+        // The slots with no pad release nothing that they did not hold.
+        Assert.Equal(new[] { 0x0002, 0x0004 }, rig.Events.Select(e => e.D));
+    }
+
+    [Fact]
     public void TwoButtonCombo_FiresOnceAndConsumesItsButtons()
     {
         Devices.Pad(0);

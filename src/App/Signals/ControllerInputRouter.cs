@@ -1069,8 +1069,8 @@ public class ControllerInputRouter
                 foreach (var key in setKeysToRemove) set.Remove(key);
 
                 // A button still held by another slot keeps its press. The up event is sent only
-                // when no holder remains.
-                if (set.Count == 0)
+                // when this slot held it and no holder remains.
+                if (setKeysToRemove.Count > 0 && set.Count == 0)
                 {
                     // Only the three down flags used by TrackMouseButton have a matching up flag
                     // here. Any other flag stays in the table and gets no event.
