@@ -29,7 +29,7 @@ public class ProfileTests
     public void ForegroundApp_SwitchesToItsRuleProfile_AndBackToTheChosenOne()
     {
         string self = Process.GetCurrentProcess().ProcessName;
-        File.WriteAllText(Path.Combine(AppDataFolder.DataFolder, "app_associations.json"), JsonSerializer.Serialize(new[]
+        File.WriteAllText(Path.Combine(AppDataFolder.DataFolder, Resources.StringTable.TextEntry216()), JsonSerializer.Serialize(new[]
         {
             new AppAssociationRule { ApplicationName = self, AssociatedProfile = "Game" },
         }));
@@ -54,7 +54,7 @@ public class ProfileTests
             other.Kill();
             Devices.User32StubSetForeground(0);
             LicenseManager.SetTestAccess(false);
-            File.Delete(Path.Combine(AppDataFolder.DataFolder, "app_associations.json"));
+            File.Delete(Path.Combine(AppDataFolder.DataFolder, Resources.StringTable.TextEntry216()));
         }
     }
 }

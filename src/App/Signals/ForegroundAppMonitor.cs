@@ -85,7 +85,7 @@ namespace App.Signals
                 _rules.Clear();
                 try
                 {
-                    string associationsFile = Path.Combine(AppDataFolder.DataFolder, "app_associations.json");
+                    string associationsFile = Path.Combine(AppDataFolder.DataFolder, Resources.StringTable.TextEntry216());
                     if (File.Exists(associationsFile))
                     {
                         string json = File.ReadAllText(associationsFile);
