@@ -84,7 +84,7 @@ public partial class PreferencesWindow : Window
     private void BtnOk_Click(object sender, RoutedEventArgs e)
     {
         var processes = ExclusionsBox.Text
-            .Split(new[] { ',', ';', ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            .Split(new[] { ",", ";", " ", StringTable.TextEntry164() }, StringSplitOptions.RemoveEmptyEntries);
         // The observed list is cleared and refilled in place. An empty box leaves it empty, and
         // duplicates are kept.
         HotkeyRegistry.GetObservedProcesses().Clear();
