@@ -33,7 +33,7 @@ public class SlotManagerTests
     }
 
     [Fact]
-    public void AnchoredSlot_MergesIntoItsTarget_ProfileSettingCanDisableIt()
+    public void AnchoredSlot_MergesIntoItsTarget_ProfileSettingCanDisableIt_AutomaticEndsIt()
     {
         Devices.Pad(0, XInput.ButtonA, lx: short.MinValue);
         Devices.Pad(1, XInput.ButtonB, ly: short.MaxValue);
@@ -57,6 +57,10 @@ public class SlotManagerTests
             slots.SetProfile(profile);
             Assert.True(slots.IsSlotDisabled(1));
             Assert.False(slots.GetOverrideSlot(0).Patterns[1]);
+
+            // Choosing Automatic for the device ends its merge.
+            slots.SetPreferredSlot(1, -1);
+            Assert.Equal(-1, slots.GetAnchorSlots()[1]);
         }
         finally
         {

@@ -201,13 +201,15 @@ public class SlotManager
     }
 
     /// <summary>
-    /// Pins the device in the slot to a slot number (-1 unpins) and moves it there at once.
+    /// Pins the device in the slot to a slot number (-1 unpins), ends its merge and moves it
+    /// there at once.
     /// </summary>
     public void SetPreferredSlot(int slot, int preferredSlot)
     {
         lock (_sync)
         {
             if (GetBinding(slot).SlotType == PhysicalSlotType.None) return;
+            SetAnchorSlot(slot, -1);
             Pin(ConfigOf(_bindings[slot]), preferredSlot);
             Reconcile();
         }
