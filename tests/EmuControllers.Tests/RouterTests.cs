@@ -29,10 +29,10 @@ internal static class Devices
     [DllImport("user32.dll")]
     public static extern void User32StubSetForeground(uint pid);
 
-    public static void Pad(int index, ushort buttons = 0, short lx = 0, short ly = 0, byte lt = 0)
+    public static void Pad(int index, ushort buttons = 0, short lx = 0, short ly = 0, byte lt = 0, ushort flags = 0)
     {
         var pad = new XInput.GamepadState { Buttons = buttons, LeftThumbX = lx, LeftThumbY = ly, LeftTrigger = lt };
-        XInputStubSetPad(index, 1, 0, ref pad);
+        XInputStubSetPad(index, 1, flags, ref pad);
     }
 
     public static void UnplugAll()

@@ -54,6 +54,25 @@ public class VirtualGamepadHostTests
     }
 
     [Fact]
+    public void Xbox360Slot_LeavesAVirtualPadAlreadyConnected_AndClaimsTheIndexItsOwnPadTakes()
+    {
+        // Flags 12 marks a virtual pad: one from elsewhere already sits at index 0.
+        Devices.Pad(0, flags: 12);
+        try
+        {
+            using var host = new VirtualGamepadHost();
+            Connect(host, 0, VirtualGamepadMode.Xbox360);
+            Devices.Pad(1, flags: 12);
+            host.RetryPendingAssignments();
+            Assert.Equal(new[] { 1 }, host.ClaimedXInputIndices);
+        }
+        finally
+        {
+            Devices.UnplugAll();
+        }
+    }
+
+    [Fact]
     public void DualShock4Slot_GivesDiagonalDPadAndInvertedY()
     {
         using var host = new VirtualGamepadHost();

@@ -423,8 +423,8 @@ namespace App.Signals
             catch { }
         }
         /// <summary>
-        /// Checks indices 0–3. An index that reports no state is left out. A connected index is
-        /// excluded when its capabilities cannot be read or Flags is anything other than 12.
+        /// Checks indices 0–3. An index that reports no state is left out. Every connected index is
+        /// excluded, a virtual pad from another slot or program as well as a physical one.
         /// </summary>
         private static HashSet<int> GetReservedXInputIndices()
         {
@@ -433,9 +433,7 @@ namespace App.Signals
             {
                 XInput.XInputState state;
                 if (XInput.GetState(i, out state) != 0) continue;
-                XInput.XInputCapabilities caps = default;
-                if (XInput.GetCapabilities(i, 0, out caps) != 0 || caps.Flags != 12)
-                    excluded.Add(i);
+                excluded.Add(i);
             }
             return excluded;
         }
