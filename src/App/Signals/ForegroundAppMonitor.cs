@@ -128,7 +128,8 @@ namespace App.Signals
 
         private void MonitorLoop()
         {
-            while (_isMonitoring)
+            // A thread that a Stop and a new Start replaced during its sleep ends here too.
+            while (_isMonitoring && _monitorThread == Thread.CurrentThread)
             {
                 try
                 {
