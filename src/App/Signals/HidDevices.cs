@@ -111,7 +111,8 @@ namespace App.Signals
             if (Readers.TryGetValue(key, out HidDevice existing))
             {
                 if (existing.IsConnected) return true;
-                if (Readers.TryRemove(key, out HidDevice unhealthy)) unhealthy.Dispose();
+                // Only this stopped reader is removed, never one another thread stored meanwhile.
+                if (Readers.TryRemove(new KeyValuePair<string, HidDevice>(key, existing))) existing.Dispose();
             }
 
             long now = Environment.TickCount64;
@@ -164,7 +165,7 @@ namespace App.Signals
 
             if (!reader.IsConnected)
             {
-                if (Readers.TryRemove(key, out HidDevice unhealthy)) unhealthy.Dispose();
+                if (Readers.TryRemove(new KeyValuePair<string, HidDevice>(key, reader))) reader.Dispose();
                 return false;
             }
 
