@@ -123,12 +123,13 @@ public class ProfileRepository
             }
         }
 
-        // This runs only when no file loaded. Both starter profiles are saved, and the default
+        // This runs only when no file loaded. Both starter profiles are saved when the folder had
+        // no profile file, so files that failed to load are never overwritten, and the default
         // game profile goes first so it becomes current.
         if (GetProfiles().Count == 0)
         {
             ControllerProfile controllerProfile2 = ControllerProfile.CreateDefaultGameProfile(StringTable.TextEntry230());
-            SaveProfile(controllerProfile2);
+            if (files.Length == 0) SaveProfile(controllerProfile2);
             GetProfiles().Add(controllerProfile2);
             ControllerProfile controllerProfile3 = new ControllerProfile
             {
@@ -174,7 +175,7 @@ public class ProfileRepository
                 Type = ActionType.Mouse,
                 RightClick = true
             });
-            SaveProfile(controllerProfile3);
+            if (files.Length == 0) SaveProfile(controllerProfile3);
             GetProfiles().Add(controllerProfile3);
         }
 
