@@ -565,11 +565,12 @@ namespace App.Signals
             catch { return false; }
         }
         /// <summary>
-        /// Stops the poll loop, releases every slot, then disposes the client under the lock.
+        /// Stops the poll loop and waits for it, releases every slot, disposes the client under the
+        /// lock, then the loop's wait handle and token source.
         /// </summary>
         public void Dispose()
         {
-            try { _pollCts?.Cancel(); }
+            try { _pollCts?.Cancel(); _wakeEvent.Set(); _pollTask?.Wait(); }
             catch { }
             DisableAllSlots();
             lock (_sync)
@@ -577,6 +578,8 @@ namespace App.Signals
                 _client?.Dispose();
                 _client = null;
             }
+            _pollCts?.Dispose();
+            _wakeEvent.Dispose();
         }
     }
 }
