@@ -374,7 +374,7 @@ namespace EmuControlers.Views
             // BtnDelete_Click finds it in each.
             var rule = new ButtonAliasRule { Button1 = btn1, Button2 = btn2, Action = newAction };
             Aliases.Add(rule);
-            _profile.ButtonAliases.Add(rule);
+            (_profile.ButtonAliases ??= new List<ButtonAliasRule>()).Add(rule);
         }
 
         private void BtnDelete_Click(object sender, RoutedEventArgs e)
