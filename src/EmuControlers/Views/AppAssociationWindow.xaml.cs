@@ -66,7 +66,8 @@ namespace EmuControlers.Views
 
         /// <summary>
         /// A missing file, a JSON null or any read or parse error leaves Rules as it was; the list
-        /// is replaced only after a successful parse.
+        /// is replaced only after a successful parse. A read or parse error is shown, since OK
+        /// would then replace the file with the list as it stands.
         /// </summary>
         private void LoadRules()
         {
@@ -84,14 +85,17 @@ namespace EmuControlers.Views
                     }
                 }
             }
-            catch { /* Ignore load error */ }
+            catch (Exception ex)
+            {
+                CustomDialogWindow.Show(Localizer.Translate(StringTable.TextEntry170()), ex.Message, StringTable.TextEntry171(), CustomDialogButtons.OkOnly, this);
+            }
         }
 
         /// <summary>
-        /// Overwrites the whole file with the current list; errors are ignored, so OK still closes
-        /// with a true result.
+        /// Overwrites the whole file with the current list. An error is shown and false returned,
+        /// so OK keeps the dialog open.
         /// </summary>
-        private void SaveRules()
+        private bool SaveRules()
         {
             try
             {
@@ -102,8 +106,13 @@ namespace EmuControlers.Views
                 // Written as a JSON array, the same shape LoadRules reads back as a list.
                 string json = JsonSerializer.Serialize(Rules, new JsonSerializerOptions { WriteIndented = true });
                 File.WriteAllText(rulesPath, json);
+                return true;
             }
-            catch { /* Ignore save error */ }
+            catch (Exception ex)
+            {
+                CustomDialogWindow.Show(Localizer.Translate(StringTable.TextEntry170()), ex.Message, StringTable.TextEntry171(), CustomDialogButtons.OkOnly, this);
+                return false;
+            }
         }
 
         private void ApplyLocalization()
@@ -246,7 +255,7 @@ namespace EmuControlers.Views
         private void BtnOk_Click(object sender, RoutedEventArgs e)
         {
             // Only OK writes the file; Cancel and the close buttons leave it untouched.
-            SaveRules();
+            if (!SaveRules()) return;
             DialogResult = true;
             Close();
         }
