@@ -271,12 +271,12 @@ namespace EmuControlers.Views
             if (tb == null) return; 
 
             // Handled is set first so the TextBox never inserts the typed character; the box only
-            // shows the key name. Tab is not recorded into the slot.
+            // shows the key name. Tab is not recorded into the slot and still moves the focus.
             e.Handled = true;
             // While Alt is held, WPF reports Key.System and puts the real key in SystemKey.
             var key = (e.Key == Key.System ? e.SystemKey : e.Key);
 
-            if (key == Key.Tab) return;
+            if (key == Key.Tab) { e.Handled = false; return; }
 
             ushort vk = (ushort)KeyInterop.VirtualKeyFromKey(key);
             string name = key.ToString();
@@ -399,6 +399,8 @@ namespace EmuControlers.Views
             moveYSlider.Value = 0;
             forceCloseRadio.IsChecked = false;
             switchProfileRadio.IsChecked = false;
+            shiftFunctionRadio.IsChecked = false;
+            showDesktopRadio.IsChecked = false;
             categoryTabs.SelectedIndex = 0; // Disabled
         }
 
