@@ -1799,10 +1799,9 @@ namespace EmuControlers.Views
 				RefreshDeviceList();
 				CustomDialogWindow.Show(Localizer.Translate(StringTable.GetString1888()), Localizer.Translate(StringTable.GetString1890()), StringTable.GetString5070(), CustomDialogButtons.OkOnly, this);
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
-				// Failure shows the same dialog as success.
-				CustomDialogWindow.Show(Localizer.Translate(StringTable.GetString1888()), Localizer.Translate(StringTable.GetString1890()), StringTable.GetString5070(), CustomDialogButtons.OkOnly, this);
+				CustomDialogWindow.Show(Localizer.Translate(StringTable.TextEntry170()), ex.Message, StringTable.TextEntry171(), CustomDialogButtons.OkOnly, this);
 			}
 			finally
 			{
@@ -1852,9 +1851,9 @@ namespace EmuControlers.Views
 				RefreshDeviceList();
 				CustomDialogWindow.Show(Localizer.Translate(StringTable.TextEntry188()), Localizer.Translate(StringTable.GetString1902()), StringTable.GetString5071(), CustomDialogButtons.OkOnly, this);
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
-				CustomDialogWindow.Show(Localizer.Translate(StringTable.TextEntry168()), Localizer.Translate(StringTable.GetString1902()), StringTable.TextEntry110(), CustomDialogButtons.OkOnly, this);
+				CustomDialogWindow.Show(Localizer.Translate(StringTable.TextEntry170()), ex.Message, StringTable.TextEntry171(), CustomDialogButtons.OkOnly, this);
 			}
 			finally
 			{
