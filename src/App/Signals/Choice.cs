@@ -1,0 +1,17 @@
+namespace App.Signals
+{
+    /// <summary>
+    /// The outcome of an update check. Choice uses the same numbering as Option, so casting one to
+    /// the other keeps the position.
+    /// </summary>
+    public enum Choice
+    {
+        /// <summary>
+        /// Available is 0 and therefore default(Choice). An unassigned Choice reads as Available.
+        /// </summary>
+        Available = 0,
+        NoUpdate = 1,
+        FetchFailure = 2,
+        OfflineTransient = 3,
+    }
+}
