@@ -52,9 +52,9 @@ public class ControllerProfile
     /// </summary>
     public MappingAction GetMapping(int joystickIndex, string controlId)
     {
-        if (JoystickMappings.TryGetValue(joystickIndex, out var value) && value.TryGetValue(controlId, out var value2))
+        if (JoystickMappings.TryGetValue(joystickIndex, out var mappings) && mappings.TryGetValue(controlId, out var mapping))
         {
-            return value2;
+            return mapping;
         }
 
         return new MappingAction();
@@ -228,15 +228,15 @@ public class ControllerProfile
     {
         // The null check covers JSON that sets the dictionary to null. A joystick with no entry
         // uses DeadZonePercent (default 20).
-        if (JoystickDeadZones != null && JoystickDeadZones.TryGetValue(joystickIndex, out var value))
+        if (JoystickDeadZones != null && JoystickDeadZones.TryGetValue(joystickIndex, out var deadZone))
         {
-            return value;
+            return deadZone;
         }
 
         return DeadZonePercent;
     }
 
-    public void SetDeadZone(int joystickIndex, int dz)
+    public void SetDeadZone(int joystickIndex, int deadZone)
     {
         if (JoystickDeadZones == null)
         {
@@ -245,14 +245,14 @@ public class ControllerProfile
 
         // Clamped to 0–50, so 75 is stored as 50 and -5 as 0. DeadZonePercent itself is not
         // clamped here.
-        JoystickDeadZones[joystickIndex] = Math.Clamp(dz, 0, 50);
+        JoystickDeadZones[joystickIndex] = Math.Clamp(deadZone, 0, 50);
     }
 
     public bool GetAlwaysHideSlot(int joystickIndex)
     {
-        if (AlwaysHidePhysicalSlots != null && AlwaysHidePhysicalSlots.TryGetValue(joystickIndex, out var value))
+        if (AlwaysHidePhysicalSlots != null && AlwaysHidePhysicalSlots.TryGetValue(joystickIndex, out var hide))
         {
-            return value;
+            return hide;
         }
 
         return false;
@@ -270,9 +270,9 @@ public class ControllerProfile
 
     public VirtualGamepadMode GetVirtualGamepadMode(int joystickIndex)
     {
-        if (VirtualGamepadOutputs != null && VirtualGamepadOutputs.TryGetValue(joystickIndex, out var value))
+        if (VirtualGamepadOutputs != null && VirtualGamepadOutputs.TryGetValue(joystickIndex, out var mode))
         {
-            return value;
+            return mode;
         }
 
         return VirtualGamepadMode.Disabled;
@@ -296,9 +296,9 @@ public class ControllerProfile
 
     public ProfileDeviceSetting GetDeviceSetting(string deviceKey)
     {
-        if (DeviceTopology != null && !string.IsNullOrWhiteSpace(deviceKey) && DeviceTopology.TryGetValue(deviceKey, out var value))
+        if (DeviceTopology != null && !string.IsNullOrWhiteSpace(deviceKey) && DeviceTopology.TryGetValue(deviceKey, out var setting))
         {
-            return value;
+            return setting;
         }
 
         return null;
@@ -320,18 +320,18 @@ public class ControllerProfile
 
         // An existing entry is updated in place. Mode Disabled forces HideFromWindows on, but any
         // other mode leaves it unchanged. A blank deviceName keeps the stored name.
-        if (DeviceTopology.TryGetValue(deviceKey, out var value))
+        if (DeviceTopology.TryGetValue(deviceKey, out var setting))
         {
-            value.Mode = mode;
-            value.TargetSlot = targetSlot;
+            setting.Mode = mode;
+            setting.TargetSlot = targetSlot;
             if (!string.IsNullOrWhiteSpace(deviceName))
             {
-                value.DeviceName = deviceName;
+                setting.DeviceName = deviceName;
             }
 
             if (mode == ProfileDeviceMode.Disabled)
             {
-                value.HideFromWindows = true;
+                setting.HideFromWindows = true;
             }
         }
         else
