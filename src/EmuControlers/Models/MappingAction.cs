@@ -108,33 +108,33 @@ public class MappingAction
     /// </summary>
     public List<ushort> GetActiveVks()
     {
-        List<ushort> list = new List<ushort>();
+        List<ushort> vks = new List<ushort>();
         if (Key1Vk != 0 && Key1Name != StringTable.TextEntry191())
         {
-            list.Add(Key1Vk);
+            vks.Add(Key1Vk);
         }
 
         if (Key2Vk != 0 && Key2Name != StringTable.TextEntry191())
         {
-            list.Add(Key2Vk);
+            vks.Add(Key2Vk);
         }
 
         if (Key3Vk != 0 && Key3Name != StringTable.TextEntry191())
         {
-            list.Add(Key3Vk);
+            vks.Add(Key3Vk);
         }
 
         if (Key4Vk != 0 && Key4Name != StringTable.TextEntry191())
         {
-            list.Add(Key4Vk);
+            vks.Add(Key4Vk);
         }
 
-        if (list.Count == 0 && VirtualKeys != null && VirtualKeys.Count > 0)
+        if (vks.Count == 0 && VirtualKeys != null && VirtualKeys.Count > 0)
         {
-            list.AddRange(VirtualKeys);
+            vks.AddRange(VirtualKeys);
         }
 
-        return list;
+        return vks;
     }
 
     public string GetDescription()
@@ -204,109 +204,109 @@ public class MappingAction
 
         if (Type == ActionType.Keyboard)
         {
-            List<string> list = new List<string>();
+            List<string> keyNames = new List<string>();
             if (Key1Vk != 0 && Key1Name != StringTable.TextEntry191())
             {
-                list.Add(Key1Name);
+                keyNames.Add(Key1Name);
             }
 
             if (Key2Vk != 0 && Key2Name != StringTable.TextEntry191())
             {
-                list.Add(Key2Name);
+                keyNames.Add(Key2Name);
             }
 
             if (Key3Vk != 0 && Key3Name != StringTable.TextEntry191())
             {
-                list.Add(Key3Name);
+                keyNames.Add(Key3Name);
             }
 
             if (Key4Vk != 0 && Key4Name != StringTable.TextEntry191())
             {
-                list.Add(Key4Name);
+                keyNames.Add(Key4Name);
             }
 
-            if (list.Count == 0)
+            if (keyNames.Count == 0)
             {
                 return StringTable.TextEntry191();
             }
 
-            string text = StringTable.GetString5019() + string.Join(StringTable.TextEntry287(), list);
+            string description = StringTable.GetString5019() + string.Join(StringTable.TextEntry287(), keyNames);
             // When both are set, the toggle suffix comes before the repeat rate.
             if (ToggleMode)
             {
-                text += StringTable.GetString5020();
+                description += StringTable.GetString5020();
             }
 
             if (AutoRepeat)
             {
-                text += $"{StringTable.GetString5021()}{AutoRepeatTimesPerSecond.ToString(StringTable.GetString5022())}{StringTable.GetString4996()}";
+                description += $"{StringTable.GetString5021()}{AutoRepeatTimesPerSecond.ToString(StringTable.GetString5022())}{StringTable.GetString4996()}";
             }
 
-            return text;
+            return description;
         }
 
         if (Type == ActionType.Mouse)
         {
-            List<string> list2 = new List<string>();
+            List<string> parts = new List<string>();
             if (LeftClick)
             {
-                list2.Add(StringTable.GetString5023());
+                parts.Add(StringTable.GetString5023());
             }
 
             if (RightClick)
             {
-                list2.Add(StringTable.GetString5024());
+                parts.Add(StringTable.GetString5024());
             }
 
             if (MiddleClick)
             {
-                list2.Add(StringTable.GetString2026());
+                parts.Add(StringTable.GetString2026());
             }
 
             // The sign picks the label and the magnitude is shown, so -120 shows 120 with the
             // second label. A value of 0 adds nothing.
             if (WheelDelta > 0)
             {
-                list2.Add($"{StringTable.GetString5025()}{WheelDelta}{StringTable.TextEntry107()}");
+                parts.Add($"{StringTable.GetString5025()}{WheelDelta}{StringTable.TextEntry107()}");
             }
 
             if (WheelDelta < 0)
             {
-                list2.Add($"{StringTable.GetString5026()}{Math.Abs(WheelDelta)}{StringTable.TextEntry107()}");
+                parts.Add($"{StringTable.GetString5026()}{Math.Abs(WheelDelta)}{StringTable.TextEntry107()}");
             }
 
-            List<string> list3 = new List<string>();
+            List<string> moves = new List<string>();
             // Zero moves are omitted. If no click, wheel or move remains, the unset text is
             // returned.
             if (MoveX > 0)
             {
-                list3.Add($"{StringTable.GetString5027()}{MoveX}");
+                moves.Add($"{StringTable.GetString5027()}{MoveX}");
             }
             else if (MoveX < 0)
             {
-                list3.Add($"{StringTable.GetString5028()}{Math.Abs(MoveX)}");
+                moves.Add($"{StringTable.GetString5028()}{Math.Abs(MoveX)}");
             }
 
             if (MoveY > 0)
             {
-                list3.Add($"{StringTable.GetString5029()}{MoveY}");
+                moves.Add($"{StringTable.GetString5029()}{MoveY}");
             }
             else if (MoveY < 0)
             {
-                list3.Add($"{StringTable.GetString5030()}{Math.Abs(MoveY)}");
+                moves.Add($"{StringTable.GetString5030()}{Math.Abs(MoveY)}");
             }
 
-            if (list3.Count > 0)
+            if (moves.Count > 0)
             {
-                list2.Add(StringTable.GetString5031() + string.Join(StringTable.TextEntry164(), list3));
+                parts.Add(StringTable.GetString5031() + string.Join(StringTable.TextEntry164(), moves));
             }
 
-            if (list2.Count <= 0)
+            if (parts.Count <= 0)
             {
                 return StringTable.TextEntry191();
             }
 
-            return StringTable.GetString5032() + string.Join(StringTable.TextEntry164(), list2);
+            return StringTable.GetString5032() + string.Join(StringTable.TextEntry164(), parts);
         }
 
         return StringTable.TextEntry191();
