@@ -8,11 +8,11 @@ namespace EmuControlers {
     /// App
     /// </summary>
     public class App : System.Windows.Application {
-        private static System.Threading.Mutex et;
-        private static System.Threading.EventWaitHandle eu;
-        private static System.Threading.Thread ew;
+        private static System.Threading.Mutex _singleInstanceMutex;
+        private static System.Threading.EventWaitHandle _showSignal;
+        private static System.Threading.Thread _showSignalListener;
         
-        private bool ex = false;
+        private bool _contentLoaded = false;
         
         protected override void OnStartup(System.Windows.StartupEventArgs e) {
             base.OnStartup(e);
@@ -41,7 +41,7 @@ namespace EmuControlers {
             bool createdNew;
             try
             {
-                et = new System.Threading.Mutex(true, global::Resources.StringTable.TextEntry0(), out createdNew);
+                _singleInstanceMutex = new System.Threading.Mutex(true, global::Resources.StringTable.TextEntry0(), out createdNew);
             }
             catch
             {
@@ -66,7 +66,7 @@ namespace EmuControlers {
             // Create named event for signaling from second instance.
             try
             {
-                eu = new System.Threading.EventWaitHandle(false, System.Threading.EventResetMode.AutoReset, global::Resources.StringTable.TextEntry1());
+                _showSignal = new System.Threading.EventWaitHandle(false, System.Threading.EventResetMode.AutoReset, global::Resources.StringTable.TextEntry1());
             }
             catch { }
 
@@ -79,15 +79,15 @@ namespace EmuControlers {
             SessionEnding += (_, _) => mainWindow.StopEngineAndCleanup();
 
             // Start background listener for second-instance signals.
-            if (eu != null)
+            if (_showSignal != null)
             {
-                ew = new System.Threading.Thread(() =>
+                _showSignalListener = new System.Threading.Thread(() =>
                 {
                     while (true)
                     {
                         try
                         {
-                            if (eu.WaitOne())
+                            if (_showSignal.WaitOne())
                             {
                                 // Dispatch to UI thread — show window from tray.
                                 Current?.Dispatcher?.BeginInvoke(new System.Action(() =>
@@ -102,19 +102,18 @@ namespace EmuControlers {
                 {
                     IsBackground = true
                 };
-                ew.Start();
+                _showSignalListener.Start();
             }
 
             // Check launch arguments for an activation flag.
-            var args = e.Args;
-            bool startMinimized = args.Any(a =>
+            bool showWindow = e.Args.Any(a =>
                 a.Equals(global::Resources.StringTable.GetString5051(), StringComparison.OrdinalIgnoreCase) ||
                 a.Equals(global::Resources.StringTable.GetString5052(), StringComparison.OrdinalIgnoreCase) ||
                 a.Equals(global::Resources.StringTable.GetString5053(), StringComparison.OrdinalIgnoreCase) ||
                 a.Equals(global::Resources.StringTable.GetString5054(), StringComparison.OrdinalIgnoreCase) ||
                 a.Equals(global::Resources.StringTable.GetString5055(), StringComparison.OrdinalIgnoreCase));
 
-            if (startMinimized)
+            if (showWindow)
                 mainWindow.ShowFromTray();
             else
                 mainWindow.NotifyStartedInTray();
@@ -128,9 +127,9 @@ namespace EmuControlers {
             // Release single-instance mutex.
             try
             {
-                et?.ReleaseMutex();
-                et?.Dispose();
-                eu?.Dispose();
+                _singleInstanceMutex?.ReleaseMutex();
+                _singleInstanceMutex?.Dispose();
+                _showSignal?.Dispose();
             }
             catch { }
             base.OnExit(e);
@@ -142,10 +141,10 @@ namespace EmuControlers {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "9.0.14.0")]
         public void InitializeComponent() {
-            if (ex) {
+            if (_contentLoaded) {
                 return;
             }
-            ex = true;
+            _contentLoaded = true;
             System.Uri resourceLocater = new System.Uri(global::Resources.StringTable.TextEntry2(), System.UriKind.Relative);
             
             #line 1 ""
