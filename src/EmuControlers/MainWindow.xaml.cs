@@ -148,7 +148,7 @@ namespace EmuControlers
             return window;
         }
 
-        // ---- Profiles (job 1) ----
+        // ---- Profiles ----
 
         private ControllerProfile Profile => _profiles.GetCurrentProfile();
 
@@ -248,7 +248,7 @@ namespace EmuControlers
             ShowChosenProfile();
         }
 
-        // ---- A controller's mappings, pad type, dead zone (jobs 2, 3, 9) ----
+        // ---- A controller's mappings, pad type, dead zone ----
 
         private void ShowController()
         {
@@ -342,7 +342,7 @@ namespace EmuControlers
             StatusText.Text = $"Profile: {Profile.Name}    Licence: {LicenseManager.GetStatus()}    Virtual bus: {(pads.IsBusAvailable ? "ready" : "not installed")}    Xbox 360 pads: {pads.Xbox360Count}";
         }
 
-        // ---- Dialogs (jobs 4 to 8) ----
+        // ---- Dialogs ----
 
         private void BtnCombos_Click(object sender, RoutedEventArgs e)
         {
