@@ -76,15 +76,15 @@ namespace EmuControlers.Views
             // here on only this method updates the labels.
             Title = Localizer.Translate(StringTable.TextEntry240());
             InstructionText.Text = Localizer.Translate(StringTable.TextEntry240());
-            ButtonOneLabel.Text = Localizer.Translate(StringTable.TextEntry241());
-            ButtonTwoLabel.Text = Localizer.Translate(StringTable.TextEntry242());
+            DescriptionOneText.Text = Localizer.Translate(StringTable.TextEntry241());
+            DescriptionTwoText.Text = Localizer.Translate(StringTable.TextEntry242());
 
-            ButtonOneColumn.Header = Localizer.Translate(StringTable.TextEntry243());
-            ButtonTwoColumn.Header = Localizer.Translate(StringTable.TextEntry244());
-            ActionColumn.Header = Localizer.Translate(StringTable.TextEntry245());
+            ComboColumn.Header = Localizer.Translate(StringTable.TextEntry243());
+            ActionColumn.Header = Localizer.Translate(StringTable.TextEntry244());
+            CommentColumn.Header = Localizer.Translate(StringTable.TextEntry245());
 
             ActionGroup.Header = Localizer.Translate(StringTable.TextEntry246());
-            ActionLabel.Text = Localizer.Translate(StringTable.TextEntry247());
+            ComboLabel.Text = Localizer.Translate(StringTable.TextEntry247());
             ButtonTwoCaption.Text = Localizer.Translate(StringTable.TextEntry248());
             AddComboButton.Content = Localizer.Translate(StringTable.TextEntry249());
             ActionTypeLabel.Text = Localizer.Translate(StringTable.TextEntry250());
