@@ -203,12 +203,12 @@ namespace EmuControlers.Views
             if (_isLoadingUi || repeatTimesBox == null || repeatSecondsBox == null) return;
             // A comma is accepted as the decimal point. For example, "2,5" parses as 2.5.
             // Unparsable, zero or negative input leaves the other box unchanged.
-            if (double.TryParse(repeatTimesBox.Text?.Trim().Replace(',', '.') ?? StringTable.TextEntry4(), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double ps) && ps > 0)
+            if (double.TryParse(repeatTimesBox.Text?.Trim().Replace(',', '.') ?? StringTable.TextEntry4(), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double timesPerSecond) && timesPerSecond > 0)
             {
                 _isLoadingUi = true;
                 try
                 {
-                    double sec = 1.0 / ps;
+                    double sec = 1.0 / timesPerSecond;
                     repeatSecondsBox.Text = sec < 1.0 ? sec.ToString(StringTable.GetString454(), System.Globalization.CultureInfo.InvariantCulture) : sec.ToString(StringTable.GetString453(), System.Globalization.CultureInfo.InvariantCulture);
                 }
                 finally { _isLoadingUi = false; }
@@ -226,8 +226,8 @@ namespace EmuControlers.Views
                 _isLoadingUi = true;
                 try
                 {
-                    double ps = 1.0 / sec;
-                    repeatTimesBox.Text = ps.ToString(StringTable.GetString452(), System.Globalization.CultureInfo.InvariantCulture);
+                    double timesPerSecond = 1.0 / sec;
+                    repeatTimesBox.Text = timesPerSecond.ToString(StringTable.GetString452(), System.Globalization.CultureInfo.InvariantCulture);
                 }
                 finally { _isLoadingUi = false; }
             }
@@ -416,9 +416,9 @@ namespace EmuControlers.Views
             {
                 return 1.0 / sec;
             }
-            if (!string.IsNullOrWhiteSpace(repeatTimesBox.Text) && double.TryParse(repeatTimesBox.Text.Trim().Replace(',', '.'), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double ps) && ps > 0)
+            if (!string.IsNullOrWhiteSpace(repeatTimesBox.Text) && double.TryParse(repeatTimesBox.Text.Trim().Replace(',', '.'), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double timesPerSecond) && timesPerSecond > 0)
             {
-                return ps;
+                return timesPerSecond;
             }
             if (!string.IsNullOrWhiteSpace(repeatSecondsBox.Text) && double.TryParse(repeatSecondsBox.Text.Trim().Replace(',', '.'), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double secFallback) && secFallback > 0)
             {
