@@ -29,8 +29,8 @@ namespace EmuControlers.Views
             if (_selectedChapterIndex >= _chapters.Count) _selectedChapterIndex = 0; DisplayChapter(_selectedChapterIndex); }
         private void BuildLanguageButtons()
         {
-            LanguagePanel.Children.Clear(); string[] techCodes = Localizer.SupportedLanguages;
-            foreach (var lang in techCodes)
+            LanguagePanel.Children.Clear();
+            foreach (var lang in Localizer.SupportedLanguages)
             {
                 var btn = new Button { Content = lang, FontSize = 10.5, FontWeight = FontWeights.Bold, Margin = new Thickness(1, 0, 1, 0), Padding = new Thickness(4.5, 2, 4.5, 2), Cursor = Cursors.Hand, Tag = lang, Focusable = false };
                 if (string.Equals(lang, Localizer.CurrentLanguage, StringComparison.OrdinalIgnoreCase)) { btn.Background = new SolidColorBrush(System.Windows.Media.Color.FromRgb(2, 132, 199)); btn.Foreground = Brushes.White; btn.BorderBrush = new SolidColorBrush(System.Windows.Media.Color.FromRgb(56, 189, 248)); btn.BorderThickness = new Thickness(1.2); btn.FontWeight = FontWeights.ExtraBold; } else { btn.Background = new SolidColorBrush(System.Windows.Media.Color.FromRgb(30, 41, 59)); btn.Foreground = new SolidColorBrush(System.Windows.Media.Color.FromRgb(148, 163, 184)); btn.BorderBrush = Brushes.Transparent; btn.BorderThickness = new Thickness(1); }
@@ -42,7 +42,7 @@ namespace EmuControlers.Views
         private void BuildChapterButtons()
         {
             // The loop variable is copied so each click handler keeps its own chapter index.
-            ChapterPanel.Children.Clear(); for (int i = 0; i < _chapters.Count; i++) { int index = i; var ch = _chapters[i]; var txt = new TextBlock { Text = ch.NavLabel, TextWrapping = TextWrapping.Wrap, FontSize = 11.5, LineHeight = 15.0, HorizontalAlignment = HorizontalAlignment.Left }; var btn = new Button { Content = txt, HorizontalContentAlignment = System.Windows.HorizontalAlignment.Stretch, Margin = new Thickness(0, 0, 0, 4), Padding = new Thickness(10, 7, 10, 7), Cursor = Cursors.Hand, Tag = index };
+            ChapterPanel.Children.Clear(); for (int i = 0; i < _chapters.Count; i++) { int index = i; var chapter = _chapters[i]; var txt = new TextBlock { Text = chapter.NavLabel, TextWrapping = TextWrapping.Wrap, FontSize = 11.5, LineHeight = 15.0, HorizontalAlignment = HorizontalAlignment.Left }; var btn = new Button { Content = txt, HorizontalContentAlignment = System.Windows.HorizontalAlignment.Stretch, Margin = new Thickness(0, 0, 0, 4), Padding = new Thickness(10, 7, 10, 7), Cursor = Cursors.Hand, Tag = index };
                 UpdateChapterButtonVisual(btn, index == _selectedChapterIndex);
                 // Restyling goes by child position, so ChapterPanel must hold only the chapter
                 // buttons, in catalog order.
@@ -53,15 +53,15 @@ namespace EmuControlers.Views
             if (isSelected) { btn.Background = new SolidColorBrush(System.Windows.Media.Color.FromRgb(2, 132, 199)); btn.Foreground = Brushes.White; btn.BorderBrush = new SolidColorBrush(System.Windows.Media.Color.FromRgb(56, 189, 248)); btn.BorderThickness = new Thickness(1.5); btn.FontWeight = FontWeights.Bold; if (btn.Content is TextBlock tx) { tx.Foreground = Brushes.White; tx.FontWeight = FontWeights.Bold; } }
             else { btn.Background = new SolidColorBrush(System.Windows.Media.Color.FromArgb(102, 30, 41, 59)); btn.Foreground = new SolidColorBrush(System.Windows.Media.Color.FromRgb(148, 163, 184)); btn.BorderBrush = new SolidColorBrush(System.Windows.Media.Color.FromArgb(68, 51, 65, 85)); btn.BorderThickness = new Thickness(1); btn.FontWeight = FontWeights.Medium; if (btn.Content is TextBlock tx) { tx.Foreground = new SolidColorBrush(System.Windows.Media.Color.FromRgb(148, 163, 184)); tx.FontWeight = FontWeights.Medium; } }
         }
-        private void DisplayChapter(int index) { if (index < 0 || index >= _chapters.Count) return; var ch = _chapters[index]; ChapterTitle.Text = ch.Title; ChapterSubtitle.Text = ch.Subtitle; SectionPanel.Children.Clear();
+        private void DisplayChapter(int index) { if (index < 0 || index >= _chapters.Count) return; var chapter = _chapters[index]; ChapterTitle.Text = chapter.Title; ChapterSubtitle.Text = chapter.Subtitle; SectionPanel.Children.Clear();
             // Empty or whitespace headings and descriptions add no element, so a section may
             // render as bullets only.
-            foreach (var section in ch.Sections) { if (!string.IsNullOrWhiteSpace(section.Heading)) { var header = new TextBlock { Text = section.Heading, FontSize = 13.5, FontWeight = FontWeights.Bold, Foreground = new SolidColorBrush(System.Windows.Media.Color.FromRgb(226, 232, 240)), Margin = new Thickness(0, 10, 0, 4) }; SectionPanel.Children.Add(header); }
+            foreach (var section in chapter.Sections) { if (!string.IsNullOrWhiteSpace(section.Heading)) { var header = new TextBlock { Text = section.Heading, FontSize = 13.5, FontWeight = FontWeights.Bold, Foreground = new SolidColorBrush(System.Windows.Media.Color.FromRgb(226, 232, 240)), Margin = new Thickness(0, 10, 0, 4) }; SectionPanel.Children.Add(header); }
                 if (!string.IsNullOrWhiteSpace(section.Description)) { var desc = new TextBlock { Text = section.Description, FontSize = 12.5, Foreground = new SolidColorBrush(System.Windows.Media.Color.FromRgb(148, 163, 184)), TextWrapping = TextWrapping.Wrap, LineHeight = 18.0, Margin = new Thickness(0, 0, 0, 6) }; SectionPanel.Children.Add(desc); }
                 // A horizontal StackPanel measures children with unlimited width, so the text
                 // wraps only because of MaxWidth. A null bullet list is skipped.
-                if (section.Bullets != null) { foreach (var bullet in section.Bullets) { var lineStack = new StackPanel { Orientation = System.Windows.Controls.Orientation.Horizontal, Margin = new Thickness(4, 2, 0, 2) }; var dot = new TextBlock { Text = StringTable.GetString470(), FontSize = 14, Foreground = new SolidColorBrush(System.Windows.Media.Color.FromRgb(56, 189, 248)), Margin = new Thickness(0, 0, 8, 0) }; var textB = new TextBlock { Text = bullet, FontSize = 12, Foreground = new SolidColorBrush(System.Windows.Media.Color.FromRgb(203, 213, 225)), TextWrapping = TextWrapping.Wrap, LineHeight = 17.0, MaxWidth = 520 }; lineStack.Children.Add(dot); lineStack.Children.Add(textB); SectionPanel.Children.Add(lineStack); } }
-            } if (!string.IsNullOrWhiteSpace(ch.Tip)) { TipBorder.Visibility = Visibility.Visible; TipText.Text = ch.Tip; } else { TipBorder.Visibility = Visibility.Collapsed; } ContentScroller.ScrollToTop(); }
+                if (section.Bullets != null) { foreach (var bullet in section.Bullets) { var lineStack = new StackPanel { Orientation = System.Windows.Controls.Orientation.Horizontal, Margin = new Thickness(4, 2, 0, 2) }; var dot = new TextBlock { Text = StringTable.GetString470(), FontSize = 14, Foreground = new SolidColorBrush(System.Windows.Media.Color.FromRgb(56, 189, 248)), Margin = new Thickness(0, 0, 8, 0) }; var bulletText = new TextBlock { Text = bullet, FontSize = 12, Foreground = new SolidColorBrush(System.Windows.Media.Color.FromRgb(203, 213, 225)), TextWrapping = TextWrapping.Wrap, LineHeight = 17.0, MaxWidth = 520 }; lineStack.Children.Add(dot); lineStack.Children.Add(bulletText); SectionPanel.Children.Add(lineStack); } }
+            } if (!string.IsNullOrWhiteSpace(chapter.Tip)) { TipBorder.Visibility = Visibility.Visible; TipText.Text = chapter.Tip; } else { TipBorder.Visibility = Visibility.Collapsed; } ContentScroller.ScrollToTop(); }
         private void GuideWindow_Loaded(object sender, RoutedEventArgs e) { UpdateDynamicScaling(); }
         private void GuideWindow_SizeChanged(object sender, SizeChangedEventArgs e) { UpdateDynamicScaling(); }
         private void GuideWindow_PreviewMouseWheel(object sender, MouseWheelEventArgs e) {
