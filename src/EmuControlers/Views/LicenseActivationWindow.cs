@@ -36,12 +36,12 @@ public partial class LicenseActivationWindow : Window
     private static string MaskLicenseKey(string key)
     {
         if (string.IsNullOrWhiteSpace(key)) return string.Empty;
-        var s = key.Trim();
+        var trimmedKey = key.Trim();
         // Keys of four characters or fewer become one bullet per character, so none of the key is
         // shown. Longer keys show only a fixed prefix plus the last four characters: "ABCD-1234"
         // shows the prefix then "1234".
-        if (s.Length <= 4) return new string('•', s.Length);
-        var suffix = s[^4..];
+        if (trimmedKey.Length <= 4) return new string('•', trimmedKey.Length);
+        var suffix = trimmedKey[^4..];
         return StringTable.GetString477() + suffix;
     }
 
