@@ -73,9 +73,9 @@ namespace EmuControlers.Views
             keyBoxGroup.Header = Localizer.Translate(StringTable.GetString419());
             specialGroup.Header = Localizer.Translate(StringTable.GetString420());
             assignSpecialButton.Content = Localizer.Translate(StringTable.GetString421());
-            specialLabel1.Text = Localizer.Translate(StringTable.GetString422());
-            specialLabel2.Text = Localizer.Translate(StringTable.GetString423());
-            specialLabel3.Text = Localizer.Translate(StringTable.GetString424());
+            specialKeyLabel.Text = Localizer.Translate(StringTable.GetString422());
+            specialKeySlotLabel.Text = Localizer.Translate(StringTable.GetString423());
+            specialKeyHintLabel.Text = Localizer.Translate(StringTable.GetString424());
 
             repeatGroup.Header = Localizer.Translate(StringTable.GetString425());
             autoRepeatCheck.Content = Localizer.Translate(StringTable.GetString426());
