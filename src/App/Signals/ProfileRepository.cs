@@ -58,13 +58,13 @@ public class ProfileRepository
     {
         GetProfiles().Clear();
         string[] files = Directory.GetFiles(profilesFolder, StringTable.GetString5033());
-        foreach (string text in files)
+        foreach (string file in files)
         {
             // An exception while reading, parsing or adjusting one file skips only that file. It
             // is neither listed nor reported, and the other files still load.
             try
             {
-                ControllerProfile controllerProfile = JsonSerializer.Deserialize<ControllerProfile>(File.ReadAllText(text));
+                ControllerProfile controllerProfile = JsonSerializer.Deserialize<ControllerProfile>(File.ReadAllText(file));
                 if (controllerProfile == null)
                 {
                     continue;
@@ -82,11 +82,11 @@ public class ProfileRepository
                 // controls CreateDefaultGameProfile sets to Disabled.
                 if (controllerProfile.Name.Equals(StringTable.TextEntry230(), StringComparison.OrdinalIgnoreCase))
                 {
-                    bool flag = false;
+                    bool changed = false;
                     foreach (KeyValuePair<int, Dictionary<string, MappingAction>> joystickMapping in controllerProfile.JoystickMappings)
                     {
-                        Dictionary<string, MappingAction> value = joystickMapping.Value;
-                        string[] array = new string[6]
+                        Dictionary<string, MappingAction> mappings = joystickMapping.Value;
+                        string[] disabledControls = new string[6]
                         {
                             StringTable.GetString547(),
                             StringTable.GetString543(),
@@ -95,22 +95,22 @@ public class ProfileRepository
                             StringTable.GetString4987(),
                             StringTable.GetString4988()
                         };
-                        foreach (string key in array)
+                        foreach (string key in disabledControls)
                         {
-                            if (value.TryGetValue(key, out var value2) && value2.Type == ActionType.Mouse)
+                            if (mappings.TryGetValue(key, out var action) && action.Type == ActionType.Mouse)
                             {
-                                value[key] = new MappingAction
+                                mappings[key] = new MappingAction
                                 {
                                     Type = ActionType.Disabled
                                 };
-                                flag = true;
+                                changed = true;
                             }
                         }
                     }
 
                     // The file is rewritten only when a mapping changed, so an unchanged profile's
                     // file is not touched.
-                    if (flag)
+                    if (changed)
                     {
                         SaveProfile(controllerProfile);
                     }
@@ -128,55 +128,55 @@ public class ProfileRepository
         // game profile goes first so it becomes current.
         if (GetProfiles().Count == 0)
         {
-            ControllerProfile controllerProfile2 = ControllerProfile.CreateDefaultGameProfile(StringTable.TextEntry230());
-            if (files.Length == 0) SaveProfile(controllerProfile2);
-            GetProfiles().Add(controllerProfile2);
-            ControllerProfile controllerProfile3 = new ControllerProfile
+            ControllerProfile defaultGameProfile = ControllerProfile.CreateDefaultGameProfile(StringTable.TextEntry230());
+            if (files.Length == 0) SaveProfile(defaultGameProfile);
+            GetProfiles().Add(defaultGameProfile);
+            ControllerProfile mouseProfile = new ControllerProfile
             {
                 Name = StringTable.GetString5034()
             };
-            controllerProfile3.SetMapping(0, StringTable.GetString546(), new MappingAction
+            mouseProfile.SetMapping(0, StringTable.GetString546(), new MappingAction
             {
                 Type = ActionType.Mouse,
                 MoveY = -60
             });
-            controllerProfile3.SetMapping(0, StringTable.GetString541(), new MappingAction
+            mouseProfile.SetMapping(0, StringTable.GetString541(), new MappingAction
             {
                 Type = ActionType.Mouse,
                 MoveY = 60
             });
-            controllerProfile3.SetMapping(0, StringTable.GetString540(), new MappingAction
+            mouseProfile.SetMapping(0, StringTable.GetString540(), new MappingAction
             {
                 Type = ActionType.Mouse,
                 MoveX = -60
             });
-            controllerProfile3.SetMapping(0, StringTable.GetString544(), new MappingAction
+            mouseProfile.SetMapping(0, StringTable.GetString544(), new MappingAction
             {
                 Type = ActionType.Mouse,
                 MoveX = 60
             });
-            controllerProfile3.SetMapping(0, StringTable.GetString547(), new MappingAction
+            mouseProfile.SetMapping(0, StringTable.GetString547(), new MappingAction
             {
                 Type = ActionType.Mouse,
                 WheelDelta = 120
             });
-            controllerProfile3.SetMapping(0, StringTable.GetString543(), new MappingAction
+            mouseProfile.SetMapping(0, StringTable.GetString543(), new MappingAction
             {
                 Type = ActionType.Mouse,
                 WheelDelta = -120
             });
-            controllerProfile3.SetMapping(0, StringTable.GetString4980(), new MappingAction
+            mouseProfile.SetMapping(0, StringTable.GetString4980(), new MappingAction
             {
                 Type = ActionType.Mouse,
                 LeftClick = true
             });
-            controllerProfile3.SetMapping(0, StringTable.GetString4982(), new MappingAction
+            mouseProfile.SetMapping(0, StringTable.GetString4982(), new MappingAction
             {
                 Type = ActionType.Mouse,
                 RightClick = true
             });
-            if (files.Length == 0) SaveProfile(controllerProfile3);
-            GetProfiles().Add(controllerProfile3);
+            if (files.Length == 0) SaveProfile(mouseProfile);
+            GetProfiles().Add(mouseProfile);
         }
 
         // The list is never empty here. Order follows Directory.GetFiles, which this code does not
@@ -196,9 +196,9 @@ public class ProfileRepository
             // Each character that is invalid in a file name splits the name, and the pieces are
             // joined with the separator string. Names that reduce to the same text share one file.
             // DeleteProfile and RenameProfile derive the path the same way.
-            string text = string.Join(StringTable.GetCachedString1626(), profile.Name.Split(Path.GetInvalidFileNameChars()));
-            string path = Path.Combine(profilesFolder, text + StringTable.GetString5035());
-            string value = JsonSerializer.Serialize(profile, jsonOptions);
+            string fileName = string.Join(StringTable.GetCachedString1626(), profile.Name.Split(Path.GetInvalidFileNameChars()));
+            string path = Path.Combine(profilesFolder, fileName + StringTable.GetString5035());
+            string json = JsonSerializer.Serialize(profile, jsonOptions);
             // Makes up to three attempts, 50 ms apart. An IOException on the third attempt
             // propagates, and other exceptions propagate at once.
             for (int i = 0; i < 3; i++)
@@ -207,7 +207,7 @@ public class ProfileRepository
                 {
                     using FileStream stream = new FileStream(path, FileMode.Create, FileAccess.Write, FileShare.ReadWrite);
                     using StreamWriter streamWriter = new StreamWriter(stream, System.Text.Encoding.UTF8);
-                    streamWriter.Write(value);
+                    streamWriter.Write(json);
                     break;
                 }
                 catch (IOException) when (i < 2)
@@ -264,8 +264,8 @@ public class ProfileRepository
             throw new InvalidOperationException(StringTable.GetCachedString1703());
         }
 
-        string text = string.Join(StringTable.GetCachedString1626(), profile.Name.Split(Path.GetInvalidFileNameChars()));
-        string path = Path.Combine(profilesFolder, text + StringTable.GetString5035());
+        string fileName = string.Join(StringTable.GetCachedString1626(), profile.Name.Split(Path.GetInvalidFileNameChars()));
+        string path = Path.Combine(profilesFolder, fileName + StringTable.GetString5035());
         if (File.Exists(path))
         {
             File.Delete(path);
@@ -282,8 +282,8 @@ public class ProfileRepository
     {
         // The old path must be derived before Name changes, or the old file would not be found. It
         // is removed before the new file is written.
-        string text = string.Join(StringTable.GetCachedString1626(), profile.Name.Split(Path.GetInvalidFileNameChars()));
-        string path = Path.Combine(profilesFolder, text + StringTable.GetString5035());
+        string fileName = string.Join(StringTable.GetCachedString1626(), profile.Name.Split(Path.GetInvalidFileNameChars()));
+        string path = Path.Combine(profilesFolder, fileName + StringTable.GetString5035());
         if (File.Exists(path))
         {
             File.Delete(path);
