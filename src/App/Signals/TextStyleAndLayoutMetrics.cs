@@ -73,48 +73,48 @@ namespace App.Signals
 
         public override string ToString()
         {
-            StringBuilder a = new StringBuilder();
-            a.Append(StringTable.GetString4922());
-            a.Append(StringTable.GetString4856());
+            StringBuilder builder = new StringBuilder();
+            builder.Append(StringTable.GetString4922());
+            builder.Append(StringTable.GetString4856());
             // PrintMembers always returns true, so a space always comes before the closing brace.
-            if (PrintMembers(a))
-                a.Append(' ');
-            a.Append('}');
-            return a.ToString();
+            if (PrintMembers(builder))
+                builder.Append(' ');
+            builder.Append('}');
+            return builder.ToString();
         }
 
         /// <summary>
         /// A null Name or Caption appends nothing, which is what happens for default(TextStyle),
         /// since both strings start null there.
         /// </summary>
-        private bool PrintMembers(StringBuilder a)
+        private bool PrintMembers(StringBuilder builder)
         {
-            a.Append(StringTable.GetString4923());
-            a.Append(Name);
-            a.Append(StringTable.GetString4924());
-            a.Append(Left);
-            a.Append(StringTable.GetString4925());
-            a.Append(Top);
-            a.Append(StringTable.GetString4926());
-            a.Append(Right);
-            a.Append(StringTable.GetString4927());
-            a.Append(Bottom);
-            a.Append(StringTable.GetString4928());
-            a.Append(Color);
-            a.Append(StringTable.GetString4929());
-            a.Append(Caption);
-            a.Append(StringTable.GetString4930());
-            a.Append(Visible);
-            a.Append(StringTable.GetString4931());
-            a.Append(Bold);
-            a.Append(StringTable.GetString4932());
-            a.Append(Italic);
+            builder.Append(StringTable.GetString4923());
+            builder.Append(Name);
+            builder.Append(StringTable.GetString4924());
+            builder.Append(Left);
+            builder.Append(StringTable.GetString4925());
+            builder.Append(Top);
+            builder.Append(StringTable.GetString4926());
+            builder.Append(Right);
+            builder.Append(StringTable.GetString4927());
+            builder.Append(Bottom);
+            builder.Append(StringTable.GetString4928());
+            builder.Append(Color);
+            builder.Append(StringTable.GetString4929());
+            builder.Append(Caption);
+            builder.Append(StringTable.GetString4930());
+            builder.Append(Visible);
+            builder.Append(StringTable.GetString4931());
+            builder.Append(Bold);
+            builder.Append(StringTable.GetString4932());
+            builder.Append(Italic);
             return true;
         }
 
-        public static bool operator !=(TextStyle a, TextStyle b) => !(a == b);
+        public static bool operator !=(TextStyle left, TextStyle right) => !(left == right);
 
-        public static bool operator ==(TextStyle a, TextStyle b) => a.Equals(b);
+        public static bool operator ==(TextStyle left, TextStyle right) => left.Equals(right);
 
         /// <summary>
         /// Each step multiplies the running hash by -1521134295 and adds the next field's hash, so
@@ -128,7 +128,7 @@ namespace App.Signals
         /// A null argument, or a boxed value of any other type, gives false; only a boxed TextStyle
         /// is unboxed and compared.
         /// </summary>
-        public override bool Equals(object a) => a is TextStyle other && Equals(other);
+        public override bool Equals(object obj) => obj is TextStyle other && Equals(other);
 
         /// <summary>
         /// Compares every field in declaration order and stops at the first mismatch. Strings are
@@ -136,7 +136,7 @@ namespace App.Signals
         /// this struct must be added here, to GetHashCode, to PrintMembers and to Deconstruct, or
         /// equal values could hash or print differently.
         /// </summary>
-        public bool Equals(TextStyle a) => System.Collections.Generic.EqualityComparer<string>.Default.Equals(_name, a._name) && System.Collections.Generic.EqualityComparer<ushort>.Default.Equals(_left, a._left) && System.Collections.Generic.EqualityComparer<ushort>.Default.Equals(_top, a._top) && System.Collections.Generic.EqualityComparer<ushort>.Default.Equals(_right, a._right) && System.Collections.Generic.EqualityComparer<ushort>.Default.Equals(_bottom, a._bottom) && System.Collections.Generic.EqualityComparer<uint>.Default.Equals(_color, a._color) && System.Collections.Generic.EqualityComparer<string>.Default.Equals(_caption, a._caption) && System.Collections.Generic.EqualityComparer<bool>.Default.Equals(_visible, a._visible) && System.Collections.Generic.EqualityComparer<bool>.Default.Equals(_bold, a._bold) && System.Collections.Generic.EqualityComparer<bool>.Default.Equals(_italic, a._italic);
+        public bool Equals(TextStyle other) => System.Collections.Generic.EqualityComparer<string>.Default.Equals(_name, other._name) && System.Collections.Generic.EqualityComparer<ushort>.Default.Equals(_left, other._left) && System.Collections.Generic.EqualityComparer<ushort>.Default.Equals(_top, other._top) && System.Collections.Generic.EqualityComparer<ushort>.Default.Equals(_right, other._right) && System.Collections.Generic.EqualityComparer<ushort>.Default.Equals(_bottom, other._bottom) && System.Collections.Generic.EqualityComparer<uint>.Default.Equals(_color, other._color) && System.Collections.Generic.EqualityComparer<string>.Default.Equals(_caption, other._caption) && System.Collections.Generic.EqualityComparer<bool>.Default.Equals(_visible, other._visible) && System.Collections.Generic.EqualityComparer<bool>.Default.Equals(_bold, other._bold) && System.Collections.Generic.EqualityComparer<bool>.Default.Equals(_italic, other._italic);
 
         public void Deconstruct(out string name, out ushort left, out ushort top, out ushort right, out ushort bottom, out uint color, out string caption, out bool visible, out bool bold, out bool italic)
         {
@@ -234,49 +234,49 @@ namespace App.Signals
 
         public override string ToString()
         {
-            StringBuilder a = new StringBuilder();
-            a.Append(StringTable.GetString4933());
-            a.Append(StringTable.GetString4856());
-            if (PrintMembers(a))
-                a.Append(' ');
-            a.Append('}');
-            return a.ToString();
+            StringBuilder builder = new StringBuilder();
+            builder.Append(StringTable.GetString4933());
+            builder.Append(StringTable.GetString4856());
+            if (PrintMembers(builder))
+                builder.Append(' ');
+            builder.Append('}');
+            return builder.ToString();
         }
 
-        private bool PrintMembers(StringBuilder a)
+        private bool PrintMembers(StringBuilder builder)
         {
-            a.Append(StringTable.GetString4934());
-            a.Append(Row);
-            a.Append(StringTable.GetString4935());
-            a.Append(Column);
-            a.Append(StringTable.GetString4936());
-            a.Append(Span);
-            a.Append(StringTable.GetString4937());
-            a.Append(Margin);
-            a.Append(StringTable.GetString4938());
-            a.Append(Padding);
-            a.Append(StringTable.GetString4939());
-            a.Append(Spacing);
-            a.Append(StringTable.GetString4940());
-            a.Append(Offset);
-            a.Append(StringTable.GetString4941());
-            a.Append(Flags);
-            a.Append(StringTable.GetString4928());
-            a.Append(Mask);
-            a.Append(StringTable.GetString4942());
-            a.Append(Indent);
-            a.Append(StringTable.GetString4943());
-            a.Append(Gap);
-            a.Append(StringTable.GetString4944());
-            a.Append(Wrap);
-            a.Append(StringTable.GetString4945());
-            a.Append(Reverse);
+            builder.Append(StringTable.GetString4934());
+            builder.Append(Row);
+            builder.Append(StringTable.GetString4935());
+            builder.Append(Column);
+            builder.Append(StringTable.GetString4936());
+            builder.Append(Span);
+            builder.Append(StringTable.GetString4937());
+            builder.Append(Margin);
+            builder.Append(StringTable.GetString4938());
+            builder.Append(Padding);
+            builder.Append(StringTable.GetString4939());
+            builder.Append(Spacing);
+            builder.Append(StringTable.GetString4940());
+            builder.Append(Offset);
+            builder.Append(StringTable.GetString4941());
+            builder.Append(Flags);
+            builder.Append(StringTable.GetString4928());
+            builder.Append(Mask);
+            builder.Append(StringTable.GetString4942());
+            builder.Append(Indent);
+            builder.Append(StringTable.GetString4943());
+            builder.Append(Gap);
+            builder.Append(StringTable.GetString4944());
+            builder.Append(Wrap);
+            builder.Append(StringTable.GetString4945());
+            builder.Append(Reverse);
             return true;
         }
 
-        public static bool operator !=(LayoutMetrics a, LayoutMetrics b) => !(a == b);
+        public static bool operator !=(LayoutMetrics left, LayoutMetrics right) => !(left == right);
 
-        public static bool operator ==(LayoutMetrics a, LayoutMetrics b) => a.Equals(b);
+        public static bool operator ==(LayoutMetrics left, LayoutMetrics right) => left.Equals(right);
 
         /// <summary>
         /// Same combining scheme as TextStyle.GetHashCode over all thirteen fields. Keep it in step
@@ -284,13 +284,13 @@ namespace App.Signals
         /// </summary>
         public override int GetHashCode() => (((((((((((System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_row) * -1521134295 + System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_column)) * -1521134295 + System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_span)) * -1521134295 + System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_margin)) * -1521134295 + System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_padding)) * -1521134295 + System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_spacing)) * -1521134295 + System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_offset)) * -1521134295 + System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(_flags)) * -1521134295 + System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(_mask)) * -1521134295 + System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_indent)) * -1521134295 + System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_gap)) * -1521134295 + System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(_wrap)) * -1521134295 + System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(_reverse);
 
-        public override bool Equals(object a) => a is LayoutMetrics other && Equals(other);
+        public override bool Equals(object obj) => obj is LayoutMetrics other && Equals(other);
 
         /// <summary>
         /// Plain value comparison of all thirteen fields. Flags and Mask are compared as whole
         /// numbers, not bit by bit.
         /// </summary>
-        public bool Equals(LayoutMetrics a) => System.Collections.Generic.EqualityComparer<int>.Default.Equals(_row, a._row) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_column, a._column) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_span, a._span) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_margin, a._margin) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_padding, a._padding) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_spacing, a._spacing) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_offset, a._offset) && System.Collections.Generic.EqualityComparer<uint>.Default.Equals(_flags, a._flags) && System.Collections.Generic.EqualityComparer<uint>.Default.Equals(_mask, a._mask) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_indent, a._indent) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_gap, a._gap) && System.Collections.Generic.EqualityComparer<bool>.Default.Equals(_wrap, a._wrap) && System.Collections.Generic.EqualityComparer<bool>.Default.Equals(_reverse, a._reverse);
+        public bool Equals(LayoutMetrics other) => System.Collections.Generic.EqualityComparer<int>.Default.Equals(_row, other._row) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_column, other._column) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_span, other._span) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_margin, other._margin) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_padding, other._padding) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_spacing, other._spacing) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_offset, other._offset) && System.Collections.Generic.EqualityComparer<uint>.Default.Equals(_flags, other._flags) && System.Collections.Generic.EqualityComparer<uint>.Default.Equals(_mask, other._mask) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_indent, other._indent) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_gap, other._gap) && System.Collections.Generic.EqualityComparer<bool>.Default.Equals(_wrap, other._wrap) && System.Collections.Generic.EqualityComparer<bool>.Default.Equals(_reverse, other._reverse);
 
         /// <summary>
         /// Unlike the constructor, this has no optional parts: deconstruction must name all
