@@ -13,7 +13,7 @@ namespace App.Signals
         /// One client serves every check, so connections are reused. A 6-second timeout surfaces as
         /// a cancellation, not an HttpRequestException, so it lands in the final catch.
         /// </summary>
-        private static readonly HttpClient store = CreateHttpClient();
+        private static readonly HttpClient _httpClient = CreateHttpClient();
         private static string LatestReleaseUrl => string.IsNullOrEmpty(AppSettings.Current.UpdateCheckUrl) ? StringTable.GetString4860() : AppSettings.Current.UpdateCheckUrl;
         private static string FallbackUrl => StringTable.GetString4861();
         private static HttpClient CreateHttpClient()
@@ -49,7 +49,7 @@ namespace App.Signals
                 // The per-second timestamp makes each request URL differ, which works alongside
                 // the NoCache header against cached replies.
                 var requestUri = $"{LatestReleaseUrl}{StringTable.GetString5086()}{DateTimeOffset.UtcNow.ToUnixTimeSeconds()}";
-                using var response = await store.GetAsync(requestUri, cancellationToken).ConfigureAwait(false);
+                using var response = await _httpClient.GetAsync(requestUri, cancellationToken).ConfigureAwait(false);
                 var statusCode = (int)response.StatusCode;
                 if (!response.IsSuccessStatusCode)
                 {
