@@ -47,17 +47,17 @@ namespace App.Signals
         /// Names the program in the foreground. It is force-closed when the switch is on and the
         /// program is on the observed list; otherwise it is asked to close.
         /// </summary>
-        public static void ResolveCloseTarget(out string profileName, out bool forceClose)
+        public static void ResolveCloseTarget(out string processName, out bool forceClose)
         {
-            profileName = string.Empty;
+            processName = string.Empty;
             try
             {
                 ForegroundAppMonitor.GetWindowThreadProcessId(ForegroundAppMonitor.GetForegroundWindow(), out uint pid);
                 if (pid != 0)
-                    profileName = Process.GetProcessById((int)pid).ProcessName;
+                    processName = Process.GetProcessById((int)pid).ProcessName;
             }
             catch { }
-            string name = profileName;
+            string name = processName;
             forceClose = name.Length > 0 && GetHighPriority() && GetObservedProcesses().Exists(p =>
                 string.Equals(Path.GetFileNameWithoutExtension(p), name, StringComparison.OrdinalIgnoreCase));
         }
