@@ -30,7 +30,7 @@ namespace App.Signals
         private const uint FILE_FLAG_OVERLAPPED = 0x40000000;
         private const int HIDP_INPUT = 0;
         private const int HIDP_STATUS_SUCCESS = 0x00110000;
-        private const int HEADER_CAPS_SIZE = 72; // full HIDP_BUTTON_CAPS / HIDP_VALUE_CAPS element size
+        private const int CAPS_ELEMENT_SIZE = 72; // full HIDP_BUTTON_CAPS / HIDP_VALUE_CAPS element size
         /// <summary>
         /// Milliseconds of Environment.TickCount64; after a failed open the same path is not tried
         /// again for 400 ms.
@@ -226,13 +226,13 @@ namespace App.Signals
         }
 
         /// <summary>
-        /// ReadValueCaps fills this by position: LinkUsagePage gets the link collection,
-        /// LinkCollection the bit size, IsRange the has-null flag and IsAbsolute a relative-input
+        /// ReadValueCaps fills this by position: LinkCollection gets the link collection,
+        /// BitSize the bit size, HasNull the has-null flag and IsRelative a relative-input
         /// flag; TryScaleValue, ReadHat and the recentring flags read them in that sense.
         /// </summary>
         private readonly record struct UsageCapability(
-            ushort UsagePage, ushort LinkUsagePage, ushort Usage, byte ReportId, ushort LinkCollection,
-            int LogicalMinimum, int LogicalMaximum, bool IsRange, bool IsAbsolute);
+            ushort UsagePage, ushort LinkCollection, ushort Usage, byte ReportId, ushort BitSize,
+            int LogicalMinimum, int LogicalMaximum, bool HasNull, bool IsRelative);
 
         /// <summary>
         /// One opened HID interface. It owns the handle, the async stream and the preparsed data,
@@ -252,7 +252,7 @@ namespace App.Signals
             private readonly SafeFileHandle _handle;
             private readonly FileStream _stream;
             private readonly int _reportCapacity;
-            private IntPtr _pointer;
+            private IntPtr _preparsedData;
             private readonly object _sync = new object();
             private readonly CancellationTokenSource _pump = new CancellationTokenSource();
             /// <summary>
@@ -281,18 +281,18 @@ namespace App.Signals
             /// </summary>
             private readonly ushort[] _usageScratch;
             private readonly ushort[] _dpadUsageScratch;
-            private readonly UsageCapability? _leftXButton;
-            private readonly UsageCapability? _leftYButton;
-            private readonly UsageCapability? _rightXButton;
-            private readonly UsageCapability? _rightYButton;
-            private readonly UsageCapability? _ltButton;
-            private readonly UsageCapability? _rtButton;
-            private readonly UsageCapability? _brakeButton;
-            private readonly UsageCapability? _acceleratorButton;
-            private readonly UsageCapability? _dpadButton;
+            private readonly UsageCapability? _leftXCap;
+            private readonly UsageCapability? _leftYCap;
+            private readonly UsageCapability? _rightXCap;
+            private readonly UsageCapability? _rightYCap;
+            private readonly UsageCapability? _ltCap;
+            private readonly UsageCapability? _rtCap;
+            private readonly UsageCapability? _brakeCap;
+            private readonly UsageCapability? _acceleratorCap;
+            private readonly UsageCapability? _dpadCap;
             private readonly uint _features;
             /// <summary>
-            /// True when the capability's IsAbsolute slot is set, which ReadValueCaps fills with
+            /// True when the capability's IsRelative slot is set, which ReadValueCaps fills with
             /// the relative flag.
             /// </summary>
             private readonly bool _leftXRecenters;
@@ -302,25 +302,25 @@ namespace App.Signals
             public bool IsConnected => _healthy && !_disposed;
 
             private HidDevice(
-                SafeFileHandle handle, FileStream stream, IntPtr pointer, int reportCapacity,
+                SafeFileHandle handle, FileStream stream, IntPtr preparsedData, int reportCapacity,
                 UsageCapability? leftX, UsageCapability? leftY, UsageCapability? rightX,
                 UsageCapability? rightY, UsageCapability? leftTrigger, UsageCapability? rightTrigger,
-                UsageCapability? brake, UsageCapability? accelerator, UsageCapability? primaryDpad,
+                UsageCapability? brake, UsageCapability? accelerator, UsageCapability? dpad,
                 uint features, HashSet<byte> buttonReportIds, HashSet<byte> dpadButtonReportIds, int maxUsageList)
             {
                 _handle = handle;
                 _stream = stream;
-                _pointer = pointer;
+                _preparsedData = preparsedData;
                 _reportCapacity = reportCapacity;
-                _leftXButton = leftX;
-                _leftYButton = leftY;
-                _rightXButton = rightX;
-                _rightYButton = rightY;
-                _ltButton = leftTrigger;
-                _rtButton = rightTrigger;
-                _brakeButton = brake;
-                _acceleratorButton = accelerator;
-                _dpadButton = primaryDpad;
+                _leftXCap = leftX;
+                _leftYCap = leftY;
+                _rightXCap = rightX;
+                _rightYCap = rightY;
+                _ltCap = leftTrigger;
+                _rtCap = rightTrigger;
+                _brakeCap = brake;
+                _acceleratorCap = accelerator;
+                _dpadCap = dpad;
                 _features = features;
                 _buttonReportIds = buttonReportIds;
                 _dpadButtonReportIds = dpadButtonReportIds;
@@ -328,8 +328,8 @@ namespace App.Signals
                 _usageScratch = new ushort[Math.Max(64, maxUsageList)];
                 // Room for 16 generic-desktop usages; only 144 to 147 are kept.
                 _dpadUsageScratch = new ushort[16];
-                _leftXRecenters = leftX.HasValue && leftX.Value.IsAbsolute;
-                _leftYRecenters = leftY.HasValue && leftY.Value.IsAbsolute;
+                _leftXRecenters = leftX.HasValue && leftX.Value.IsRelative;
+                _leftYRecenters = leftY.HasValue && leftY.Value.IsRelative;
                 // Staleness counts from the open until the first report arrives.
                 _lastReportTicks = Environment.TickCount64;
             }
@@ -374,31 +374,31 @@ namespace App.Signals
                         return null;
                     }
 
-                    CapsLookup init = default;
-                    init.Caps = ReadValueCaps(preparsed, caps.NumberInputValueCaps);
+                    CapsLookup lookup = default;
+                    lookup.Caps = ReadValueCaps(preparsed, caps.NumberInputValueCaps);
                     ReadButtonReportIds(preparsed, caps.NumberInputButtonCaps, out HashSet<byte> buttonReportIds, out HashSet<byte> dpadButtonReportIds);
 
                     // Each lookup uses the page<<16|usage key built in ReadValueCaps; page 1 usage
                     // 48 gives 0x00010030.
-                    UsageCapability? x = FindCap(1, 48, ref init);
+                    UsageCapability? x = FindCap(1, 48, ref lookup);
                     // The page 2 usage feeds the left stick only when usage 48 is absent.
-                    UsageCapability? lx = x.HasValue ? x : FindCap(2, 200, ref init);
-                    UsageCapability? ly = FindCap(1, 49, ref init);
-                    UsageCapability? z = FindCap(1, 50, ref init);
-                    UsageCapability? rx = FindCap(1, 51, ref init);
-                    UsageCapability? ry = FindCap(1, 52, ref init);
-                    UsageCapability? rz = FindCap(1, 53, ref init);
-                    UsageCapability? slider = FindCap(1, 54, ref init);
-                    UsageCapability? dial = FindCap(1, 55, ref init);
-                    UsageCapability? dpad = FindCap(1, 57, ref init);
+                    UsageCapability? lx = x.HasValue ? x : FindCap(2, 200, ref lookup);
+                    UsageCapability? ly = FindCap(1, 49, ref lookup);
+                    UsageCapability? z = FindCap(1, 50, ref lookup);
+                    UsageCapability? rx = FindCap(1, 51, ref lookup);
+                    UsageCapability? ry = FindCap(1, 52, ref lookup);
+                    UsageCapability? rz = FindCap(1, 53, ref lookup);
+                    UsageCapability? slider = FindCap(1, 54, ref lookup);
+                    UsageCapability? dial = FindCap(1, 55, ref lookup);
+                    UsageCapability? dpad = FindCap(1, 57, ref lookup);
                     // Throttle and accelerator search the same two usages in opposite order, and
                     // rudder and brake share 197, so one field can drive two outputs.
-                    UsageCapability? throttle = FindCap(2, 187, ref init) ?? FindCap(2, 196, ref init) ?? FindCap(2, 191, ref init);
-                    UsageCapability? rudder = FindCap(2, 186, ref init) ?? FindCap(2, 197, ref init);
-                    UsageCapability? clutch = FindCap(2, 198, ref init);
-                    UsageCapability? shifter = FindCap(2, 199, ref init);
-                    UsageCapability? brake = FindCap(2, 197, ref init);
-                    UsageCapability? accelerator = FindCap(2, 196, ref init) ?? FindCap(2, 187, ref init);
+                    UsageCapability? throttle = FindCap(2, 187, ref lookup) ?? FindCap(2, 196, ref lookup) ?? FindCap(2, 191, ref lookup);
+                    UsageCapability? rudder = FindCap(2, 186, ref lookup) ?? FindCap(2, 197, ref lookup);
+                    UsageCapability? clutch = FindCap(2, 198, ref lookup);
+                    UsageCapability? shifter = FindCap(2, 199, ref lookup);
+                    UsageCapability? brake = FindCap(2, 197, ref lookup);
+                    UsageCapability? accelerator = FindCap(2, 196, ref lookup) ?? FindCap(2, 187, ref lookup);
 
                     // Rx becomes right X only when neither Z nor Rz exists, otherwise it goes to
                     // the left trigger; Ry becomes right Y only without Rz.
@@ -425,7 +425,7 @@ namespace App.Signals
                     // A failing call keeps the default instead of failing the open.
                     try
                     {
-                        int len = HidP_MaxUsageListLength(0, 0x0009 /*Button*/, preparsed);
+                        int len = HidP_MaxUsageListLength(HIDP_INPUT, 0x0009 /*Button*/, preparsed);
                         if (len > maxUsageList && len <= 512) maxUsageList = len;
                     }
                     catch
@@ -433,7 +433,7 @@ namespace App.Signals
                     }
 
                     // The buffer equals one input report.
-                    stream = new FileStream(handle, FileAccess.Read, (int)caps.InputReportByteLength, true);
+                    stream = new FileStream(handle, FileAccess.Read, caps.InputReportByteLength, true);
                     return new HidDevice(
                         handle, stream, preparsed, caps.InputReportByteLength, lx, ly, rightX, rightY,
                         leftTrigger, rightTrigger, brake, accelerator, dpad, features, buttonReportIds,
@@ -471,7 +471,7 @@ namespace App.Signals
                     for (int i = 0; i < capacity; i++) Marshal.WriteByte(buffer, i, 0);
                     // In: room for count elements. Out: the number actually written.
                     ushort length = count;
-                    if (HidP_GetValueCaps(0, buffer, ref length, preparsed) != HIDP_STATUS_SUCCESS
+                    if (HidP_GetValueCaps(HIDP_INPUT, buffer, ref length, preparsed) != HIDP_STATUS_SUCCESS
                         || length == 0)
                     {
                         return result;
@@ -481,7 +481,7 @@ namespace App.Signals
                     int usable = Math.Min(length, count);
                     for (int i = 0; i < usable; i++)
                     {
-                        IntPtr caps = IntPtr.Add(buffer, i * HEADER_CAPS_SIZE);
+                        IntPtr caps = IntPtr.Add(buffer, i * CAPS_ELEMENT_SIZE);
                         ushort usagePage = (ushort)Marshal.ReadInt16(caps, 0);
                         byte reportId = Marshal.ReadByte(caps, 2);
                         ushort linkCollection = (ushort)Marshal.ReadInt16(caps, 6);
@@ -549,7 +549,7 @@ namespace App.Signals
                 {
                     for (int i = 0; i < capacity; i++) Marshal.WriteByte(buffer, i, 0);
                     ushort length = count;
-                    if (HidP_GetButtonCaps(0, buffer, ref length, preparsed) != HIDP_STATUS_SUCCESS
+                    if (HidP_GetButtonCaps(HIDP_INPUT, buffer, ref length, preparsed) != HIDP_STATUS_SUCCESS
                         || length == 0)
                     {
                         return;
@@ -558,7 +558,7 @@ namespace App.Signals
                     int usable = Math.Min(length, count);
                     for (int i = 0; i < usable; i++)
                     {
-                        IntPtr caps = IntPtr.Add(buffer, i * HEADER_CAPS_SIZE);
+                        IntPtr caps = IntPtr.Add(buffer, i * CAPS_ELEMENT_SIZE);
                         ushort usagePage = (ushort)Marshal.ReadInt16(caps, 0);
                         byte reportId = Marshal.ReadByte(caps, 2);
                         bool hasRange = Marshal.ReadByte(caps, 12) != 0;
@@ -631,53 +631,53 @@ namespace App.Signals
             {
                 lock (_sync)
                 {
-                    if (_disposed || _pointer == IntPtr.Zero) return;
+                    if (_disposed || _preparsedData == IntPtr.Zero) return;
                     // Byte 0 is the report ID, or 0 for devices without IDs.
                     byte reportId = report[0];
                     // The full report capacity is passed whatever count the read returned.
                     uint reportLength = (uint)_reportCapacity;
                     // A field with report ID 0 matches every report; otherwise only reports with
                     // its ID update it, so values from other reports keep their last reading.
-                    if (_leftXButton.HasValue
-                        && (_leftXButton.Value.ReportId == 0 || _leftXButton.Value.ReportId == reportId)
-                        && TryScaleValue(_leftXButton.Value, report, reportLength, out int leftX))
+                    if (_leftXCap.HasValue
+                        && (_leftXCap.Value.ReportId == 0 || _leftXCap.Value.ReportId == reportId)
+                        && TryScaleValue(_leftXCap.Value, report, reportLength, out int leftX))
                         _leftX = leftX;
-                    if (_leftYButton.HasValue
-                        && (_leftYButton.Value.ReportId == 0 || _leftYButton.Value.ReportId == reportId)
-                        && TryScaleValue(_leftYButton.Value, report, reportLength, out int leftY))
+                    if (_leftYCap.HasValue
+                        && (_leftYCap.Value.ReportId == 0 || _leftYCap.Value.ReportId == reportId)
+                        && TryScaleValue(_leftYCap.Value, report, reportLength, out int leftY))
                         _leftY = leftY;
-                    if (_rightXButton.HasValue
-                        && (_rightXButton.Value.ReportId == 0 || _rightXButton.Value.ReportId == reportId)
-                        && TryScaleValue(_rightXButton.Value, report, reportLength, out int rightX))
+                    if (_rightXCap.HasValue
+                        && (_rightXCap.Value.ReportId == 0 || _rightXCap.Value.ReportId == reportId)
+                        && TryScaleValue(_rightXCap.Value, report, reportLength, out int rightX))
                         _rightX = rightX;
-                    if (_rightYButton.HasValue
-                        && (_rightYButton.Value.ReportId == 0 || _rightYButton.Value.ReportId == reportId)
-                        && TryScaleValue(_rightYButton.Value, report, reportLength, out int rightY))
+                    if (_rightYCap.HasValue
+                        && (_rightYCap.Value.ReportId == 0 || _rightYCap.Value.ReportId == reportId)
+                        && TryScaleValue(_rightYCap.Value, report, reportLength, out int rightY))
                         _rightY = rightY;
-                    if (_ltButton.HasValue
-                        && (_ltButton.Value.ReportId == 0 || _ltButton.Value.ReportId == reportId)
-                        && TryScaleValue(_ltButton.Value, report, reportLength, out int lt))
+                    if (_ltCap.HasValue
+                        && (_ltCap.Value.ReportId == 0 || _ltCap.Value.ReportId == reportId)
+                        && TryScaleValue(_ltCap.Value, report, reportLength, out int lt))
                         _lt = lt;
-                    if (_rtButton.HasValue
-                        && (_rtButton.Value.ReportId == 0 || _rtButton.Value.ReportId == reportId)
-                        && TryScaleValue(_rtButton.Value, report, reportLength, out int rt))
+                    if (_rtCap.HasValue
+                        && (_rtCap.Value.ReportId == 0 || _rtCap.Value.ReportId == reportId)
+                        && TryScaleValue(_rtCap.Value, report, reportLength, out int rt))
                         _rt = rt;
-                    if (_brakeButton.HasValue
-                        && (_brakeButton.Value.ReportId == 0 || _brakeButton.Value.ReportId == reportId)
-                        && TryScaleValue(_brakeButton.Value, report, reportLength, out int brake))
+                    if (_brakeCap.HasValue
+                        && (_brakeCap.Value.ReportId == 0 || _brakeCap.Value.ReportId == reportId)
+                        && TryScaleValue(_brakeCap.Value, report, reportLength, out int brake))
                         _brake = brake;
-                    if (_acceleratorButton.HasValue
-                        && (_acceleratorButton.Value.ReportId == 0 || _acceleratorButton.Value.ReportId == reportId)
-                        && TryScaleValue(_acceleratorButton.Value, report, reportLength, out int accelerator))
+                    if (_acceleratorCap.HasValue
+                        && (_acceleratorCap.Value.ReportId == 0 || _acceleratorCap.Value.ReportId == reportId)
+                        && TryScaleValue(_acceleratorCap.Value, report, reportLength, out int accelerator))
                         _accelerator = accelerator;
                     // Any report counts as fresh input, even one that set no axis.
                     _lastReportTicks = Environment.TickCount64;
                     // ReadHat's button fallback sees the d-pad flags from the previous qualifying
                     // report, since they are refreshed below.
-                    if (_dpadButton.HasValue
-                        && (_dpadButton.Value.ReportId == 0 || _dpadButton.Value.ReportId == reportId))
+                    if (_dpadCap.HasValue
+                        && (_dpadCap.Value.ReportId == 0 || _dpadCap.Value.ReportId == reportId))
                     {
-                        _dpad = ReadHat(_dpadButton.Value, report, reportLength);
+                        _dpad = ReadHat(_dpadCap.Value, report, reportLength);
                     }
                     if (_dpadButtonReportIds != null
                         && (_dpadButtonReportIds.Contains(0) || _dpadButtonReportIds.Contains(reportId)))
@@ -685,8 +685,8 @@ namespace App.Signals
                         // In: scratch capacity. Out: usages found, bounded again by the loop.
                         uint usageCount = (uint)_dpadUsageScratch.Length;
                         if (HidP_GetUsages(
-                                0, 1, 0, _dpadUsageScratch, ref usageCount,
-                                _pointer, report, reportLength) == HIDP_STATUS_SUCCESS)
+                                HIDP_INPUT, 1, 0, _dpadUsageScratch, ref usageCount,
+                                _preparsedData, report, reportLength) == HIDP_STATUS_SUCCESS)
                         {
                             bool foundUp = false, foundDown = false, foundRight = false, foundLeft = false;
                             for (int i = 0; i < usageCount && i < _dpadUsageScratch.Length; i++)
@@ -714,7 +714,7 @@ namespace App.Signals
                             _dpadLeft = foundLeft;
                             // With a hat value present these flags only serve as ReadHat's
                             // fallback.
-                            if (!_dpadButton.HasValue)
+                            if (!_dpadCap.HasValue)
                             {
                                 _dpad = CombineDpad(foundUp, foundRight, foundDown, foundLeft);
                             }
@@ -725,8 +725,8 @@ namespace App.Signals
                     {
                         uint usageCount = (uint)_usageScratch.Length;
                         if (HidP_GetUsages(
-                                0, 9, 0, _usageScratch, ref usageCount,
-                                _pointer, report, reportLength) == HIDP_STATUS_SUCCESS)
+                                HIDP_INPUT, 9, 0, _usageScratch, ref usageCount,
+                                _preparsedData, report, reportLength) == HIDP_STATUS_SUCCESS)
                         {
                             // Usage n sets bit n-1 and usages above 32 are dropped; buttons 1 and
                             // 3 give 0b101.
@@ -753,29 +753,29 @@ namespace App.Signals
             private bool TryScaleValue(
                 UsageCapability capability, byte[] report, uint reportLength, out int scaled)
             {
-                scaled = 32767;
+                scaled = NeutralAxis;
                 int status = HidP_GetUsageValue(
-                    0, capability.UsagePage, 0, capability.Usage, out uint raw, _pointer, report, reportLength);
-                // Retries with the link collection that ReadValueCaps stored in LinkUsagePage.
-                if (status != HIDP_STATUS_SUCCESS && capability.LinkUsagePage != 0)
+                    HIDP_INPUT, capability.UsagePage, 0, capability.Usage, out uint raw, _preparsedData, report, reportLength);
+                // Retries with the link collection that ReadValueCaps stored in LinkCollection.
+                if (status != HIDP_STATUS_SUCCESS && capability.LinkCollection != 0)
                 {
                     status = HidP_GetUsageValue(
-                        0, capability.UsagePage, capability.LinkUsagePage, capability.Usage, out raw, _pointer,
+                        HIDP_INPUT, capability.UsagePage, capability.LinkCollection, capability.Usage, out raw, _preparsedData,
                         report, reportLength);
                 }
                 if (status != HIDP_STATUS_SUCCESS) return false;
 
-                // LinkCollection carries the bit size here, so an 8-bit raw 0xFF becomes -1 when
+                // BitSize carries the bit size here, so an 8-bit raw 0xFF becomes -1 when
                 // the logical minimum is negative.
-                int value = SignExtend(raw, capability.LinkCollection, capability.LogicalMinimum < 0);
+                int value = SignExtend(raw, capability.BitSize, capability.LogicalMinimum < 0);
                 int low = capability.LogicalMinimum;
                 int high = capability.LogicalMaximum;
                 // An empty or inverted logical range falls back to the unsigned range of the bit
                 // size, 8 bits when unknown; 10 bits give 0..1023.
                 if (high <= low)
                 {
-                    int bits = capability.LinkCollection <= 0 || capability.LinkCollection > 16
-                        ? 8 : capability.LinkCollection;
+                    int bits = capability.BitSize <= 0 || capability.BitSize > 16
+                        ? 8 : capability.BitSize;
                     low = 0;
                     high = (1 << bits) - 1;
                 }
@@ -796,14 +796,14 @@ namespace App.Signals
             private int ReadHat(UsageCapability capability, byte[] report, uint reportLength)
             {
                 int status = HidP_GetUsageValue(
-                    0, capability.UsagePage, 0, capability.Usage, out uint raw, _pointer, report, reportLength);
-                if (status != HIDP_STATUS_SUCCESS && capability.LinkUsagePage != 0)
+                    HIDP_INPUT, capability.UsagePage, 0, capability.Usage, out uint raw, _preparsedData, report, reportLength);
+                if (status != HIDP_STATUS_SUCCESS && capability.LinkCollection != 0)
                 {
                     status = HidP_GetUsageValue(
-                        0, capability.UsagePage, capability.LinkUsagePage, capability.Usage, out raw, _pointer,
+                        HIDP_INPUT, capability.UsagePage, capability.LinkCollection, capability.Usage, out raw, _preparsedData,
                         report, reportLength);
                 }
-                int index = SignExtend(raw, capability.LinkCollection, capability.LogicalMinimum < 0);
+                int index = SignExtend(raw, capability.BitSize, capability.LogicalMinimum < 0);
                 int minimum = capability.LogicalMinimum;
                 int maximum = capability.LogicalMaximum;
                 if (maximum < minimum || status != HIDP_STATUS_SUCCESS
@@ -872,7 +872,7 @@ namespace App.Signals
 
                     return new LayoutMetrics(
                         leftX, leftY, _rightX, _rightY, _lt, _rt, _dpad, _buttons, _features,
-                        _brake, _accelerator, _brakeButton.HasValue, _acceleratorButton.HasValue);
+                        _brake, _accelerator, _brakeCap.HasValue, _acceleratorCap.HasValue);
                 }
             }
 
@@ -892,21 +892,21 @@ namespace App.Signals
                 {
                     _disposed = true;
                     // The report handle is closed above first to abort any pending overlapped read.
-                    if (_pointer != IntPtr.Zero)
+                    if (_preparsedData != IntPtr.Zero)
                     {
-                        try { HidD_FreePreparsedData(_pointer); } catch { }
-                        _pointer = IntPtr.Zero;
+                        try { HidD_FreePreparsedData(_preparsedData); } catch { }
+                        _preparsedData = IntPtr.Zero;
                     }
                 }
                 try { _pump?.Dispose(); } catch { }
             }
 
             /// <summary>
-            /// init.Caps must be non-null; ReadValueCaps always returns a map.
+            /// lookup.Caps must be non-null; ReadValueCaps always returns a map.
             /// </summary>
-            internal static UsageCapability? FindCap(ushort usagePage, ushort usage, ref CapsLookup init)
+            internal static UsageCapability? FindCap(ushort usagePage, ushort usage, ref CapsLookup lookup)
             {
-                if (!init.Caps.TryGetValue(((uint)usagePage << 16) | usage, out UsageCapability capability))
+                if (!lookup.Caps.TryGetValue(((uint)usagePage << 16) | usage, out UsageCapability capability))
                     return null;
                 return capability;
             }
