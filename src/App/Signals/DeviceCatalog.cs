@@ -126,7 +126,7 @@ namespace App.Signals
                             Marshal.WriteInt32(detail, IntPtr.Size == 8 ? 8 : 6);
                             if (!SetupDiGetDeviceInterfaceDetailW(set, ref data, detail, required, out _, 0)) continue;
                             string path = Marshal.PtrToStringUni(detail + 4) ?? string.Empty;
-                            using SafeFileHandle handle = HidDevices.CreateFileW(path, 0, 3, 0, 3, 0, 0);
+                            using SafeFileHandle handle = HidDevices.CreateFileW(path, 0, HidDevices.FILE_SHARE_READ | HidDevices.FILE_SHARE_WRITE, 0, HidDevices.OPEN_EXISTING, 0, 0);
                             var attributes = new HidAttributes { Size = Marshal.SizeOf<HidAttributes>() };
                             if (!handle.IsInvalid && HidD_GetAttributes(handle, ref attributes))
                                 list.Add((path, attributes.VendorId, attributes.ProductId));

@@ -20,9 +20,9 @@ namespace App.Signals
         /// Sharing both read and write lets the open succeed while other programs hold the same
         /// interface.
         /// </summary>
-        private const uint FILE_SHARE_READ = 0x00000001;
-        private const uint FILE_SHARE_WRITE = 0x00000002;
-        private const uint OPEN_EXISTING = 3;
+        internal const uint FILE_SHARE_READ = 0x00000001;
+        internal const uint FILE_SHARE_WRITE = 0x00000002;
+        internal const uint OPEN_EXISTING = 3;
         /// <summary>
         /// Overlapped mode matches the FileStream created with isAsync true in Open, which reads
         /// through this handle asynchronously.

@@ -23,7 +23,7 @@ namespace App.Signals
             try
             {
                 // GENERIC_READ | GENERIC_WRITE, shared read and write, OPEN_EXISTING.
-                using SafeFileHandle handle = HidDevices.CreateFileW(path, 0xC0000000, 3, 0, 3, 0, 0);
+                using SafeFileHandle handle = HidDevices.CreateFileW(path, 0xC0000000, HidDevices.FILE_SHARE_READ | HidDevices.FILE_SHARE_WRITE, 0, HidDevices.OPEN_EXISTING, 0, 0);
                 if (handle.IsInvalid || !HidDevices.HidD_GetPreparsedData(handle, out nint preparsed)) return;
                 HidDevices.HidP_GetCaps(preparsed, out HidDevices.DeviceCaps caps);
                 HidDevices.HidD_FreePreparsedData(preparsed);
