@@ -53,15 +53,15 @@ namespace App.Signals
         {
             _claimedSnapshot = new HashSet<int>(_claimedIndices);
             bool any = false;
-            int c360Count = 0;
+            int xbox360Count = 0;
             for (int i = 0; i < 32; i++)
             {
                 if (_modes[i] != VirtualGamepadMode.Disabled) any = true;
                 if (_modes[i] == VirtualGamepadMode.Xbox360 && _xboxTargets[i] != null)
-                    c360Count++;
+                    xbox360Count++;
             }
             _hasActive = any;
-            _xbox360Count = c360Count;
+            _xbox360Count = xbox360Count;
         }
         /// <summary>
         /// Runs subscribers on the thread pool so they are never called while _sync is held. Their
@@ -149,7 +149,7 @@ namespace App.Signals
         public void SetSlotMode(int slotIndex, VirtualGamepadMode mode)
         {
             if (slotIndex < 0 || slotIndex >= 32) return;
-            HashSet<int>? c360ReservedSet = null;
+            HashSet<int>? reservedSet = null;
             int xinputAttempt;
             lock (_sync)
             {
@@ -173,45 +173,44 @@ namespace App.Signals
                 {
                     // The reserved set is taken before the new pad connects, so XInput indices
                     // already in use at that moment are never handed to this slot.
-                    c360ReservedSet = GetReservedXInputIndices();
-                    _reservedSets[slotIndex] = c360ReservedSet;
+                    reservedSet = GetReservedXInputIndices();
+                    _reservedSets[slotIndex] = reservedSet;
                 }
                 try
                 {
-                    int s = slotIndex;
                     if (mode == VirtualGamepadMode.Xbox360)
                     {
-                        var t = _client.CreateXbox360Controller();
+                        var target = _client.CreateXbox360Controller();
                         // Reports are sent only by the explicit SubmitReport calls, so one
                         // ApplyState pass reaches the pad as a single report.
-                        t.AutoSubmitReport = false;
+                        target.AutoSubmitReport = false;
                         // Rumble is forwarded on the thread pool so subscribers never run on the
-                        // client's callback thread. The captured s keeps the slot number fixed for
-                        // the handler.
-                        t.FeedbackReceived += (_, e) => Task.Run(() =>
+                        // client's callback thread. The captured slotIndex keeps the slot number fixed
+                        // for the handler.
+                        target.FeedbackReceived += (_, e) => Task.Run(() =>
                         {
-                            try { FeedbackReceived?.Invoke(s, e.LargeMotor, e.SmallMotor); } catch { }
+                            try { FeedbackReceived?.Invoke(slotIndex, e.LargeMotor, e.SmallMotor); } catch { }
                         });
-                        t.Connect();
+                        target.Connect();
                         // Sends an initial neutral report right after connecting.
-                        t.SubmitReport();
-                        _xboxTargets[s] = t;
+                        target.SubmitReport();
+                        _xboxTargets[slotIndex] = target;
                     }
                     else if (mode == VirtualGamepadMode.DualShock4)
                     {
-                        var t = _client.CreateDualShock4Controller();
-                        t.AutoSubmitReport = false;
-                        t.FeedbackReceived += (_, e) => Task.Run(() =>
+                        var target = _client.CreateDualShock4Controller();
+                        target.AutoSubmitReport = false;
+                        target.FeedbackReceived += (_, e) => Task.Run(() =>
                         {
-                            try { FeedbackReceived?.Invoke(s, e.LargeMotor, e.SmallMotor); } catch { }
+                            try { FeedbackReceived?.Invoke(slotIndex, e.LargeMotor, e.SmallMotor); } catch { }
                         });
-                        t.Connect();
-                        t.SubmitReport();
-                        _ds4Targets[s] = t;
+                        target.Connect();
+                        target.SubmitReport();
+                        _ds4Targets[slotIndex] = target;
                     }
                     // A fresh active state gives the poll loop something to apply before the first
                     // SubmitReport2 call.
-                    _states[s] = new SignalState { Active = true };
+                    _states[slotIndex] = new SignalState { Active = true };
                     RefreshSnapshot();
                 }
                 catch
@@ -230,7 +229,7 @@ namespace App.Signals
                 // The cache is cleared so the new pad's XInput state is read fresh rather than
                 // from stale cached results.
                 XInput.ClearStateCache();
-                TryAssignXInputIndex(slotIndex, c360ReservedSet);
+                TryAssignXInputIndex(slotIndex, reservedSet);
                 if (IsAssignmentPending(slotIndex, mode, xinputAttempt))
                 {
                     Task.Run(async () =>
@@ -243,7 +242,7 @@ namespace App.Signals
                             await Task.Delay(50).ConfigureAwait(false);
                             if (!IsAssignmentPending(slotIndex, mode, xinputAttempt)) break;
                             XInput.ClearStateCache();
-                            TryAssignXInputIndex(slotIndex, c360ReservedSet);
+                            TryAssignXInputIndex(slotIndex, reservedSet);
                             if (!IsAssignmentPending(slotIndex, mode, xinputAttempt)) break;
                         }
                     });
@@ -272,26 +271,26 @@ namespace App.Signals
                 {
                     if (mode == VirtualGamepadMode.Xbox360)
                     {
-                        var c = _xboxTargets[slotIndex];
-                        if (c == null) return;
-                        c.SetButtonState(Xbox360Button.A, state.Patterns[0]);
-                        c.SetButtonState(Xbox360Button.B, state.Patterns[1]);
-                        c.SetButtonState(Xbox360Button.X, state.Patterns[2]);
-                        c.SetButtonState(Xbox360Button.Y, state.Patterns[3]);
-                        c.SetButtonState(Xbox360Button.LeftShoulder, state.Patterns[4]);
-                        c.SetButtonState(Xbox360Button.RightShoulder, state.Patterns[5]);
-                        c.SetButtonState(Xbox360Button.Back, state.Patterns[6]);
-                        c.SetButtonState(Xbox360Button.Start, state.Patterns[7]);
-                        c.SetButtonState(Xbox360Button.LeftThumb, state.Patterns[8]);
-                        c.SetButtonState(Xbox360Button.RightThumb, state.Patterns[9]);
+                        var target = _xboxTargets[slotIndex];
+                        if (target == null) return;
+                        target.SetButtonState(Xbox360Button.A, state.Patterns[0]);
+                        target.SetButtonState(Xbox360Button.B, state.Patterns[1]);
+                        target.SetButtonState(Xbox360Button.X, state.Patterns[2]);
+                        target.SetButtonState(Xbox360Button.Y, state.Patterns[3]);
+                        target.SetButtonState(Xbox360Button.LeftShoulder, state.Patterns[4]);
+                        target.SetButtonState(Xbox360Button.RightShoulder, state.Patterns[5]);
+                        target.SetButtonState(Xbox360Button.Back, state.Patterns[6]);
+                        target.SetButtonState(Xbox360Button.Start, state.Patterns[7]);
+                        target.SetButtonState(Xbox360Button.LeftThumb, state.Patterns[8]);
+                        target.SetButtonState(Xbox360Button.RightThumb, state.Patterns[9]);
                         // Indices 0–11 must always exist. Guide is read only when the array has a
                         // 13th entry.
                         if (state.Patterns.Length > 12)
-                            c.SetButtonState(Xbox360Button.Guide, state.Patterns[12]);
-                        c.SetButtonState(Xbox360Button.Up, state.Breakout);
-                        c.SetButtonState(Xbox360Button.Down, state.Reversal);
-                        c.SetButtonState(Xbox360Button.Left, state.Divergence);
-                        c.SetButtonState(Xbox360Button.Right, state.Squeeze);
+                            target.SetButtonState(Xbox360Button.Guide, state.Patterns[12]);
+                        target.SetButtonState(Xbox360Button.Up, state.Breakout);
+                        target.SetButtonState(Xbox360Button.Down, state.Reversal);
+                        target.SetButtonState(Xbox360Button.Left, state.Divergence);
+                        target.SetButtonState(Xbox360Button.Right, state.Squeeze);
                         // Dead zone: a magnitude below 0.14 becomes 0. For example, 0.10 becomes 0
                         // and 0.5 stays 0.5.
                         double lx = Math.Abs(state.Momentum) < 0.14 ? 0 : state.Momentum;
@@ -301,38 +300,38 @@ namespace App.Signals
                         // 32767.
                         short lxV = (short)Math.Clamp((int)(lx * 32767), -32768, 32767);
                         short lyV = (short)Math.Clamp((int)(ly * 32767), -32768, 32767);
-                        c.SetAxisValue(Xbox360Axis.LeftThumbX, lxV);
-                        c.SetAxisValue(Xbox360Axis.LeftThumbY, lyV);
+                        target.SetAxisValue(Xbox360Axis.LeftThumbX, lxV);
+                        target.SetAxisValue(Xbox360Axis.LeftThumbY, lyV);
                         double rx = Math.Abs(state.Volatility) < 0.14 ? 0 : state.Volatility;
                         double ry = Math.Abs(state.Pressure) < 0.14 ? 0 : state.Pressure;
                         short rxV = (short)Math.Clamp((int)(rx * 32767), -32768, 32767);
                         short ryV = (short)Math.Clamp((int)(ry * 32767), -32768, 32767);
-                        c.SetAxisValue(Xbox360Axis.RightThumbX, rxV);
-                        c.SetAxisValue(Xbox360Axis.RightThumbY, ryV);
+                        target.SetAxisValue(Xbox360Axis.RightThumbX, rxV);
+                        target.SetAxisValue(Xbox360Axis.RightThumbY, ryV);
                         byte ltV = (byte)Math.Clamp((int)(state.Peak * 255), 0, 255);
                         // If the analog trigger is 0 and the digital pattern 10 is set, the
                         // trigger goes to full.
                         if (ltV == 0 && state.Patterns[10]) ltV = 255;
-                        c.SetSliderValue(Xbox360Slider.LeftTrigger, ltV);
+                        target.SetSliderValue(Xbox360Slider.LeftTrigger, ltV);
                         byte rtV = (byte)Math.Clamp((int)(state.Trough * 255), 0, 255);
                         if (rtV == 0 && state.Patterns[11]) rtV = 255;
-                        c.SetSliderValue(Xbox360Slider.RightTrigger, rtV);
-                        c.SubmitReport();
+                        target.SetSliderValue(Xbox360Slider.RightTrigger, rtV);
+                        target.SubmitReport();
                     }
                     else if (mode == VirtualGamepadMode.DualShock4)
                     {
-                        var c = _ds4Targets[slotIndex];
-                        if (c == null) return;
-                        c.SetButtonState(DualShock4Button.Cross, state.Patterns[0]);
-                        c.SetButtonState(DualShock4Button.Circle, state.Patterns[1]);
-                        c.SetButtonState(DualShock4Button.Square, state.Patterns[2]);
-                        c.SetButtonState(DualShock4Button.Triangle, state.Patterns[3]);
-                        c.SetButtonState(DualShock4Button.ShoulderLeft, state.Patterns[4]);
-                        c.SetButtonState(DualShock4Button.ShoulderRight, state.Patterns[5]);
-                        c.SetButtonState(DualShock4Button.Share, state.Patterns[6]);
-                        c.SetButtonState(DualShock4Button.Options, state.Patterns[7]);
-                        c.SetButtonState(DualShock4Button.ThumbLeft, state.Patterns[8]);
-                        c.SetButtonState(DualShock4Button.ThumbRight, state.Patterns[9]);
+                        var target = _ds4Targets[slotIndex];
+                        if (target == null) return;
+                        target.SetButtonState(DualShock4Button.Cross, state.Patterns[0]);
+                        target.SetButtonState(DualShock4Button.Circle, state.Patterns[1]);
+                        target.SetButtonState(DualShock4Button.Square, state.Patterns[2]);
+                        target.SetButtonState(DualShock4Button.Triangle, state.Patterns[3]);
+                        target.SetButtonState(DualShock4Button.ShoulderLeft, state.Patterns[4]);
+                        target.SetButtonState(DualShock4Button.ShoulderRight, state.Patterns[5]);
+                        target.SetButtonState(DualShock4Button.Share, state.Patterns[6]);
+                        target.SetButtonState(DualShock4Button.Options, state.Patterns[7]);
+                        target.SetButtonState(DualShock4Button.ThumbLeft, state.Patterns[8]);
+                        target.SetButtonState(DualShock4Button.ThumbRight, state.Patterns[9]);
 
                         DualShock4DPadDirection direction = DualShock4DPadDirection.None;
                         // Diagonals are checked first. If Breakout and Reversal are both set with
@@ -345,7 +344,7 @@ namespace App.Signals
                         else if (state.Reversal) direction = DualShock4DPadDirection.South;
                         else if (state.Divergence) direction = DualShock4DPadDirection.West;
                         else if (state.Squeeze) direction = DualShock4DPadDirection.East;
-                        c.SetDPadDirection(direction);
+                        target.SetDPadDirection(direction);
 
                         double lx = Math.Abs(state.Momentum) < 0.14 ? 0 : state.Momentum;
                         double ly = Math.Abs(state.Trend) < 0.14 ? 0 : state.Trend;
@@ -354,29 +353,29 @@ namespace App.Signals
                         byte lxV = (byte)Math.Clamp((int)((lx + 1.0) * 127.5), 0, 255);
                         // Y is inverted, so a positive value gives a small byte: ly = 1.0 gives 0.
                         byte lyV = (byte)Math.Clamp((int)((-ly + 1.0) * 127.5), 0, 255);
-                        c.SetAxisValue(DualShock4Axis.LeftThumbX, lxV);
-                        c.SetAxisValue(DualShock4Axis.LeftThumbY, lyV);
+                        target.SetAxisValue(DualShock4Axis.LeftThumbX, lxV);
+                        target.SetAxisValue(DualShock4Axis.LeftThumbY, lyV);
 
                         double rx = Math.Abs(state.Volatility) < 0.14 ? 0 : state.Volatility;
                         double ry = Math.Abs(state.Pressure) < 0.14 ? 0 : state.Pressure;
                         byte rxV = (byte)Math.Clamp((int)((rx + 1.0) * 127.5), 0, 255);
                         byte ryV = (byte)Math.Clamp((int)((-ry + 1.0) * 127.5), 0, 255);
-                        c.SetAxisValue(DualShock4Axis.RightThumbX, rxV);
-                        c.SetAxisValue(DualShock4Axis.RightThumbY, ryV);
+                        target.SetAxisValue(DualShock4Axis.RightThumbX, rxV);
+                        target.SetAxisValue(DualShock4Axis.RightThumbY, ryV);
 
                         byte ltV = (byte)Math.Clamp((int)(state.Peak * 255), 0, 255);
                         if (ltV == 0 && state.Patterns[10]) ltV = 255;
-                        c.SetSliderValue(DualShock4Slider.LeftTrigger, ltV);
+                        target.SetSliderValue(DualShock4Slider.LeftTrigger, ltV);
                         // The digital trigger bit is set only when the analog value exceeds 30 of
                         // 255.
-                        c.SetButtonState(DualShock4Button.TriggerLeft, ltV > 30);
+                        target.SetButtonState(DualShock4Button.TriggerLeft, ltV > 30);
 
                         byte rtV = (byte)Math.Clamp((int)(state.Trough * 255), 0, 255);
                         if (rtV == 0 && state.Patterns[11]) rtV = 255;
-                        c.SetSliderValue(DualShock4Slider.RightTrigger, rtV);
-                        c.SetButtonState(DualShock4Button.TriggerRight, rtV > 30);
+                        target.SetSliderValue(DualShock4Slider.RightTrigger, rtV);
+                        target.SetButtonState(DualShock4Button.TriggerRight, rtV > 30);
 
-                        c.SubmitReport();
+                        target.SubmitReport();
                     }
                 }
                 catch { }
@@ -416,7 +415,7 @@ namespace App.Signals
                 RefreshSnapshot();
                 Task.Run(() =>
                 {
-                    try { FeedbackReceived?.Invoke(slotIndex, (byte)0, (byte)0); }
+                    try { FeedbackReceived?.Invoke(slotIndex, 0, 0); }
                     catch { }
                 });
             }
@@ -431,8 +430,7 @@ namespace App.Signals
             var excluded = new HashSet<int>();
             for (int i = 0; i < 4; i++)
             {
-                XInput.XInputState state;
-                if (XInput.GetState(i, out state) != 0) continue;
+                if (XInput.GetState(i, out _) != XInput.ErrorSuccess) continue;
                 excluded.Add(i);
             }
             return excluded;
@@ -453,10 +451,8 @@ namespace App.Signals
                 {
                     if (preComputedReservedSet != null && preComputedReservedSet.Contains(xi)) continue;
                     if (_claimedIndices.Contains(xi)) continue;
-                    XInput.XInputState state;
-                    if (XInput.GetState(xi, out state) != 0) continue;
-                    XInput.XInputCapabilities caps = default;
-                    if (XInput.GetCapabilities(xi, 0, out caps) != 0 || caps.Flags != 12) continue;
+                    if (XInput.GetState(xi, out _) != XInput.ErrorSuccess) continue;
+                    if (XInput.GetCapabilities(xi, 0, out XInput.XInputCapabilities caps) != XInput.ErrorSuccess || caps.Flags != 12) continue;
                     _xinputIndices[slotIndex] = xi;
                     _claimedIndices.Add(xi);
                     RefreshSnapshot();
@@ -485,7 +481,7 @@ namespace App.Signals
         /// </summary>
         public void RetryPendingAssignments()
         {
-            var pending = new List<(int s, HashSet<int>? reserved)>();
+            var pending = new List<(int slot, HashSet<int>? reserved)>();
             lock (_sync)
             {
                 if (!_busAvailable || _client == null) return;
@@ -495,8 +491,8 @@ namespace App.Signals
                         pending.Add((i, _reservedSets[i]));
                 }
             }
-            foreach (var (s, reserved) in pending)
-                TryAssignXInputIndex(s, reserved);
+            foreach (var (slot, reserved) in pending)
+                TryAssignXInputIndex(slot, reserved);
         }
         public void DisableXbox360Slots()
         {
@@ -545,18 +541,18 @@ namespace App.Signals
             try
             {
                 string dir = AppDomain.CurrentDomain.BaseDirectory;
-                string esConfig = System.IO.Path.Combine(dir, StringTable.GetCachedString1607(), StringTable.GetString4867());
-                if (!System.IO.File.Exists(esConfig))
-                    esConfig = System.IO.Path.Combine(dir, StringTable.GetString4867());
-                if (!System.IO.File.Exists(esConfig))
+                string installerPath = System.IO.Path.Combine(dir, StringTable.GetCachedString1607(), StringTable.GetString4867());
+                if (!System.IO.File.Exists(installerPath))
+                    installerPath = System.IO.Path.Combine(dir, StringTable.GetString4867());
+                if (!System.IO.File.Exists(installerPath))
                 {
                     string appData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
                     string alt = System.IO.Path.Combine(appData, StringTable.GetString4868(), StringTable.GetString4869(), StringTable.GetString4870(), StringTable.GetString4871());
-                    if (System.IO.File.Exists(alt)) esConfig = alt;
+                    if (System.IO.File.Exists(alt)) installerPath = alt;
                 }
-                if (System.IO.File.Exists(esConfig))
+                if (System.IO.File.Exists(installerPath))
                 {
-                    System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo { FileName = esConfig, UseShellExecute = true, Verb = StringTable.GetCachedString1609() });
+                    System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo { FileName = installerPath, UseShellExecute = true, Verb = StringTable.GetCachedString1609() });
                     return true;
                 }
                 System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(StringTable.GetString4872()) { UseShellExecute = true });
