@@ -70,26 +70,26 @@ public class SlotManager
     /// threshold 15, hide physical on, always hide off, zero button maps as identity (null), and a
     /// device dictionary that ignores case again.
     /// </summary>
-    private static ControllerDeviceSettings Normalize(ControllerDeviceSettings s)
+    private static ControllerDeviceSettings Normalize(ControllerDeviceSettings settings)
     {
-        static int[] Fill(int[]? a, int value, bool zeroIsUnset) =>
-            a == null || a.Length != MaxSlots || zeroIsUnset && a.All(v => v == 0) ? Enumerable.Repeat(value, MaxSlots).ToArray() : a;
-        static bool[] FillFlags(bool[]? a, bool value) => a == null || a.Length != MaxSlots ? Enumerable.Repeat(value, MaxSlots).ToArray() : a;
+        static int[] Fill(int[]? values, int value, bool zeroIsUnset) =>
+            values == null || values.Length != MaxSlots || zeroIsUnset && values.All(v => v == 0) ? Enumerable.Repeat(value, MaxSlots).ToArray() : values;
+        static bool[] FillFlags(bool[]? flags, bool value) => flags == null || flags.Length != MaxSlots ? Enumerable.Repeat(value, MaxSlots).ToArray() : flags;
 
-        s.DeviceAnchorSlots = Fill(s.DeviceAnchorSlots, -1, true);
-        s.Stick1HorizontalAxis = Fill(s.Stick1HorizontalAxis, 0, true);
-        s.Stick1VerticalAxis = Fill(s.Stick1VerticalAxis, 1, true);
-        s.Stick2HorizontalAxis = Fill(s.Stick2HorizontalAxis, 2, true);
-        s.Stick2VerticalAxis = Fill(s.Stick2VerticalAxis, 3, true);
-        s.DeviceThresholds = Fill(s.DeviceThresholds, 15, false);
-        s.HidePhysicalControllers = FillFlags(s.HidePhysicalControllers, true);
-        s.AlwaysHidePhysicalControllers = FillFlags(s.AlwaysHidePhysicalControllers, false);
+        settings.DeviceAnchorSlots = Fill(settings.DeviceAnchorSlots, -1, true);
+        settings.Stick1HorizontalAxis = Fill(settings.Stick1HorizontalAxis, 0, true);
+        settings.Stick1VerticalAxis = Fill(settings.Stick1VerticalAxis, 1, true);
+        settings.Stick2HorizontalAxis = Fill(settings.Stick2HorizontalAxis, 2, true);
+        settings.Stick2VerticalAxis = Fill(settings.Stick2VerticalAxis, 3, true);
+        settings.DeviceThresholds = Fill(settings.DeviceThresholds, 15, false);
+        settings.HidePhysicalControllers = FillFlags(settings.HidePhysicalControllers, true);
+        settings.AlwaysHidePhysicalControllers = FillFlags(settings.AlwaysHidePhysicalControllers, false);
         var maps = new int[MaxSlots][];
-        for (int i = 0; i < MaxSlots && s.ButtonMappings != null && i < s.ButtonMappings.Length; i++)
-            maps[i] = IsIdentityMap(s.ButtonMappings[i]) ? null : s.ButtonMappings[i];
-        s.ButtonMappings = maps;
-        s.Devices = new Dictionary<string, DeviceConfig>(s.Devices ?? new Dictionary<string, DeviceConfig>(), StringComparer.OrdinalIgnoreCase);
-        return s;
+        for (int i = 0; i < MaxSlots && settings.ButtonMappings != null && i < settings.ButtonMappings.Length; i++)
+            maps[i] = IsIdentityMap(settings.ButtonMappings[i]) ? null : settings.ButtonMappings[i];
+        settings.ButtonMappings = maps;
+        settings.Devices = new Dictionary<string, DeviceConfig>(settings.Devices ?? new Dictionary<string, DeviceConfig>(), StringComparer.OrdinalIgnoreCase);
+        return settings;
     }
 
     private static bool IsIdentityMap(int[]? map) => map == null || map.All(v => v == 0);
@@ -431,8 +431,8 @@ public class SlotManager
         uint buttons = 0;
         if (b.SlotType == PhysicalSlotType.XInput)
         {
-            if (XInput.GetState(b.Index, out XInput.XInputState x) != XInput.ErrorSuccess) return new SignalState();
-            XInput.GamepadState g = x.Gamepad;
+            if (XInput.GetState(b.Index, out XInput.XInputState xinputState) != XInput.ErrorSuccess) return new SignalState();
+            XInput.GamepadState g = xinputState.Gamepad;
             lt = g.LeftTrigger * 257;
             rt = g.RightTrigger * 257;
             // Y is turned to grow downwards like the joystick API's, so both take one path below.
