@@ -21,8 +21,8 @@ namespace EmuControlers {
             ShutdownMode = System.Windows.ShutdownMode.OnExplicitShutdown;
 
             global::App.Signals.LicenseManager.LoadLicenseState();
-            global::App.Signals.StartupServices.apo();
-            global::App.Signals.StartupServices.apm();
+            global::App.Signals.StartupServices.ApplyProcessPriority();
+            global::App.Signals.StartupServices.PreloadSettings();
 
             // Show license activation window if not activated.
             if (global::App.Signals.LicenseManager.GetStatus() == global::App.Signals.Option.Unlicensed)

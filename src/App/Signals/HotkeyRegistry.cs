@@ -7,7 +7,7 @@ namespace App.Signals
 {
     /// <summary>
     /// The observed-process list and its switch, saved on their own in hotkeys.json. Loaded on
-    /// first use (StartupServices.apm loads it at startup, before the poll thread reads it).
+    /// first use (StartupServices.PreloadSettings loads it at startup, before the poll thread reads it).
     /// </summary>
     public static class HotkeyRegistry
     {

@@ -13,7 +13,7 @@ namespace App.Signals
         /// <summary>
         /// Applies the process priority that the HighPriority setting names.
         /// </summary>
-        public static void apo()
+        public static void ApplyProcessPriority()
         {
             try
             {
@@ -26,7 +26,7 @@ namespace App.Signals
         /// <summary>
         /// Loads the settings now, so the poll thread never reads them from disk.
         /// </summary>
-        public static void apm()
+        public static void PreloadSettings()
         {
             _ = AppSettings.Current;
             _ = HotkeyRegistry.GetObservedProcesses();
