@@ -92,7 +92,7 @@ namespace EmuControlers
         private async void CheckForUpdatesSilently()
         {
             var result = await UpdateChecker.CheckForUpdateAsync(respectIgnoredVersion: true);
-            if (result.Status == Choice.Available && result.Info != null)
+            if (result.Status == UpdateCheckStatus.Available && result.Info != null)
                 Own(new UpdateAvailableWindow(result.Info)).ShowDialog();
         }
 
@@ -398,13 +398,13 @@ namespace EmuControlers
             var result = await UpdateChecker.CheckForUpdateAsync(respectIgnoredVersion: false);
             switch (result.Status)
             {
-                case Choice.Available when result.Info != null:
+                case UpdateCheckStatus.Available when result.Info != null:
                     Own(new UpdateAvailableWindow(result.Info)).ShowDialog();
                     break;
-                case Choice.NoUpdate:
+                case UpdateCheckStatus.NoUpdate:
                     CustomDialogWindow.Show("Check for updates", "You have the latest version (" + UpdateChecker.GetCurrentVersionText() + ").", owner: this);
                     break;
-                case Choice.OfflineTransient:
+                case UpdateCheckStatus.OfflineTransient:
                     CustomDialogWindow.Show("Check for updates", "No network connection. Try again later.", owner: this);
                     break;
                 default:

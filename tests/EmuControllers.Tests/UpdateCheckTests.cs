@@ -68,7 +68,7 @@ public class UpdateCheckTests : IDisposable
     {
         var result = await UpdateChecker.CheckForUpdateAsync(respectIgnoredVersion);
         if (NetworkInterface.GetIsNetworkAvailable()) return result;
-        Assert.Equal(Choice.OfflineTransient, result.Status);
+        Assert.Equal(UpdateCheckStatus.OfflineTransient, result.Status);
         return null;
     }
 
@@ -77,7 +77,7 @@ public class UpdateCheckTests : IDisposable
     {
         Serve($"v{Newer}-beta", notesUrl: "http://example.test/notes");
         if (await Check() is not { } result) return;
-        Assert.Equal(Choice.Available, result.Status);
+        Assert.Equal(UpdateCheckStatus.Available, result.Status);
         Assert.Null(result.HttpStatusCode);
         Assert.Equal(Text(Newer), result.Info!.VersionText);
         Assert.Equal(Newer, result.Info.Version);
@@ -90,9 +90,9 @@ public class UpdateCheckTests : IDisposable
     {
         Serve(Current.ToString());
         if (await Check() is not { } equal) return;
-        Assert.Equal(Choice.NoUpdate, equal.Status);
+        Assert.Equal(UpdateCheckStatus.NoUpdate, equal.Status);
         Serve($"v{Current.Major - 1}.9.9");
-        Assert.Equal(Choice.NoUpdate, (await Check())!.Status);
+        Assert.Equal(UpdateCheckStatus.NoUpdate, (await Check())!.Status);
     }
 
     [Fact]
@@ -101,8 +101,8 @@ public class UpdateCheckTests : IDisposable
         Serve(Newer.ToString());
         AppSettings.Current.IgnoredUpdateVersion = Text(Newer);
         if (await Check(respectIgnoredVersion: true) is not { } respected) return;
-        Assert.Equal(Choice.NoUpdate, respected.Status);
-        Assert.Equal(Choice.Available, (await Check(respectIgnoredVersion: false))!.Status);
+        Assert.Equal(UpdateCheckStatus.NoUpdate, respected.Status);
+        Assert.Equal(UpdateCheckStatus.Available, (await Check(respectIgnoredVersion: false))!.Status);
     }
 
     [Fact]
@@ -110,11 +110,11 @@ public class UpdateCheckTests : IDisposable
     {
         _status = 404;
         if (await Check() is not { } notFound) return;
-        Assert.Equal((Choice.FetchFailure, (int?)404), (notFound.Status, notFound.HttpStatusCode));
+        Assert.Equal((UpdateCheckStatus.FetchFailure, (int?)404), (notFound.Status, notFound.HttpStatusCode));
         _status = 200;
         Serve("latest");
         var unparsable = (await Check())!;
-        Assert.Equal((Choice.FetchFailure, (int?)200), (unparsable.Status, unparsable.HttpStatusCode));
+        Assert.Equal((UpdateCheckStatus.FetchFailure, (int?)200), (unparsable.Status, unparsable.HttpStatusCode));
     }
 
     [Fact]

@@ -1,7 +1,7 @@
 namespace App.Signals
 {
     /// <summary>
-    /// The licence status. Option has the same four values, 0 to 3, as Choice and
+    /// The licence status. Option has the same four values, 0 to 3, as UpdateCheckStatus and
     /// ConfigureJoysticksTab. A numeric cast between them keeps the position.
     /// </summary>
     public enum Option

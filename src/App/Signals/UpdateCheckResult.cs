@@ -25,14 +25,14 @@ namespace App.Signals
     /// </summary>
     public class UpdateCheckResult
     {
-        public UpdateCheckResult(Choice status, UpdateInfo? info, int? httpStatusCode)
+        public UpdateCheckResult(UpdateCheckStatus status, UpdateInfo? info, int? httpStatusCode)
         {
             Status = status;
             Info = info;
             HttpStatusCode = httpStatusCode;
         }
 
-        public Choice Status { get; }
+        public UpdateCheckStatus Status { get; }
         public UpdateInfo? Info { get; }
         public int? HttpStatusCode { get; }
     }

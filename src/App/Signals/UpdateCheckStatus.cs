@@ -1,13 +1,14 @@
 namespace App.Signals
 {
     /// <summary>
-    /// The outcome of an update check. Choice uses the same numbering as Option, so casting one to
-    /// the other keeps the position.
+    /// The outcome of an update check. UpdateCheckStatus uses the same numbering as Option, so
+    /// casting one to the other keeps the position.
     /// </summary>
-    public enum Choice
+    public enum UpdateCheckStatus
     {
         /// <summary>
-        /// Available is 0 and therefore default(Choice). An unassigned Choice reads as Available.
+        /// Available is 0 and therefore default(UpdateCheckStatus). An unassigned UpdateCheckStatus
+        /// reads as Available.
         /// </summary>
         Available = 0,
         NoUpdate = 1,

@@ -42,7 +42,7 @@ namespace App.Signals
         {
             if (!NetworkInterface.GetIsNetworkAvailable())
             {
-                return new UpdateCheckResult(Choice.OfflineTransient, null, null);
+                return new UpdateCheckResult(UpdateCheckStatus.OfflineTransient, null, null);
             }
             try
             {
@@ -55,12 +55,12 @@ namespace App.Signals
                 {
                     // The status code is kept only on failures; NoUpdate and Available results
                     // carry null.
-                    return new UpdateCheckResult(Choice.FetchFailure, null, statusCode);
+                    return new UpdateCheckResult(UpdateCheckStatus.FetchFailure, null, statusCode);
                 }
                 var json = await response.Content.ReadAsStringAsync(cancellationToken).ConfigureAwait(false);
                 if (string.IsNullOrWhiteSpace(json))
                 {
-                    return new UpdateCheckResult(Choice.FetchFailure, null, statusCode);
+                    return new UpdateCheckResult(UpdateCheckStatus.FetchFailure, null, statusCode);
                 }
                 using JsonDocument document = JsonDocument.Parse(json);
                 var root = document.RootElement;
@@ -69,7 +69,7 @@ namespace App.Signals
                 var tag = root.TryGetProperty(StringTable.GetString5087(), out var tagElement) ? (tagElement.GetString() ?? string.Empty).Trim() : string.Empty;
                 if (!TryParseVersion(tag, out var latestVersion))
                 {
-                    return new UpdateCheckResult(Choice.FetchFailure, null, statusCode);
+                    return new UpdateCheckResult(UpdateCheckStatus.FetchFailure, null, statusCode);
                 }
                 var latestVersionText = $"{latestVersion.Major}{StringTable.TextEntry104()}{latestVersion.Minor}{StringTable.TextEntry104()}{latestVersion.Build}";
                 var currentVersion = GetCurrentVersion();
@@ -77,14 +77,14 @@ namespace App.Signals
                 // be suggested.
                 if (latestVersion <= currentVersion)
                 {
-                    return new UpdateCheckResult(Choice.NoUpdate, null, null);
+                    return new UpdateCheckResult(UpdateCheckStatus.NoUpdate, null, null);
                 }
                 // The ignore rule matches only this exact version text, so a later release is
                 // offered again. The stored value must use the same Major.Minor.Build format and
                 // separator.
                 if (respectIgnoredVersion && string.Equals(AppSettings.Current.IgnoredUpdateVersion, latestVersionText, StringComparison.OrdinalIgnoreCase))
                 {
-                    return new UpdateCheckResult(Choice.NoUpdate, null, null);
+                    return new UpdateCheckResult(UpdateCheckStatus.NoUpdate, null, null);
                 }
                 var releasePageUrl = GetHttpsUrl(root, StringTable.GetString5088()) ?? FallbackUrl;
                 var releaseNotesUrl = GetHttpsUrl(root, StringTable.GetString5089()) ?? FallbackUrl;
@@ -97,7 +97,7 @@ namespace App.Signals
                     ReleaseNotesUrl = releaseNotesUrl,
                     DownloadUrl = downloadUrl
                 };
-                return new UpdateCheckResult(Choice.Available, releaseInfo, null);
+                return new UpdateCheckResult(UpdateCheckStatus.Available, releaseInfo, null);
             }
             catch (HttpRequestException ex)
             {
@@ -105,7 +105,7 @@ namespace App.Signals
                 // treat it as transient.
                 if (!NetworkInterface.GetIsNetworkAvailable() || ex.HttpRequestError == HttpRequestError.NameResolutionError)
                 {
-                    return new UpdateCheckResult(Choice.OfflineTransient, null, null);
+                    return new UpdateCheckResult(UpdateCheckStatus.OfflineTransient, null, null);
                 }
                 if (ex.InnerException is SocketException socketEx && (
                     socketEx.SocketErrorCode == SocketError.NetworkDown
@@ -114,19 +114,19 @@ namespace App.Signals
                     || socketEx.SocketErrorCode == SocketError.HostNotFound
                     || socketEx.SocketErrorCode == SocketError.TryAgain))
                 {
-                    return new UpdateCheckResult(Choice.OfflineTransient, null, null);
+                    return new UpdateCheckResult(UpdateCheckStatus.OfflineTransient, null, null);
                 }
                 // This is null when no response arrived, for example when the connection failed.
                 int? statusCodeFromEx = (int?)ex.StatusCode;
-                return new UpdateCheckResult(Choice.FetchFailure, null, statusCodeFromEx);
+                return new UpdateCheckResult(UpdateCheckStatus.FetchFailure, null, statusCodeFromEx);
             }
             catch
             {
                 // Cancellation, timeouts and malformed JSON all end here; the network state
                 // decides which of the two results is returned.
                 return !NetworkInterface.GetIsNetworkAvailable()
-                    ? new UpdateCheckResult(Choice.OfflineTransient, null, null)
-                    : new UpdateCheckResult(Choice.FetchFailure, null, null);
+                    ? new UpdateCheckResult(UpdateCheckStatus.OfflineTransient, null, null)
+                    : new UpdateCheckResult(UpdateCheckStatus.FetchFailure, null, null);
             }
         }
         private static bool TryParseVersion(string tag, out Version version)
