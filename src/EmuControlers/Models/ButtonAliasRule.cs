@@ -27,7 +27,7 @@ namespace EmuControlers.Models
         public string CombinationKey => $"{Button1}{Resources.StringTable.TextEntry287()}{Button2}";
 
         [JsonIgnore]
-        public string AtualActionDescription => Action.GetDescription();
+        public string ActionDescription => Action.GetDescription();
 
         /// <summary>
         /// Creates a non-aliased clone of this button alias rule.
