@@ -147,7 +147,7 @@ namespace App.Signals
         /// Returns the latest scaled state and opens the reader on first use; false when the path
         /// is rejected, cannot be opened, or its reader has stopped.
         /// </summary>
-        public static bool TryGetState(string path, out LayoutMetrics snapshot)
+        public static bool TryGetState(string path, out HidPadState snapshot)
         {
             snapshot = default;
             if (string.IsNullOrWhiteSpace(path)) return false;
@@ -856,7 +856,7 @@ namespace App.Signals
             /// Recentred left axes are written back, so they stay neutral until a new report sets
             /// them.
             /// </summary>
-            public LayoutMetrics GetState()
+            public HidPadState GetState()
             {
                 lock (_sync)
                 {
@@ -870,7 +870,7 @@ namespace App.Signals
                         if (_leftYRecenters) { leftY = NeutralAxis; _leftY = NeutralAxis; }
                     }
 
-                    return new LayoutMetrics(
+                    return new HidPadState(
                         leftX, leftY, _rightX, _rightY, _lt, _rt, _dpad, _buttons, _features,
                         _brake, _accelerator, _brakeCap.HasValue, _acceleratorCap.HasValue);
                 }

@@ -445,14 +445,14 @@ public class SlotManager
             if (rt > threshold) buttons |= 1u << 11;
             hat = HatOf((g.Buttons & XInput.DPadUp) != 0, (g.Buttons & XInput.DPadRight) != 0, (g.Buttons & XInput.DPadDown) != 0, (g.Buttons & XInput.DPadLeft) != 0);
         }
-        else if (b.Path != string.Empty && HidDevices.TryGetState(b.Path, out LayoutMetrics m))
+        else if (b.Path != string.Empty && HidDevices.TryGetState(b.Path, out HidPadState m))
         {
-            // Mask bits 4 and 8 tell whether the device has the left and right trigger.
-            lt = (m.Mask & 4) != 0 ? m.Padding : 0;
-            rt = (m.Mask & 8) != 0 ? m.Spacing : 0;
-            axes = new[] { m.Row, m.Column, m.Span, m.Margin, m.Padding, m.Spacing };
-            buttons = m.Flags;
-            hat = m.Offset;
+            // Feature bits 4 and 8 tell whether the device has the left and right trigger.
+            lt = (m.Features & 4) != 0 ? m.LeftTrigger : 0;
+            rt = (m.Features & 8) != 0 ? m.RightTrigger : 0;
+            axes = new[] { m.LeftX, m.LeftY, m.RightX, m.RightY, m.LeftTrigger, m.RightTrigger };
+            buttons = m.Buttons;
+            hat = m.Hat;
         }
         else
         {

@@ -154,83 +154,83 @@ namespace App.Signals
     }
 
     /// <summary>
-    /// Immutable value type compared field by field. default(LayoutMetrics) has every number zero
+    /// Immutable value type compared field by field. default(HidPadState) has every number zero
     /// and both flags false.
     /// </summary>
-    public readonly struct LayoutMetrics : System.IEquatable<LayoutMetrics>
+    public readonly struct HidPadState : System.IEquatable<HidPadState>
     {
-        readonly int _row;
+        readonly int _leftX;
 
-        readonly int _column;
+        readonly int _leftY;
 
-        readonly int _span;
+        readonly int _rightX;
 
-        readonly int _margin;
+        readonly int _rightY;
 
-        readonly int _padding;
+        readonly int _leftTrigger;
 
-        readonly int _spacing;
+        readonly int _rightTrigger;
 
-        readonly int _offset;
+        readonly int _hat;
 
-        readonly uint _flags;
+        readonly uint _buttons;
 
-        readonly uint _mask;
+        readonly uint _features;
 
-        readonly int _indent;
+        readonly int _brake;
 
-        readonly int _gap;
+        readonly int _accelerator;
 
-        readonly bool _wrap;
+        readonly bool _hasBrake;
 
-        readonly bool _reverse;
+        readonly bool _hasAccelerator;
 
         /// <summary>
-        /// Indent, Gap, Wrap and Reverse are optional, so callers may pass only the first nine
-        /// values. The rest then default to zero and false.
+        /// Brake, Accelerator, HasBrake and HasAccelerator are optional, so callers may pass only the
+        /// first nine values. The rest then default to zero and false.
         /// </summary>
-        public LayoutMetrics(int row, int column, int span, int margin, int padding, int spacing, int offset, uint flags, uint mask, int indent = 0, int gap = 0, bool wrap = false, bool reverse = false)
+        public HidPadState(int leftX, int leftY, int rightX, int rightY, int leftTrigger, int rightTrigger, int hat, uint buttons, uint features, int brake = 0, int accelerator = 0, bool hasBrake = false, bool hasAccelerator = false)
         {
-            _row = row;
-            _column = column;
-            _span = span;
-            _margin = margin;
-            _padding = padding;
-            _spacing = spacing;
-            _offset = offset;
-            _flags = flags;
-            _mask = mask;
-            _indent = indent;
-            _gap = gap;
-            _wrap = wrap;
-            _reverse = reverse;
+            _leftX = leftX;
+            _leftY = leftY;
+            _rightX = rightX;
+            _rightY = rightY;
+            _leftTrigger = leftTrigger;
+            _rightTrigger = rightTrigger;
+            _hat = hat;
+            _buttons = buttons;
+            _features = features;
+            _brake = brake;
+            _accelerator = accelerator;
+            _hasBrake = hasBrake;
+            _hasAccelerator = hasAccelerator;
         }
 
-        public int Row { get => _row; init => _row = value; }
+        public int LeftX { get => _leftX; init => _leftX = value; }
 
-        public int Column { get => _column; init => _column = value; }
+        public int LeftY { get => _leftY; init => _leftY = value; }
 
-        public int Span { get => _span; init => _span = value; }
+        public int RightX { get => _rightX; init => _rightX = value; }
 
-        public int Margin { get => _margin; init => _margin = value; }
+        public int RightY { get => _rightY; init => _rightY = value; }
 
-        public int Padding { get => _padding; init => _padding = value; }
+        public int LeftTrigger { get => _leftTrigger; init => _leftTrigger = value; }
 
-        public int Spacing { get => _spacing; init => _spacing = value; }
+        public int RightTrigger { get => _rightTrigger; init => _rightTrigger = value; }
 
-        public int Offset { get => _offset; init => _offset = value; }
+        public int Hat { get => _hat; init => _hat = value; }
 
-        public uint Flags { get => _flags; init => _flags = value; }
+        public uint Buttons { get => _buttons; init => _buttons = value; }
 
-        public uint Mask { get => _mask; init => _mask = value; }
+        public uint Features { get => _features; init => _features = value; }
 
-        public int Indent { get => _indent; init => _indent = value; }
+        public int Brake { get => _brake; init => _brake = value; }
 
-        public int Gap { get => _gap; init => _gap = value; }
+        public int Accelerator { get => _accelerator; init => _accelerator = value; }
 
-        public bool Wrap { get => _wrap; init => _wrap = value; }
+        public bool HasBrake { get => _hasBrake; init => _hasBrake = value; }
 
-        public bool Reverse { get => _reverse; init => _reverse = value; }
+        public bool HasAccelerator { get => _hasAccelerator; init => _hasAccelerator = value; }
 
         public override string ToString()
         {
@@ -246,71 +246,71 @@ namespace App.Signals
         private bool PrintMembers(StringBuilder builder)
         {
             builder.Append(StringTable.GetString4934());
-            builder.Append(Row);
+            builder.Append(LeftX);
             builder.Append(StringTable.GetString4935());
-            builder.Append(Column);
+            builder.Append(LeftY);
             builder.Append(StringTable.GetString4936());
-            builder.Append(Span);
+            builder.Append(RightX);
             builder.Append(StringTable.GetString4937());
-            builder.Append(Margin);
+            builder.Append(RightY);
             builder.Append(StringTable.GetString4938());
-            builder.Append(Padding);
+            builder.Append(LeftTrigger);
             builder.Append(StringTable.GetString4939());
-            builder.Append(Spacing);
+            builder.Append(RightTrigger);
             builder.Append(StringTable.GetString4940());
-            builder.Append(Offset);
+            builder.Append(Hat);
             builder.Append(StringTable.GetString4941());
-            builder.Append(Flags);
+            builder.Append(Buttons);
             builder.Append(StringTable.GetString4928());
-            builder.Append(Mask);
+            builder.Append(Features);
             builder.Append(StringTable.GetString4942());
-            builder.Append(Indent);
+            builder.Append(Brake);
             builder.Append(StringTable.GetString4943());
-            builder.Append(Gap);
+            builder.Append(Accelerator);
             builder.Append(StringTable.GetString4944());
-            builder.Append(Wrap);
+            builder.Append(HasBrake);
             builder.Append(StringTable.GetString4945());
-            builder.Append(Reverse);
+            builder.Append(HasAccelerator);
             return true;
         }
 
-        public static bool operator !=(LayoutMetrics left, LayoutMetrics right) => !(left == right);
+        public static bool operator !=(HidPadState left, HidPadState right) => !(left == right);
 
-        public static bool operator ==(LayoutMetrics left, LayoutMetrics right) => left.Equals(right);
+        public static bool operator ==(HidPadState left, HidPadState right) => left.Equals(right);
 
         /// <summary>
         /// Same combining scheme as TextStyle.GetHashCode over all thirteen fields. Keep it in step
         /// with Equals so that equal values always give equal hashes.
         /// </summary>
-        public override int GetHashCode() => (((((((((((System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_row) * -1521134295 + System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_column)) * -1521134295 + System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_span)) * -1521134295 + System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_margin)) * -1521134295 + System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_padding)) * -1521134295 + System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_spacing)) * -1521134295 + System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_offset)) * -1521134295 + System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(_flags)) * -1521134295 + System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(_mask)) * -1521134295 + System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_indent)) * -1521134295 + System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_gap)) * -1521134295 + System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(_wrap)) * -1521134295 + System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(_reverse);
+        public override int GetHashCode() => (((((((((((System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_leftX) * -1521134295 + System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_leftY)) * -1521134295 + System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_rightX)) * -1521134295 + System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_rightY)) * -1521134295 + System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_leftTrigger)) * -1521134295 + System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_rightTrigger)) * -1521134295 + System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_hat)) * -1521134295 + System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(_buttons)) * -1521134295 + System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(_features)) * -1521134295 + System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_brake)) * -1521134295 + System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_accelerator)) * -1521134295 + System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(_hasBrake)) * -1521134295 + System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(_hasAccelerator);
 
-        public override bool Equals(object obj) => obj is LayoutMetrics other && Equals(other);
+        public override bool Equals(object obj) => obj is HidPadState other && Equals(other);
 
         /// <summary>
-        /// Plain value comparison of all thirteen fields. Flags and Mask are compared as whole
-        /// numbers, not bit by bit.
+        /// Plain value comparison of all thirteen fields. Buttons and Features are compared as
+        /// whole numbers, not bit by bit.
         /// </summary>
-        public bool Equals(LayoutMetrics other) => System.Collections.Generic.EqualityComparer<int>.Default.Equals(_row, other._row) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_column, other._column) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_span, other._span) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_margin, other._margin) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_padding, other._padding) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_spacing, other._spacing) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_offset, other._offset) && System.Collections.Generic.EqualityComparer<uint>.Default.Equals(_flags, other._flags) && System.Collections.Generic.EqualityComparer<uint>.Default.Equals(_mask, other._mask) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_indent, other._indent) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_gap, other._gap) && System.Collections.Generic.EqualityComparer<bool>.Default.Equals(_wrap, other._wrap) && System.Collections.Generic.EqualityComparer<bool>.Default.Equals(_reverse, other._reverse);
+        public bool Equals(HidPadState other) => System.Collections.Generic.EqualityComparer<int>.Default.Equals(_leftX, other._leftX) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_leftY, other._leftY) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_rightX, other._rightX) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_rightY, other._rightY) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_leftTrigger, other._leftTrigger) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_rightTrigger, other._rightTrigger) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_hat, other._hat) && System.Collections.Generic.EqualityComparer<uint>.Default.Equals(_buttons, other._buttons) && System.Collections.Generic.EqualityComparer<uint>.Default.Equals(_features, other._features) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_brake, other._brake) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(_accelerator, other._accelerator) && System.Collections.Generic.EqualityComparer<bool>.Default.Equals(_hasBrake, other._hasBrake) && System.Collections.Generic.EqualityComparer<bool>.Default.Equals(_hasAccelerator, other._hasAccelerator);
 
         /// <summary>
         /// Unlike the constructor, this has no optional parts: deconstruction must name all
         /// thirteen targets, in this order.
         /// </summary>
-        public void Deconstruct(out int row, out int column, out int span, out int margin, out int padding, out int spacing, out int offset, out uint flags, out uint mask, out int indent, out int gap, out bool wrap, out bool reverse)
+        public void Deconstruct(out int leftX, out int leftY, out int rightX, out int rightY, out int leftTrigger, out int rightTrigger, out int hat, out uint buttons, out uint features, out int brake, out int accelerator, out bool hasBrake, out bool hasAccelerator)
         {
-            row = Row;
-            column = Column;
-            span = Span;
-            margin = Margin;
-            padding = Padding;
-            spacing = Spacing;
-            offset = Offset;
-            flags = Flags;
-            mask = Mask;
-            indent = Indent;
-            gap = Gap;
-            wrap = Wrap;
-            reverse = Reverse;
+            leftX = LeftX;
+            leftY = LeftY;
+            rightX = RightX;
+            rightY = RightY;
+            leftTrigger = LeftTrigger;
+            rightTrigger = RightTrigger;
+            hat = Hat;
+            buttons = Buttons;
+            features = Features;
+            brake = Brake;
+            accelerator = Accelerator;
+            hasBrake = HasBrake;
+            hasAccelerator = HasAccelerator;
         }
     }
 }
