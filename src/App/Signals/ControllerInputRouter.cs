@@ -961,9 +961,9 @@ public class ControllerInputRouter
                             }
                             if (shouldFire)
                             {
-                                if (action.LeftClick) { InputSender.SendMouseEvent(0x0002, 0); InputSender.SendMouseEvent(0x0004, 0); }
-                                if (action.RightClick) { InputSender.SendMouseEvent(0x0008, 0); InputSender.SendMouseEvent(0x0010, 0); }
-                                if (action.MiddleClick) { InputSender.SendMouseEvent(0x0020, 0); InputSender.SendMouseEvent(0x0040, 0); }
+                                if (action.LeftClick) { InputSender.SendMouseEvent(InputSender.MouseLeftDownFlag, 0); InputSender.SendMouseEvent(InputSender.MouseLeftUpFlag, 0); }
+                                if (action.RightClick) { InputSender.SendMouseEvent(InputSender.MouseRightDownFlag, 0); InputSender.SendMouseEvent(InputSender.MouseRightUpFlag, 0); }
+                                if (action.MiddleClick) { InputSender.SendMouseEvent(InputSender.MouseMiddleDownFlag, 0); InputSender.SendMouseEvent(InputSender.MouseMiddleUpFlag, 0); }
                             }
                         }
                     }
@@ -972,9 +972,9 @@ public class ControllerInputRouter
                         // Held clicks go through reference counting. Two items mapped to the same
                         // button produce one press, and the button is released only when both let
                         // go.
-                        if (action.LeftClick) TrackMouseButton(0x0002, 0x0004, physicalIndex, itemId, true);
-                        if (action.RightClick) TrackMouseButton(0x0008, 0x0010, physicalIndex, itemId, true);
-                        if (action.MiddleClick) TrackMouseButton(0x0020, 0x0040, physicalIndex, itemId, true);
+                        if (action.LeftClick) TrackMouseButton(InputSender.MouseLeftDownFlag, InputSender.MouseLeftUpFlag, physicalIndex, itemId, true);
+                        if (action.RightClick) TrackMouseButton(InputSender.MouseRightDownFlag, InputSender.MouseRightUpFlag, physicalIndex, itemId, true);
+                        if (action.MiddleClick) TrackMouseButton(InputSender.MouseMiddleDownFlag, InputSender.MouseMiddleUpFlag, physicalIndex, itemId, true);
                     }
 
                     // 滚轮
@@ -989,7 +989,7 @@ public class ControllerInputRouter
                             if (!_lastRepeatTicks.TryGetValue(key, out var lrt2) || now - lrt2 >= iv2)
                             {
                                 _lastRepeatTicks[key] = now;
-                                InputSender.SendMouseEvent(0x0800, (uint)action.WheelDelta);
+                                InputSender.SendMouseEvent(InputSender.MouseWheelFlag, (uint)action.WheelDelta);
                             }
                         }
                     }
@@ -999,9 +999,9 @@ public class ControllerInputRouter
                     // Clearing the timestamps makes the next press fire an auto-repeat click at
                     // once.
                     lock (_sync) { _firstPressTicks.Remove(key); _lastRepeatTicks.Remove(key); }
-                    if (action.LeftClick) TrackMouseButton(0x0002, 0x0004, physicalIndex, itemId, false);
-                    if (action.RightClick) TrackMouseButton(0x0008, 0x0010, physicalIndex, itemId, false);
-                    if (action.MiddleClick) TrackMouseButton(0x0020, 0x0040, physicalIndex, itemId, false);
+                    if (action.LeftClick) TrackMouseButton(InputSender.MouseLeftDownFlag, InputSender.MouseLeftUpFlag, physicalIndex, itemId, false);
+                    if (action.RightClick) TrackMouseButton(InputSender.MouseRightDownFlag, InputSender.MouseRightUpFlag, physicalIndex, itemId, false);
+                    if (action.MiddleClick) TrackMouseButton(InputSender.MouseMiddleDownFlag, InputSender.MouseMiddleUpFlag, physicalIndex, itemId, false);
                 }
             }
         }
@@ -1076,9 +1076,9 @@ public class ControllerInputRouter
                     // here. Any other flag stays in the table and gets no event.
                     uint upFlag = flag switch
                     {
-                        0x0002 => 0x0004,
-                        0x0008 => 0x0010,
-                        0x0020 => 0x0040,
+                        InputSender.MouseLeftDownFlag => InputSender.MouseLeftUpFlag,
+                        InputSender.MouseRightDownFlag => InputSender.MouseRightUpFlag,
+                        InputSender.MouseMiddleDownFlag => InputSender.MouseMiddleUpFlag,
                         _ => 0
                     };
                     if (upFlag != 0)
@@ -1235,9 +1235,9 @@ public class ControllerInputRouter
                 {
                     uint upFlag = kvp.Key switch
                     {
-                        0x0002 => 0x0004,
-                        0x0008 => 0x0010,
-                        0x0020 => 0x0040,
+                        InputSender.MouseLeftDownFlag => InputSender.MouseLeftUpFlag,
+                        InputSender.MouseRightDownFlag => InputSender.MouseRightUpFlag,
+                        InputSender.MouseMiddleDownFlag => InputSender.MouseMiddleUpFlag,
                         _ => 0
                     };
                     if (upFlag != 0) InputSender.SendMouseEvent(upFlag, 0);
