@@ -184,25 +184,25 @@ public class ControllerInputRouter
 
         var now = Environment.TickCount64;
         var activePhysical = new HashSet<int>();
-        var directInputHints = new Dictionary<int, VirtualGamepadMode>();
-        for (int physicalIndex = 0; physicalIndex < MaxSlots; physicalIndex++)
+        var preferredModes = new Dictionary<int, VirtualGamepadMode>();
+        for (int slot = 0; slot < MaxSlots; slot++)
         {
             // Only active, enabled slots count as connected. They are recorded under the physical
             // index they resolve to, which may differ from the slot index.
-            if (!_slotManager.GetSlotState(physicalIndex).Active || _slotManager.IsSlotDisabled(physicalIndex)) continue;
+            if (!_slotManager.GetSlotState(slot).Active || _slotManager.IsSlotDisabled(slot)) continue;
             // 该插槽实际对应的物理索引
-            int emulatedPhysicalIndex = _slotManager.ResolveSlot(physicalIndex);
-            if (emulatedPhysicalIndex < 0) continue;
+            int physicalIndex = _slotManager.ResolveSlot(slot);
+            if (physicalIndex < 0) continue;
 
-            activePhysical.Add(emulatedPhysicalIndex);
+            activePhysical.Add(physicalIndex);
             // 记录最近一次在线时间，用于离线后的保留窗口
-            _lastSeenTicks[emulatedPhysicalIndex] = now;
+            _lastSeenTicks[physicalIndex] = now;
 
-            var type = profile.GetVirtualGamepadMode(physicalIndex);
+            var type = profile.GetVirtualGamepadMode(slot);
             // 记录该物理控制器的个性化模式偏好
-            if (type != VirtualGamepadMode.Disabled && !directInputHints.ContainsKey(emulatedPhysicalIndex))
+            if (type != VirtualGamepadMode.Disabled && !preferredModes.ContainsKey(physicalIndex))
             {
-                directInputHints[emulatedPhysicalIndex] = type;
+                preferredModes[physicalIndex] = type;
             }
         }
 
@@ -224,9 +224,9 @@ public class ControllerInputRouter
             var type = profile.GetVirtualGamepadMode(i);
 
             // 回退到该物理设备的个性化模式偏好
-            if (type == VirtualGamepadMode.Disabled && directInputHints.TryGetValue(i, out var hintType))
+            if (type == VirtualGamepadMode.Disabled && preferredModes.TryGetValue(i, out var preferredMode))
             {
-                type = hintType;
+                type = preferredMode;
             }
 
             // 离线保留期间且无偏好记录时，沿用当前模式
@@ -707,11 +707,11 @@ public class ControllerInputRouter
         {
             foreach (var alias in profile.ButtonAliases)
             {
-                bool b1 = activeItemIds.Contains(alias.Button1);
-                bool b2 = activeItemIds.Contains(alias.Button2);
+                bool button1Pressed = activeItemIds.Contains(alias.Button1);
+                bool button2Pressed = activeItemIds.Contains(alias.Button2);
                 var aliasKey = (physicalIndex, StringTable.GetString535() + alias.Button1 + StringTable.GetString536() + alias.Button2);
 
-                if (b1 && b2)
+                if (button1Pressed && button2Pressed)
                 {
                     // Both combo buttons are consumed, so their own single mappings are skipped
                     // this frame.
@@ -769,7 +769,7 @@ public class ControllerInputRouter
                 }
             }
 
-            var hiddenKey = (physicalIndex, StringTable.GetString537());
+            var closeComboKey = (physicalIndex, StringTable.GetString537());
             if (anyCtrl && anyAlt && anyF4)
             {
                 // The buttons carrying these keys are consumed, so the keys themselves are not
@@ -778,8 +778,8 @@ public class ControllerInputRouter
                 bool isNew;
                 lock (_sync)
                 {
-                    isNew = !_pressedItems.Contains(hiddenKey);
-                    _pressedItems.Add(hiddenKey);
+                    isNew = !_pressedItems.Contains(closeComboKey);
+                    _pressedItems.Add(closeComboKey);
                 }
                 if (isNew)
                 {
@@ -789,7 +789,7 @@ public class ControllerInputRouter
             }
             else
             {
-                lock (_sync) { _pressedItems.Remove(hiddenKey); }
+                lock (_sync) { _pressedItems.Remove(closeComboKey); }
             }
         }
 
@@ -855,12 +855,12 @@ public class ControllerInputRouter
                     {
                         if (isNewPress)
                         {
-                            var cur = _toggleStates.TryGetValue(key, out var v) && v;
-                            _toggleStates[key] = !cur;
+                            var wasOn = _toggleStates.TryGetValue(key, out var storedOn) && storedOn;
+                            _toggleStates[key] = !wasOn;
                         }
                         // In toggle mode the key follows the stored state, which flips on each new
                         // press, rather than the button itself.
-                        active = _toggleStates.TryGetValue(key, out var ov) && ov;
+                        active = _toggleStates.TryGetValue(key, out var isOn) && isOn;
                     }
 
                     if (action.AutoRepeat && active)
@@ -868,13 +868,13 @@ public class ControllerInputRouter
                         // The first active frame taps every key at once and records both
                         // timestamps. Later taps wait for the optional delay and then for each
                         // interval. The continue leaves the lock and moves on to the next item.
-                        if (!_firstPressTicks.TryGetValue(key, out var rt)) { _firstPressTicks[key] = now; _lastRepeatTicks[key] = now; foreach (var vk in vks) { InputSender.KeyDown(vk); InputSender.KeyUp(vk); } continue; }
-                        if (!action.AutoRepeatDelayEnabled || now - rt >= action.AutoRepeatDelayMs)
+                        if (!_firstPressTicks.TryGetValue(key, out var firstPressTick)) { _firstPressTicks[key] = now; _lastRepeatTicks[key] = now; foreach (var vk in vks) { InputSender.KeyDown(vk); InputSender.KeyUp(vk); } continue; }
+                        if (!action.AutoRepeatDelayEnabled || now - firstPressTick >= action.AutoRepeatDelayMs)
                         {
                             // Rates below 1 per second are raised to 1. A rate of 15 gives a 66 ms
                             // interval after integer truncation.
-                            long iv = (long)(1000.0 / Math.Max(1.0, action.AutoRepeatTimesPerSecond));
-                            if (!_lastRepeatTicks.TryGetValue(key, out var lrt) || now - lrt >= iv) { _lastRepeatTicks[key] = now; foreach (var vk in vks) { InputSender.KeyDown(vk); InputSender.KeyUp(vk); } continue; }
+                            long interval = (long)(1000.0 / Math.Max(1.0, action.AutoRepeatTimesPerSecond));
+                            if (!_lastRepeatTicks.TryGetValue(key, out var lastRepeatTick) || now - lastRepeatTick >= interval) { _lastRepeatTicks[key] = now; foreach (var vk in vks) { InputSender.KeyDown(vk); InputSender.KeyUp(vk); } continue; }
                         }
                     }
                     else
@@ -898,42 +898,42 @@ public class ControllerInputRouter
             }
             else if (action.Type == ActionType.Mouse)
             {
-                bool stimulated = isPressed;
+                bool active = isPressed;
                 if (action.ToggleMode)
                 {
                     lock (_sync)
                     {
                         if (isNewPress)
                         {
-                            var cur = _toggleStates.TryGetValue(key, out var v) && v;
-                            _toggleStates[key] = !cur;
+                            var wasOn = _toggleStates.TryGetValue(key, out var storedOn) && storedOn;
+                            _toggleStates[key] = !wasOn;
                         }
-                        stimulated = _toggleStates.TryGetValue(key, out var v2) && v2;
+                        active = _toggleStates.TryGetValue(key, out var isOn) && isOn;
                     }
                 }
 
-                if (stimulated)
+                if (active)
                 {
                     double axisFactor = 1.0;
                     // Only items whose id starts with one of these two prefixes are scaled by
                     // stick deflection. All other mouse mappings move at the full rate.
                     if (itemId.StartsWith(StringTable.GetString538()) || itemId.StartsWith(StringTable.GetString539()))
                     {
-                        double rawMax;
+                        double deflection;
                         if (itemId == StringTable.GetString540() || itemId == StringTable.GetString544())
-                            rawMax = Math.Abs(state.Momentum);
+                            deflection = Math.Abs(state.Momentum);
                         else if (itemId == StringTable.GetString541() || itemId == StringTable.GetString546())
-                            rawMax = Math.Abs(state.Trend);
+                            deflection = Math.Abs(state.Trend);
                         else if (itemId == StringTable.GetString542() || itemId == StringTable.GetString545())
-                            rawMax = Math.Abs(state.Volatility);
+                            deflection = Math.Abs(state.Volatility);
                         else if (itemId == StringTable.GetString543() || itemId == StringTable.GetString547())
-                            rawMax = Math.Abs(state.Pressure);
+                            deflection = Math.Abs(state.Pressure);
                         else
-                            rawMax = 1.0;
+                            deflection = 1.0;
                         // Deflection is clamped to 0.2–1.0, so a barely tilted stick still moves
                         // at a fifth of full speed. Ids not matched above count as full
                         // deflection.
-                        axisFactor = Math.Clamp(rawMax, 0.2, 1.0);
+                        axisFactor = Math.Clamp(deflection, 0.2, 1.0);
                     }
 
                     if (action.MoveX != 0 || action.MoveY != 0)
@@ -950,13 +950,13 @@ public class ControllerInputRouter
                         lock (_sync)
                         {
                             bool shouldFire = false;
-                            if (!_firstPressTicks.TryGetValue(key, out var rt)) { _firstPressTicks[key] = now; _lastRepeatTicks[key] = now; shouldFire = true; }
+                            if (!_firstPressTicks.TryGetValue(key, out var firstPressTick)) { _firstPressTicks[key] = now; _lastRepeatTicks[key] = now; shouldFire = true; }
                             else
                             {
-                                if (!action.AutoRepeatDelayEnabled || now - rt >= action.AutoRepeatDelayMs)
+                                if (!action.AutoRepeatDelayEnabled || now - firstPressTick >= action.AutoRepeatDelayMs)
                                 {
-                                    long iv = (long)(1000.0 / Math.Max(1.0, action.AutoRepeatTimesPerSecond));
-                                    if (!_lastRepeatTicks.TryGetValue(key, out var lrt) || now - lrt >= iv) { _lastRepeatTicks[key] = now; shouldFire = true; }
+                                    long interval = (long)(1000.0 / Math.Max(1.0, action.AutoRepeatTimesPerSecond));
+                                    if (!_lastRepeatTicks.TryGetValue(key, out var lastRepeatTick) || now - lastRepeatTick >= interval) { _lastRepeatTicks[key] = now; shouldFire = true; }
                                 }
                             }
                             if (shouldFire)
@@ -985,8 +985,8 @@ public class ControllerInputRouter
                             // The wheel is throttled per item: 60 ms between notches normally, or
                             // the auto-repeat interval when that is enabled. A rate of 20 per
                             // second gives one notch every 50 ms.
-                            long iv2 = action.AutoRepeat ? (long)(1000.0 / Math.Max(1.0, action.AutoRepeatTimesPerSecond)) : 60;
-                            if (!_lastRepeatTicks.TryGetValue(key, out var lrt2) || now - lrt2 >= iv2)
+                            long wheelInterval = action.AutoRepeat ? (long)(1000.0 / Math.Max(1.0, action.AutoRepeatTimesPerSecond)) : 60;
+                            if (!_lastRepeatTicks.TryGetValue(key, out var lastWheelTick) || now - lastWheelTick >= wheelInterval)
                             {
                                 _lastRepeatTicks[key] = now;
                                 InputSender.SendMouseEvent(InputSender.MouseWheelFlag, (uint)action.WheelDelta);
