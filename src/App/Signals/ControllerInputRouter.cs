@@ -1011,14 +1011,14 @@ public class ControllerInputRouter
     /// <summary>
     /// 按引用计数跟踪鼠标按键：第一个按下时发送按下，最后一个释放时发送抬起
     /// </summary>
-    private void TrackMouseButton(uint flag, uint upFlag, int physicalIndex, string itemId, bool pressed)
+    private void TrackMouseButton(uint downFlag, uint upFlag, int physicalIndex, string itemId, bool pressed)
     {
         lock (_sync)
         {
-            if (!_heldMouseButtons.TryGetValue(flag, out var set))
+            if (!_heldMouseButtons.TryGetValue(downFlag, out var set))
             {
                 set = new HashSet<(int, string)>();
-                _heldMouseButtons[flag] = set;
+                _heldMouseButtons[downFlag] = set;
             }
             var key = (physicalIndex, itemId);
             if (pressed)
@@ -1026,7 +1026,7 @@ public class ControllerInputRouter
                 // HashSet.Add returns false for a holder already present, so repeated frames do
                 // not resend the press. The down event goes out only when the first holder
                 // arrives.
-                if (set.Add(key) && set.Count == 1) InputSender.SendMouseEvent(flag, 0);
+                if (set.Add(key) && set.Count == 1) InputSender.SendMouseEvent(downFlag, 0);
             }
             else
             {
@@ -1059,7 +1059,7 @@ public class ControllerInputRouter
             var mouseButtonsToRelease = new List<(uint, uint)>();
             foreach (var kvp in _heldMouseButtons)
             {
-                uint flag = kvp.Key;
+                uint downFlag = kvp.Key;
                 var set = kvp.Value;
                 var setKeysToRemove = new List<(int, string)>();
                 foreach (var key in set)
@@ -1074,7 +1074,7 @@ public class ControllerInputRouter
                 {
                     // Only the three down flags used by TrackMouseButton have a matching up flag
                     // here. Any other flag stays in the table and gets no event.
-                    uint upFlag = flag switch
+                    uint upFlag = downFlag switch
                     {
                         InputSender.MouseLeftDownFlag => InputSender.MouseLeftUpFlag,
                         InputSender.MouseRightDownFlag => InputSender.MouseRightUpFlag,
@@ -1083,7 +1083,7 @@ public class ControllerInputRouter
                     };
                     if (upFlag != 0)
                     {
-                        mouseButtonsToRelease.Add((flag, upFlag));
+                        mouseButtonsToRelease.Add((downFlag, upFlag));
                     }
                 }
             }
@@ -1095,36 +1095,36 @@ public class ControllerInputRouter
             }
 
             // 清除 ToggleMode 状态
-            var toggleKeys = new List<(int, string)>();
-            foreach (var key in _toggleStates.Keys) { if (key.Item1 == physicalIndex) toggleKeys.Add(key); }
-            foreach (var k in toggleKeys) _toggleStates.Remove(k);
+            var slotKeys = new List<(int, string)>();
+            foreach (var key in _toggleStates.Keys) { if (key.Item1 == physicalIndex) slotKeys.Add(key); }
+            foreach (var k in slotKeys) _toggleStates.Remove(k);
 
             // 清除按下状态
-            toggleKeys.Clear();
-            foreach (var key in _pressedItems) { if (key.Item1 == physicalIndex) toggleKeys.Add(key); }
-            foreach (var k in toggleKeys) _pressedItems.Remove(k);
+            slotKeys.Clear();
+            foreach (var key in _pressedItems) { if (key.Item1 == physicalIndex) slotKeys.Add(key); }
+            foreach (var k in slotKeys) _pressedItems.Remove(k);
 
             // 清除 AutoRepeat 与逻辑按键状态
-            toggleKeys.Clear();
-            foreach (var key in _firstPressTicks.Keys) { if (key.Item1 == physicalIndex) toggleKeys.Add(key); }
-            foreach (var k in toggleKeys) _firstPressTicks.Remove(k);
+            slotKeys.Clear();
+            foreach (var key in _firstPressTicks.Keys) { if (key.Item1 == physicalIndex) slotKeys.Add(key); }
+            foreach (var k in slotKeys) _firstPressTicks.Remove(k);
 
-            toggleKeys.Clear();
-            foreach (var key in _lastRepeatTicks.Keys) { if (key.Item1 == physicalIndex) toggleKeys.Add(key); }
-            foreach (var k in toggleKeys) _lastRepeatTicks.Remove(k);
+            slotKeys.Clear();
+            foreach (var key in _lastRepeatTicks.Keys) { if (key.Item1 == physicalIndex) slotKeys.Add(key); }
+            foreach (var k in slotKeys) _lastRepeatTicks.Remove(k);
 
-            toggleKeys.Clear();
-            foreach (var key in _logicalToggles.Keys) { if (key.Item1 == physicalIndex) toggleKeys.Add(key); }
-            foreach (var k in toggleKeys) _logicalToggles.Remove(k);
+            slotKeys.Clear();
+            foreach (var key in _logicalToggles.Keys) { if (key.Item1 == physicalIndex) slotKeys.Add(key); }
+            foreach (var k in slotKeys) _logicalToggles.Remove(k);
 
-            toggleKeys.Clear();
-            foreach (var key in _logicalPressTicks.Keys) { if (key.Item1 == physicalIndex) toggleKeys.Add(key); }
-            foreach (var k in toggleKeys) _logicalPressTicks.Remove(k);
+            slotKeys.Clear();
+            foreach (var key in _logicalPressTicks.Keys) { if (key.Item1 == physicalIndex) slotKeys.Add(key); }
+            foreach (var k in slotKeys) _logicalPressTicks.Remove(k);
 
             // 清除物理按下状态
-            toggleKeys.Clear();
-            foreach (var key in _physicalPressed) { if (key.Item1 == physicalIndex) toggleKeys.Add(key); }
-            foreach (var k in toggleKeys) _physicalPressed.Remove(k);
+            slotKeys.Clear();
+            foreach (var key in _physicalPressed) { if (key.Item1 == physicalIndex) slotKeys.Add(key); }
+            foreach (var k in slotKeys) _physicalPressed.Remove(k);
         }
     }
 
@@ -1324,8 +1324,8 @@ public class ControllerInputRouter
         // change event fires either way.
         if (_running && !_suspended)
         {
-            var initialProfile = _profiles.GetCurrentProfile();
-            if (initialProfile != null) ApplySlotModes(initialProfile);
+            var profile = _profiles.GetCurrentProfile();
+            if (profile != null) ApplySlotModes(profile);
             PublishDeviceReport();
         }
         VirtualGamepadStateChanged?.Invoke();
@@ -1443,7 +1443,7 @@ public class ControllerInputRouter
         lock (_sync)
         {
             // 记录物理按下状态
-            bool prevLogicalPressed = _physicalPressed.Contains(key);
+            bool wasPhysicallyPressed = _physicalPressed.Contains(key);
             if (physicallyPressed)
                 _physicalPressed.Add(key);
             else
@@ -1463,12 +1463,12 @@ public class ControllerInputRouter
             bool pressed = physicallyPressed;
             if (action.ToggleMode)
             {
-                if (physicallyPressed && !prevLogicalPressed)
+                if (physicallyPressed && !wasPhysicallyPressed)
                 {
-                    var cur = _logicalToggles.TryGetValue(key, out var v) && v;
-                    _logicalToggles[key] = !cur;
+                    var wasOn = _logicalToggles.TryGetValue(key, out var storedOn) && storedOn;
+                    _logicalToggles[key] = !wasOn;
                 }
-                pressed = _logicalToggles.TryGetValue(key, out var bv) && bv;
+                pressed = _logicalToggles.TryGetValue(key, out var isOn) && isOn;
             }
 
             // 2. AutoRepeat 周期输出
@@ -1477,12 +1477,12 @@ public class ControllerInputRouter
                 if (pressed)
                 {
                     // 记录按下开始时间
-                    if (!_logicalPressTicks.TryGetValue(key, out var boostAt))
+                    if (!_logicalPressTicks.TryGetValue(key, out var pressStart))
                     {
-                        boostAt = currentTime;
-                        _logicalPressTicks[key] = boostAt;
+                        pressStart = currentTime;
+                        _logicalPressTicks[key] = pressStart;
                     }
-                    long elapsed = currentTime - boostAt;
+                    long elapsed = currentTime - pressStart;
 
                     // 延迟期间保持按下
                     if (action.AutoRepeatDelayEnabled && elapsed < action.AutoRepeatDelayMs)
@@ -1491,21 +1491,21 @@ public class ControllerInputRouter
                     }
 
                     // 每个周期的前半段为按下
-                    long loopElapsed = action.AutoRepeatDelayEnabled
-                        ? (elapsed - (long)action.AutoRepeatDelayMs)
+                    long repeatElapsed = action.AutoRepeatDelayEnabled
+                        ? (elapsed - action.AutoRepeatDelayMs)
                         : elapsed;
-                    double tps = Math.Max(0.1, action.AutoRepeatTimesPerSecond);
+                    double timesPerSecond = Math.Max(0.1, action.AutoRepeatTimesPerSecond);
                     // The interval never drops below 16 ms and the rate never below 0.1 per
                     // second. A rate of 100 gives 10 ms, which is raised to 16 with an 8 ms
                     // pressed half. A rate of 0 gives a 10 second period.
-                    long interval = (long)Math.Max(16, 1000.0 / tps);
+                    long interval = (long)Math.Max(16, 1000.0 / timesPerSecond);
                     long halfWindow = Math.Max(8, interval / 2);
 
                     // Each repeat period is split into a pressed half and a released half, so the
                     // virtual pad sees a square wave. At 10 per second the interval is 100 ms and
                     // the half window 50 ms: pressed for elapsed 0–49, released for 50–99, then
                     // pressed again at 100.
-                    return loopElapsed % interval < halfWindow;
+                    return repeatElapsed % interval < halfWindow;
                 }
                 else
                 {
