@@ -109,7 +109,7 @@ namespace App.Signals
                     {
                         // Passing a small integer as the name makes GetProcAddress look up the
                         // export by ordinal.
-                        nint proc = GetProcAddress(module, (nint)108);
+                        nint proc = GetProcAddress(module, 108);
                         if (proc != IntPtr.Zero)
                         {
                             _getStateEx = Marshal.GetDelegateForFunctionPointer<GetStateExDelegate>(proc);
@@ -324,7 +324,7 @@ namespace App.Signals
                         // read as 0.
                         for (int i = 0; i < 256; i++)
                         {
-                            Marshal.WriteByte(buffer, i, (byte)0);
+                            Marshal.WriteByte(buffer, i, 0);
                         }
                         if (_getStateEx(1u, (uint)userIndex, 0u, buffer) == 0)
                         {
