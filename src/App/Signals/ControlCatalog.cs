@@ -39,8 +39,8 @@ namespace App.Signals
                 string id = $"{Resources.StringTable.TextEntry136()}{i}";
                 // Only numbers 1 to 12 have an alias in playstationKeys; numbers 13 to 32 all get
                 // the same fallback text.
-                string plAlias = i <= playstationKeys.Length ? playstationKeys[i - 1] : Resources.StringTable.TextEntry4();
-                string displayName = $"{Resources.StringTable.GetString4971()}{i}{plAlias}";
+                string playstationAlias = i <= playstationKeys.Length ? playstationKeys[i - 1] : Resources.StringTable.TextEntry4();
+                string displayName = $"{Resources.StringTable.GetString4971()}{i}{playstationAlias}";
                 ControlItems.Add(new ControlItemDefinition(id, displayName, Resources.StringTable.TextEntry135()));
             }
         }
