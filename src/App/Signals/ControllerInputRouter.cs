@@ -783,8 +783,8 @@ public class ControllerInputRouter
                 }
                 if (isNew)
                 {
-                    HotkeyRegistry.ResolveCloseTarget(out var profileName, out var forceClose);
-                    CloseTargetRequested?.Invoke(profileName, forceClose);
+                    HotkeyRegistry.ResolveCloseTarget(out var processName, out var forceClose);
+                    CloseTargetRequested?.Invoke(processName, forceClose);
                 }
             }
             else
@@ -831,7 +831,7 @@ public class ControllerInputRouter
                             // the slot's dead zone.
                             canExecute = state.Matches(action.ForceCloseComboButton, deadZone);
                         }
-                        if (canExecute) { HotkeyRegistry.ResolveCloseTarget(out var profileName, out var forceClose); CloseTargetRequested?.Invoke(profileName, forceClose); }
+                        if (canExecute) { HotkeyRegistry.ResolveCloseTarget(out var processName, out var forceClose); CloseTargetRequested?.Invoke(processName, forceClose); }
                     }
                     else if (action.SpecialAction == SpecialActionType.SwitchProfile && !string.IsNullOrEmpty(action.TargetProfile))
                         SwitchProfileRequested?.Invoke(action.TargetProfile);
@@ -1136,8 +1136,8 @@ public class ControllerInputRouter
         switch (action.SpecialAction)
         {
             case SpecialActionType.ForceClose:
-                HotkeyRegistry.ResolveCloseTarget(out var profileName, out var forceClose);
-                CloseTargetRequested?.Invoke(profileName, forceClose);
+                HotkeyRegistry.ResolveCloseTarget(out var processName, out var forceClose);
+                CloseTargetRequested?.Invoke(processName, forceClose);
                 break;
             case SpecialActionType.SwitchProfile:
                 if (!string.IsNullOrEmpty(action.TargetProfile))
