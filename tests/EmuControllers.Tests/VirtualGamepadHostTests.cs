@@ -36,7 +36,7 @@ public class VirtualGamepadHostTests
         var state = new SignalState { Active = true, Breakout = true, Momentum = 0.10, Trend = 0.5, Volatility = -1.0, Pressure = 2.0, Peak = 0.5 };
         state.Patterns[0] = true;
         state.Patterns[11] = true;
-        host.SubmitReport2(0, state);
+        host.SubmitState(0, state);
 
         var r = ReportWhen(target, Xbox360Button.A, true);
         Assert.Equal(false, r[Xbox360Button.B]);
@@ -77,7 +77,7 @@ public class VirtualGamepadHostTests
     {
         using var host = new VirtualGamepadHost();
         var target = Connect(host, 0, VirtualGamepadMode.DualShock4);
-        host.SubmitReport2(0, new SignalState { Active = true, Breakout = true, Squeeze = true, Trend = 1.0, Pressure = -0.5, Peak = 0.1, Trough = 0.2 });
+        host.SubmitState(0, new SignalState { Active = true, Breakout = true, Squeeze = true, Trend = 1.0, Pressure = -0.5, Peak = 0.1, Trough = 0.2 });
 
         var r = ReportWhen(target, typeof(DualShock4DPadDirection), DualShock4DPadDirection.Northeast);
         Assert.Equal((byte)127, r[DualShock4Axis.LeftThumbX]);
@@ -87,7 +87,7 @@ public class VirtualGamepadHostTests
         Assert.Equal(false, r[DualShock4Button.TriggerLeft]);
         Assert.Equal(true, r[DualShock4Button.TriggerRight]);
 
-        host.SubmitReport2(0, new SignalState { Active = true, Reversal = true, Divergence = true });
+        host.SubmitState(0, new SignalState { Active = true, Reversal = true, Divergence = true });
         ReportWhen(target, typeof(DualShock4DPadDirection), DualShock4DPadDirection.Southwest);
     }
 

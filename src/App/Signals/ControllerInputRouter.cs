@@ -530,7 +530,7 @@ public class ControllerInputRouter
                         // 虚拟手柄更新
                         if (LicenseManager.HasAccess() && currentMode != VirtualGamepadMode.Disabled)
                         {
-                            _virtualGamepad.SubmitReport2(i, outputState);
+                            _virtualGamepad.SubmitState(i, outputState);
                         }
 
                         // 检测当前活动按键

@@ -209,7 +209,7 @@ namespace App.Signals
                         _ds4Targets[slotIndex] = target;
                     }
                     // A fresh active state gives the poll loop something to apply before the first
-                    // SubmitReport2 call.
+                    // SubmitState call.
                     _states[slotIndex] = new SignalState { Active = true };
                     RefreshSnapshot();
                 }
@@ -250,7 +250,7 @@ namespace App.Signals
             }
             _wakeEvent.Set();
         }
-        public void SubmitReport2(int slotIndex, SignalState state)
+        public void SubmitState(int slotIndex, SignalState state)
         {
             if (!_busAvailable || _client == null || state == null) return;
             if (slotIndex < 0 || slotIndex >= 32) return;
