@@ -44,10 +44,10 @@ public class SlotManagerTests
             slots.Poll();
             slots.SetAnchorSlot(1, 0);
 
-            SignalState merged = slots.GetOverrideSlot(0);
+            SignalState merged = slots.GetMergedSlotState(0);
             Assert.True(merged.Patterns[0] && merged.Patterns[1]);
             Assert.Equal((-1.0, 1.0), (merged.Momentum, merged.Trend));
-            Assert.False(slots.GetOverrideSlot(1).Active);
+            Assert.False(slots.GetMergedSlotState(1).Active);
             Assert.True(slots.TryGetAnchorRedirect(1, out int target) && target == 0);
             Assert.Equal(new[] { 1 }, slots.GetSlotsAnchoredTo(0));
 
@@ -56,7 +56,7 @@ public class SlotManagerTests
             profile.SetDeviceSetting(slots.GetSlotState(1).Title, ProfileDeviceMode.Disabled, -1);
             slots.SetProfile(profile);
             Assert.True(slots.IsSlotDisabled(1));
-            Assert.False(slots.GetOverrideSlot(0).Patterns[1]);
+            Assert.False(slots.GetMergedSlotState(0).Patterns[1]);
 
             // Choosing Automatic for the device ends its merge.
             slots.SetPreferredSlot(1, -1);

@@ -514,7 +514,7 @@ public class ControllerInputRouter
 
                     for (int i = 0; i < scanCount; i++)
                     {
-                        var rawState = _slotManager.GetOverrideSlot(i);
+                        var rawState = _slotManager.GetMergedSlotState(i);
                         var currentMode = _virtualGamepad.GetSlotMode(i);
                         // Toggle and repeat are applied to a copy for the virtual pad. The raw
                         // state is still what goes to the mappings, which apply their own toggle

@@ -544,7 +544,7 @@ public class SlotManager
     /// The input of an output slot: every active physical slot that resolves to it, merged, the
     /// slot's own device first.
     /// </summary>
-    public SignalState GetOverrideSlot(int slot)
+    public SignalState GetMergedSlotState(int slot)
     {
         var merged = new SignalState();
         if (slot < 0 || slot >= MaxSlots) return merged;
