@@ -355,7 +355,7 @@ public class ControllerInputRouter
     /// </summary>
     public void PublishDeviceReport()
     {
-        if (!_toolManager.HelperExists()) return;
+        if (!_toolManager.IsDriverAvailable()) return;
 
         // The sequence number is taken before any early return. Every call, including one that
         // clears the hidden set, therefore carries a higher number than the calls before it.

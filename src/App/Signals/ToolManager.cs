@@ -10,7 +10,7 @@ namespace App.Signals
 {
     /// <summary>
     /// Hides physical pads from other programs through the device-hiding driver, while this
-    /// program stays on the driver's allow list. Without the driver HelperExists is false and
+    /// program stays on the driver's allow list. Without the driver IsDriverAvailable is false and
     /// every other member does nothing.
     /// </summary>
     public class ToolManager
@@ -25,7 +25,7 @@ namespace App.Signals
         private readonly HashSet<string> _hidden = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         private Task _pending = Task.CompletedTask;
 
-        public bool HelperExists() => _exists;
+        public bool IsDriverAvailable() => _exists;
 
         public void Refresh()
         {
