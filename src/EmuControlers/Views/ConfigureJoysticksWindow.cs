@@ -84,12 +84,12 @@ namespace EmuControlers.Views
 			}
 		}
 
-		public ConfigureJoysticksWindow(SlotManager controllerManager, ControllerInputRouter engine = null, ProfileRepository profileManager = null)
+		public ConfigureJoysticksWindow(SlotManager slots, ControllerInputRouter router = null, ProfileRepository profiles = null)
 		{
 			InitializeComponent();
-			slotManager = controllerManager;
-			inputRouter = engine;
-			profileRepository = profileManager;
+			slotManager = slots;
+			inputRouter = router;
+			profileRepository = profiles;
 			// This must run after profileRepository is set, because it reads the profile's button
 			// count. It must also run before ApplyLocalization, which walks remapCombos.
 			BuildRemapControls();
@@ -219,10 +219,10 @@ namespace EmuControlers.Views
 				statusText.Foreground = mutedTextBrush;
 			}
 			scopeGroupBox.Header = Localizer.Translate(StringTable.TextEntry326());
-			string text = profileRepository?.GetCurrentProfile()?.Name ?? StringTable.TextEntry230();
+			string profileName = profileRepository?.GetCurrentProfile()?.Name ?? StringTable.TextEntry230();
 			if (scopeProfileRadio != null)
 			{
-				scopeProfileRadio.Content = Localizer.Translate(StringTable.TextEntry327(), text);
+				scopeProfileRadio.Content = Localizer.Translate(StringTable.TextEntry327(), profileName);
 				scopeProfileRadio.ToolTip = Localizer.Translate(StringTable.TextEntry328());
 			}
 			if (scopeGlobalRadio != null)
@@ -298,13 +298,13 @@ namespace EmuControlers.Views
 			{
 				if (remapCombos[i] != null)
 				{
-					int num = i;
-					if (remapCombos[i].SelectedItem is ComboBoxItem comboBoxItem && comboBoxItem.Tag is int num2)
+					int selectedTag = i;
+					if (remapCombos[i].SelectedItem is ComboBoxItem comboBoxItem && comboBoxItem.Tag is int tag)
 					{
-						num = num2;
+						selectedTag = tag;
 					}
 					PopulateRemapComboItems(remapCombos[i]);
-					SelectComboTag(remapCombos[i], num);
+					SelectComboTag(remapCombos[i], selectedTag);
 				}
 			}
 			suppressEvents = false;
@@ -356,14 +356,14 @@ namespace EmuControlers.Views
 
 		private void PopulatePreferredNumberCombo()
 		{
-			int num = -1;
-			if (preferredNumberCombo.SelectedItem is ComboBoxItem comboBoxItem && comboBoxItem.Tag is int num2)
+			int selectedTag = -1;
+			if (preferredNumberCombo.SelectedItem is ComboBoxItem comboBoxItem && comboBoxItem.Tag is int tag)
 			{
-				num = num2;
+				selectedTag = tag;
 			}
 			// The previous guard value is saved and restored rather than cleared. Callers that
 			// already hold suppressEvents keep it after this returns.
-			bool flag = suppressEvents;
+			bool wasSuppressing = suppressEvents;
 			suppressEvents = true;
 			preferredNumberCombo.Items.Clear();
 			// Item tags encode the choice: -1 automatic, 0..n-1 a player slot, 1000+k merged into
@@ -374,29 +374,29 @@ namespace EmuControlers.Views
 				Content = Localizer.Translate(StringTable.TextEntry356()),
 				Tag = -1
 			});
-			int num3 = profileRepository?.GetCurrentProfile()?.NumberOfJoysticks ?? 2;
-			int num4 = ((slotManager != null) ? slotManager.GetHighestActiveSlot() : 0);
+			int joystickCount = profileRepository?.GetCurrentProfile()?.NumberOfJoysticks ?? 2;
+			int highestActiveSlot = ((slotManager != null) ? slotManager.GetHighestActiveSlot() : 0);
 			// The slot count is at least the profile's joystick count (2 without a profile) and
 			// one past the highest active slot. For example, profile 4 with active slot 5 gives 6;
 			// an anchor at slot 9 below raises it to 10.
-			int num5 = Math.Max(num3, num4 + 1);
+			int slotCount = Math.Max(joystickCount, highestActiveSlot + 1);
 			if (slotManager?.GetDeviceConfigs() != null)
 			{
-				foreach (DeviceConfig value in slotManager.GetDeviceConfigs().Values)
+				foreach (DeviceConfig deviceConfig in slotManager.GetDeviceConfigs().Values)
 				{
-					if (value.PreferredSlot >= 0 && value.PreferredSlot < 32)
+					if (deviceConfig.PreferredSlot >= 0 && deviceConfig.PreferredSlot < 32)
 					{
-						num5 = Math.Max(num5, value.PreferredSlot + 1);
+						slotCount = Math.Max(slotCount, deviceConfig.PreferredSlot + 1);
 					}
-					if (value.AnchorSlot >= 0 && value.AnchorSlot < 32)
+					if (deviceConfig.AnchorSlot >= 0 && deviceConfig.AnchorSlot < 32)
 					{
-						num5 = Math.Max(num5, value.AnchorSlot + 1);
+						slotCount = Math.Max(slotCount, deviceConfig.AnchorSlot + 1);
 					}
 				}
 			}
 			// The count is clamped to 2..32, so at most 66 items are built.
-			num5 = Math.Clamp(num5, 2, 32);
-			for (int i = 0; i < num5; i++)
+			slotCount = Math.Clamp(slotCount, 2, 32);
+			for (int i = 0; i < slotCount; i++)
 			{
 				preferredNumberCombo.Items.Add(new ComboBoxItem
 				{
@@ -404,7 +404,7 @@ namespace EmuControlers.Views
 					Tag = i
 				});
 			}
-			for (int j = 0; j < num5; j++)
+			for (int j = 0; j < slotCount; j++)
 			{
 				preferredNumberCombo.Items.Add(new ComboBoxItem
 				{
@@ -421,118 +421,115 @@ namespace EmuControlers.Views
 			});
 			// The earlier choice is reselected by tag. If that tag no longer exists, the first
 			// item (automatic) is selected.
-			SelectComboTag(preferredNumberCombo, num);
-			suppressEvents = flag;
+			SelectComboTag(preferredNumberCombo, selectedTag);
+			suppressEvents = wasSuppressing;
 		}
 
 		private void RefreshDeviceList()
 		{
 			PopulatePreferredNumberCombo();
-			string text = string.Empty;
-			int num = -1;
-			if (deviceSelector.SelectedItem is ComboBoxItem comboBoxItem && comboBoxItem.Tag is int num2 && num2 >= 0 && num2 < 32)
+			string selectedKey = string.Empty;
+			int selectedSlot = -1;
+			if (deviceSelector.SelectedItem is ComboBoxItem comboBoxItem && comboBoxItem.Tag is int slot && slot >= 0 && slot < 32)
 			{
-				num = num2;
-				SignalState deviceInfo = slotManager.GetSlotState(num2);
+				selectedSlot = slot;
+				SignalState selectedInfo = slotManager.GetSlotState(slot);
 				// Devices are keyed by Tag, else Notes, else Title. Profile settings are stored
 				// under this key, and every place in this window that builds a key uses the same
 				// order.
-				text = ((!string.IsNullOrWhiteSpace(deviceInfo.Tag)) ? deviceInfo.Tag : deviceInfo.Notes);
-				if (string.IsNullOrEmpty(text))
+				selectedKey = ((!string.IsNullOrWhiteSpace(selectedInfo.Tag)) ? selectedInfo.Tag : selectedInfo.Notes);
+				if (string.IsNullOrEmpty(selectedKey))
 				{
-					text = deviceInfo.Title;
+					selectedKey = selectedInfo.Title;
 				}
 			}
 			suppressEvents = true;
 			deviceSelector.Items.Clear();
-			int num3 = 0;
+			int listedCount = 0;
 			int index = -1;
 			for (int i = 0; i < 32; i++)
 			{
-				SignalState deviceInfo2 = slotManager.GetSlotState(i);
-				string text2 = ((!string.IsNullOrWhiteSpace(deviceInfo2.Tag)) ? deviceInfo2.Tag : deviceInfo2.Notes);
-				if (string.IsNullOrEmpty(text2))
+				SignalState deviceInfo = slotManager.GetSlotState(i);
+				string deviceKey = ((!string.IsNullOrWhiteSpace(deviceInfo.Tag)) ? deviceInfo.Tag : deviceInfo.Notes);
+				if (string.IsNullOrEmpty(deviceKey))
 				{
-					text2 = deviceInfo2.Title;
+					deviceKey = deviceInfo.Title;
 				}
-				if (deviceInfo2.Active)
+				if (deviceInfo.Active)
 				{
-					string text3 = StringTable.TextEntry4();
+					string modeSuffix = StringTable.TextEntry4();
 					if (profileRepository?.GetCurrentProfile() is ControllerProfile controllerProfile)
 					{
-						ProfileDeviceSetting deviceSetting = controllerProfile.GetDeviceSetting(text2);
+						ProfileDeviceSetting deviceSetting = controllerProfile.GetDeviceSetting(deviceKey);
 						if (deviceSetting != null)
 						{
 							if (deviceSetting.Mode == ProfileDeviceMode.Disabled)
 							{
-								text3 = StringTable.GetString360();
+								modeSuffix = StringTable.GetString360();
 							}
 							else if (deviceSetting.Mode == ProfileDeviceMode.Merged)
 							{
-								text3 = $"{StringTable.GetString361()}{deviceSetting.TargetSlot + 1}{StringTable.TextEntry6()}";
+								modeSuffix = $"{StringTable.GetString361()}{deviceSetting.TargetSlot + 1}{StringTable.TextEntry6()}";
 							}
 							else
 							{
-								text3 = $"{StringTable.GetString362()}{deviceSetting.TargetSlot + 1}{StringTable.TextEntry6()}";
+								modeSuffix = $"{StringTable.GetString362()}{deviceSetting.TargetSlot + 1}{StringTable.TextEntry6()}";
 							}
 						}
 					}
-					ComboBoxItem newItem = new ComboBoxItem
+					int itemIndex = deviceSelector.Items.Add(new ComboBoxItem
 					{
-						Content = $"{StringTable.TextEntry289()}{i + 1}{StringTable.TextEntry70()}{deviceInfo2.Title}{text3}",
+						Content = $"{StringTable.TextEntry289()}{i + 1}{StringTable.TextEntry70()}{deviceInfo.Title}{modeSuffix}",
 						Tag = i
-					};
-					int num4 = deviceSelector.Items.Add(newItem);
+					});
 					// The old selection is restored by key, compared without case, so the same pad
 					// stays selected when it moves slot. The slot index is matched only when the
 					// old key was empty, and only the first such match counts.
-					if (!string.IsNullOrEmpty(text) && string.Equals(text2, text, StringComparison.OrdinalIgnoreCase))
+					if (!string.IsNullOrEmpty(selectedKey) && string.Equals(deviceKey, selectedKey, StringComparison.OrdinalIgnoreCase))
 					{
-						index = num4;
+						index = itemIndex;
 					}
-					else if (string.IsNullOrEmpty(text) && i == num && index < 0)
+					else if (string.IsNullOrEmpty(selectedKey) && i == selectedSlot && index < 0)
 					{
-						index = num4;
+						index = itemIndex;
 					}
-					num3++;
+					listedCount++;
 				}
 				else
 				{
 					// Inactive slots are listed only if they have a title that is not one of the
 					// placeholder titles. The same filter is used in ComputeDeviceFingerprint, so
 					// the two stay in step.
-					if (string.IsNullOrWhiteSpace(deviceInfo2.Title) || deviceInfo2.Title.StartsWith(StringTable.TextEntry146(), StringComparison.OrdinalIgnoreCase) || deviceInfo2.Title.Equals(StringTable.TextEntry147(), StringComparison.OrdinalIgnoreCase))
+					if (string.IsNullOrWhiteSpace(deviceInfo.Title) || deviceInfo.Title.StartsWith(StringTable.TextEntry146(), StringComparison.OrdinalIgnoreCase) || deviceInfo.Title.Equals(StringTable.TextEntry147(), StringComparison.OrdinalIgnoreCase))
 					{
 						continue;
 					}
-					ComboBoxItem newItem2 = new ComboBoxItem
+					int itemIndex = deviceSelector.Items.Add(new ComboBoxItem
 					{
-						Content = $"{StringTable.TextEntry289()}{i + 1}{StringTable.TextEntry70()}{deviceInfo2.Title}{StringTable.TextEntry137()}{Localizer.Translate(StringTable.TextEntry138())}{StringTable.TextEntry107()}",
+						Content = $"{StringTable.TextEntry289()}{i + 1}{StringTable.TextEntry70()}{deviceInfo.Title}{StringTable.TextEntry137()}{Localizer.Translate(StringTable.TextEntry138())}{StringTable.TextEntry107()}",
 						Tag = i
-					};
-					int num5 = deviceSelector.Items.Add(newItem2);
-					if (!string.IsNullOrEmpty(text) && string.Equals(text2, text, StringComparison.OrdinalIgnoreCase))
+					});
+					if (!string.IsNullOrEmpty(selectedKey) && string.Equals(deviceKey, selectedKey, StringComparison.OrdinalIgnoreCase))
 					{
-						index = num5;
+						index = itemIndex;
 					}
-					else if (string.IsNullOrEmpty(text) && i == num && index < 0)
+					else if (string.IsNullOrEmpty(selectedKey) && i == selectedSlot && index < 0)
 					{
-						index = num5;
+						index = itemIndex;
 					}
-					num3++;
+					listedCount++;
 				}
 			}
 			// With no devices, one disabled item with tag -1 is shown. GetSelectedDeviceIndex then
 			// returns -1, which keeps the settings groups disabled.
-			if (num3 == 0)
+			if (listedCount == 0)
 			{
-				ComboBoxItem newItem3 = new ComboBoxItem
+				deviceSelector.Items.Add(new ComboBoxItem
 				{
 					Content = Localizer.Translate(StringTable.GetString363()),
 					Tag = -1,
 					IsEnabled = false
-				};
-				deviceSelector.Items.Add(newItem3);
+				});
 				deviceSelector.SelectedIndex = 0;
 				if (scopeGroupBox != null)
 				{
@@ -566,15 +563,14 @@ namespace EmuControlers.Views
 			// items control. The copies keep the same order, so both selectors can be synced by
 			// SelectedIndex.
 			remapDeviceSelector.Items.Clear();
-			foreach (ComboBoxItem item2 in deviceSelector.Items)
+			foreach (ComboBoxItem item in deviceSelector.Items)
 			{
-				ComboBoxItem newItem4 = new ComboBoxItem
+				remapDeviceSelector.Items.Add(new ComboBoxItem
 				{
-					Content = item2.Content,
-					Tag = item2.Tag,
-					IsEnabled = item2.IsEnabled
-				};
-				remapDeviceSelector.Items.Add(newItem4);
+					Content = item.Content,
+					Tag = item.Tag,
+					IsEnabled = item.IsEnabled
+				});
 			}
 			remapDeviceSelector.SelectedIndex = deviceSelector.SelectedIndex;
 			suppressEvents = false;
@@ -622,14 +618,14 @@ namespace EmuControlers.Views
 			try
 			{
 				SignalState deviceInfo = ((slotManager != null) ? slotManager.GetSlotState(selectedDeviceIndex) : new SignalState());
-				string text = ((!string.IsNullOrWhiteSpace(deviceInfo.Tag)) ? deviceInfo.Tag : (deviceInfo.Notes ?? string.Empty));
-				if (string.IsNullOrEmpty(text))
+				string deviceKey = ((!string.IsNullOrWhiteSpace(deviceInfo.Tag)) ? deviceInfo.Tag : (deviceInfo.Notes ?? string.Empty));
+				if (string.IsNullOrEmpty(deviceKey))
 				{
-					text = deviceInfo.Title ?? $"{StringTable.TextEntry146()}{selectedDeviceIndex + 1}";
+					deviceKey = deviceInfo.Title ?? $"{StringTable.TextEntry146()}{selectedDeviceIndex + 1}";
 				}
 				DeviceConfig deviceConfig = slotManager?.GetOrCreateDevice(deviceInfo.Period, deviceInfo.LongPeriod, deviceInfo.Title, deviceInfo.Tag, false);
-				int num = -1;
-				ProfileDeviceSetting profileDeviceSetting = profileRepository?.GetCurrentProfile()?.GetDeviceSetting(text);
+				int slotTag = -1;
+				ProfileDeviceSetting profileDeviceSetting = profileRepository?.GetCurrentProfile()?.GetDeviceSetting(deviceKey);
 				// If the profile has a setting for this device, the profile radio is checked and
 				// that setting wins. Otherwise the global radio is checked and global slots are
 				// used.
@@ -641,15 +637,15 @@ namespace EmuControlers.Views
 					}
 					if (profileDeviceSetting.Mode == ProfileDeviceMode.Disabled)
 					{
-						num = 9999;
+						slotTag = 9999;
 					}
 					else if (profileDeviceSetting.Mode == ProfileDeviceMode.Merged)
 					{
-						num = 1000 + profileDeviceSetting.TargetSlot;
+						slotTag = 1000 + profileDeviceSetting.TargetSlot;
 					}
 					else
 					{
-						num = profileDeviceSetting.TargetSlot;
+						slotTag = profileDeviceSetting.TargetSlot;
 					}
 				}
 				else
@@ -661,11 +657,11 @@ namespace EmuControlers.Views
 					// In global scope an anchor (merge) wins over a preferred slot.
 					if (deviceConfig != null && deviceConfig.AnchorSlot >= 0 && deviceConfig.AnchorSlot < 32)
 					{
-						num = 1000 + deviceConfig.AnchorSlot;
+						slotTag = 1000 + deviceConfig.AnchorSlot;
 					}
 					else if (deviceConfig != null && deviceConfig.PreferredSlot >= 0 && deviceConfig.PreferredSlot < 32)
 					{
-						num = deviceConfig.PreferredSlot;
+						slotTag = deviceConfig.PreferredSlot;
 					}
 				}
 				if (preferredNumberCombo != null)
@@ -674,7 +670,7 @@ namespace EmuControlers.Views
 					int selectedIndex = 0;
 					for (int i = 0; i < preferredNumberCombo.Items.Count; i++)
 					{
-						if (!(preferredNumberCombo.Items[i] is ComboBoxItem comboBoxItem) || !(comboBoxItem.Tag is int value) || value != num)
+						if (!(preferredNumberCombo.Items[i] is ComboBoxItem comboBoxItem) || !(comboBoxItem.Tag is int tag) || tag != slotTag)
 						{
 							continue;
 						}
