@@ -732,20 +732,19 @@ namespace EmuControlers.Views
 		{
 			_ = sender;
 			_ = e;
-			int num = tickCount + 1;
-			tickCount = num;
+			tickCount++;
 			// With a 33 ms interval, every 30th tick is about once a second. The device list is
 			// rebuilt only when the fingerprint changes, not on every tick.
-			if (num % 30 == 0)
+			if (tickCount % 30 == 0)
 			{
-				string text = ComputeDeviceFingerprint();
-				if (text != lastDeviceFingerprint)
+				string fingerprint = ComputeDeviceFingerprint();
+				if (fingerprint != lastDeviceFingerprint)
 				{
-					lastDeviceFingerprint = text;
+					lastDeviceFingerprint = fingerprint;
 					RefreshDeviceList();
 				}
 			}
-			int num2 = -1;
+			int usedSlot = -1;
 			// The first active slot with any pressed button, or any value past its threshold,
 			// counts as the pad being used.
 			for (int i = 0; i < 32; i++)
@@ -755,51 +754,51 @@ namespace EmuControlers.Views
 				{
 					continue;
 				}
-				bool flag = false;
+				bool inUse = false;
 				if (deviceInfo.Patterns != null)
 				{
 					for (int j = 0; j < 32; j++)
 					{
 						if (deviceInfo.Patterns[j])
 						{
-							flag = true;
+							inUse = true;
 							break;
 						}
 					}
 				}
-				if (!flag && (deviceInfo.Peak > 0.35 || deviceInfo.Trough > 0.35))
+				if (!inUse && (deviceInfo.Peak > 0.35 || deviceInfo.Trough > 0.35))
 				{
-					flag = true;
+					inUse = true;
 				}
-				if (!flag && (Math.Abs(deviceInfo.Momentum) > 0.45 || Math.Abs(deviceInfo.Trend) > 0.45 || Math.Abs(deviceInfo.Volatility) > 0.45 || Math.Abs(deviceInfo.Pressure) > 0.45))
+				if (!inUse && (Math.Abs(deviceInfo.Momentum) > 0.45 || Math.Abs(deviceInfo.Trend) > 0.45 || Math.Abs(deviceInfo.Volatility) > 0.45 || Math.Abs(deviceInfo.Pressure) > 0.45))
 				{
-					flag = true;
+					inUse = true;
 				}
-				if (!flag && (deviceInfo.Breakout || deviceInfo.Reversal || deviceInfo.Divergence || deviceInfo.Squeeze))
+				if (!inUse && (deviceInfo.Breakout || deviceInfo.Reversal || deviceInfo.Divergence || deviceInfo.Squeeze))
 				{
-					flag = true;
+					inUse = true;
 				}
-				if (flag)
+				if (inUse)
 				{
-					num2 = i;
+					usedSlot = i;
 					break;
 				}
 			}
-			if (num2 >= 0)
+			if (usedSlot >= 0)
 			{
-				SignalState deviceInfo2 = slotManager.GetSlotState(num2);
+				SignalState usedDeviceInfo = slotManager.GetSlotState(usedSlot);
 				if (statusText != null)
 				{
-					statusText.Text = string.Format(Localizer.Translate(StringTable.GetString364()), num2 + 1, deviceInfo2.Title);
+					statusText.Text = string.Format(Localizer.Translate(StringTable.GetString364()), usedSlot + 1, usedDeviceInfo.Title);
 					statusText.Foreground = activeAccentBrush;
 				}
 				// Selecting it in deviceSelector raises CbDevices_SelectionChanged, which syncs
 				// the remap selector and reloads the page for that device.
-				if (GetSelectedDeviceIndex() != num2)
+				if (GetSelectedDeviceIndex() != usedSlot)
 				{
 					for (int k = 0; k < deviceSelector.Items.Count; k++)
 					{
-						if (deviceSelector.Items[k] is ComboBoxItem comboBoxItem && comboBoxItem.Tag is int num3 && num3 == num2)
+						if (deviceSelector.Items[k] is ComboBoxItem comboBoxItem && comboBoxItem.Tag is int slot && slot == usedSlot)
 						{
 							deviceSelector.SelectedIndex = k;
 							break;
@@ -807,7 +806,7 @@ namespace EmuControlers.Views
 					}
 					for (int l = 0; l < remapDeviceSelector.Items.Count; l++)
 					{
-						if (remapDeviceSelector.Items[l] is ComboBoxItem comboBoxItem2 && comboBoxItem2.Tag is int num4 && num4 == num2)
+						if (remapDeviceSelector.Items[l] is ComboBoxItem remapItem && remapItem.Tag is int remapSlot && remapSlot == usedSlot)
 						{
 							remapDeviceSelector.SelectedIndex = l;
 							break;
@@ -850,8 +849,8 @@ namespace EmuControlers.Views
 				}
 				return;
 			}
-			SignalState deviceInfo3 = slotManager.GetSlotState(selectedDeviceIndex);
-			if (!deviceInfo3.Active)
+			SignalState selectedDeviceInfo = slotManager.GetSlotState(selectedDeviceIndex);
+			if (!selectedDeviceInfo.Active)
 			{
 				Canvas.SetLeft(leftStickDot, 51.0);
 				Canvas.SetTop(leftStickDot, 51.0);
@@ -886,43 +885,43 @@ namespace EmuControlers.Views
 			// The dot moves 45 pixels per unit around the centre: 1.0 gives 96 and -1.0 gives 6. Y
 			// is subtracted so up is positive. The clamp to 2..100 keeps the dot inside the
 			// canvas.
-			double num5 = 51.0 + deviceInfo3.Momentum * 45.0;
-			double num6 = 51.0 - deviceInfo3.Trend * 45.0;
-			Canvas.SetLeft(leftStickDot, Math.Clamp(num5, 2.0, 100.0));
-			Canvas.SetTop(leftStickDot, Math.Clamp(num6, 2.0, 100.0));
-			double num7 = 51.0 + deviceInfo3.Volatility * 45.0;
-			double num8 = 51.0 - deviceInfo3.Pressure * 45.0;
-			Canvas.SetLeft(rightStickDot, Math.Clamp(num7, 2.0, 100.0));
-			Canvas.SetTop(rightStickDot, Math.Clamp(num8, 2.0, 100.0));
-			leftXBar.Value = deviceInfo3.Score1;
-			leftYBar.Value = deviceInfo3.Score2;
-			rightXBar.Value = deviceInfo3.Score3;
-			rightYBar.Value = deviceInfo3.Score4;
-			buttonBarOne.Value = deviceInfo3.Score5;
-			buttonBarTwo.Value = deviceInfo3.Score6;
-			leftTriggerBar.Value = deviceInfo3.Score7;
-			rightTriggerBar.Value = deviceInfo3.Score8;
+			double leftDotX = 51.0 + selectedDeviceInfo.Momentum * 45.0;
+			double leftDotY = 51.0 - selectedDeviceInfo.Trend * 45.0;
+			Canvas.SetLeft(leftStickDot, Math.Clamp(leftDotX, 2.0, 100.0));
+			Canvas.SetTop(leftStickDot, Math.Clamp(leftDotY, 2.0, 100.0));
+			double rightDotX = 51.0 + selectedDeviceInfo.Volatility * 45.0;
+			double rightDotY = 51.0 - selectedDeviceInfo.Pressure * 45.0;
+			Canvas.SetLeft(rightStickDot, Math.Clamp(rightDotX, 2.0, 100.0));
+			Canvas.SetTop(rightStickDot, Math.Clamp(rightDotY, 2.0, 100.0));
+			leftXBar.Value = selectedDeviceInfo.Score1;
+			leftYBar.Value = selectedDeviceInfo.Score2;
+			rightXBar.Value = selectedDeviceInfo.Score3;
+			rightYBar.Value = selectedDeviceInfo.Score4;
+			buttonBarOne.Value = selectedDeviceInfo.Score5;
+			buttonBarTwo.Value = selectedDeviceInfo.Score6;
+			leftTriggerBar.Value = selectedDeviceInfo.Score7;
+			rightTriggerBar.Value = selectedDeviceInfo.Score8;
 			SlotManager.PhysicalSlotBinding physicalSlotBinding = slotManager.GetBinding(selectedDeviceIndex);
 			// XInput slots always count as having both sticks. Other slots use bits 4 and 8 of
 			// WinMMCapsFlags for the left and right stick panels.
-			bool flag2 = physicalSlotBinding.SlotType == SlotManager.PhysicalSlotType.XInput;
-			bool flag3 = flag2 || (physicalSlotBinding.WinMMCapsFlags & 4u) != 0;
-			bool flag4 = flag2 || (physicalSlotBinding.WinMMCapsFlags & 8u) != 0;
+			bool isXInput = physicalSlotBinding.SlotType == SlotManager.PhysicalSlotType.XInput;
+			bool hasLeftPanel = isXInput || (physicalSlotBinding.WinMMCapsFlags & 4u) != 0;
+			bool hasRightPanel = isXInput || (physicalSlotBinding.WinMMCapsFlags & 8u) != 0;
 			if (leftStickGrid != null)
 			{
-				leftStickGrid.Opacity = (flag3 ? 1.0 : 0.28);
+				leftStickGrid.Opacity = (hasLeftPanel ? 1.0 : 0.28);
 			}
 			if (rightStickGrid != null)
 			{
-				rightStickGrid.Opacity = (flag4 ? 1.0 : 0.28);
+				rightStickGrid.Opacity = (hasRightPanel ? 1.0 : 0.28);
 			}
 			if (leftStickStatusText != null)
 			{
-				leftStickStatusText.Text = (flag3 ? Localizer.Translate(StringTable.GetString367()) : Localizer.Translate(StringTable.GetString365()));
+				leftStickStatusText.Text = (hasLeftPanel ? Localizer.Translate(StringTable.GetString367()) : Localizer.Translate(StringTable.GetString365()));
 			}
 			if (rightStickStatusText != null)
 			{
-				rightStickStatusText.Text = (flag4 ? Localizer.Translate(StringTable.GetString368()) : Localizer.Translate(StringTable.GetString366()));
+				rightStickStatusText.Text = (hasRightPanel ? Localizer.Translate(StringTable.GetString368()) : Localizer.Translate(StringTable.GetString366()));
 			}
 			// Button lights are updated only while the remap tab is shown.
 			if (mainTabs.SelectedItem == buttonMapTab)
@@ -930,21 +929,21 @@ namespace EmuControlers.Views
 				int selectedRemapDeviceIndex = GetSelectedRemapDeviceIndex();
 				if (selectedRemapDeviceIndex >= 0 && selectedRemapDeviceIndex < 32)
 				{
-					SignalState deviceInfo4 = slotManager.GetSlotState(selectedRemapDeviceIndex);
-					if (deviceInfo4.Patterns != null)
+					SignalState remapDeviceInfo = slotManager.GetSlotState(selectedRemapDeviceIndex);
+					if (remapDeviceInfo.Patterns != null)
 					{
-						for (int m = 0; m < buttonCount && m < deviceInfo4.Patterns.Length && m < buttonIndicators.Length; m++)
+						for (int m = 0; m < buttonCount && m < remapDeviceInfo.Patterns.Length && m < buttonIndicators.Length; m++)
 						{
 							if (buttonIndicators[m] != null && buttonIndicatorLabels[m] != null)
 							{
-								bool flag5 = deviceInfo4.Patterns[m];
+								bool pressed = remapDeviceInfo.Patterns[m];
 								// A light is repainted only when its state changes. The
 								// buttonPressed cache is reset in BuildRemapControls so new lights
 								// start idle.
-								if (flag5 != buttonPressed[m])
+								if (pressed != buttonPressed[m])
 								{
-									buttonPressed[m] = flag5;
-									if (flag5)
+									buttonPressed[m] = pressed;
+									if (pressed)
 									{
 										buttonIndicators[m].Background = activeFillBrush;
 										buttonIndicators[m].BorderBrush = activeAccentBrush;
