@@ -1006,8 +1006,7 @@ namespace EmuControlers.Views
 				{
 					deviceSelector.SelectedIndex = remapDeviceSelector.SelectedIndex;
 				}
-				int selectedRemapDeviceIndex = GetSelectedRemapDeviceIndex();
-				UpdateRemapUiForDevice(selectedRemapDeviceIndex);
+				UpdateRemapUiForDevice(GetSelectedRemapDeviceIndex());
 			}
 		}
 
@@ -1015,9 +1014,9 @@ namespace EmuControlers.Views
 		{
 			// The button count comes from the profile, or 32 without one, and is clamped to 1..32.
 			// Fixed arrays of 32 hold the controls.
-			int num = profileRepository?.GetCurrentProfile()?.NumberOfButtons ?? 32;
-			int num2 = Math.Clamp(num, 1, 32);
-			buttonCount = num2;
+			int profileButtonCount = profileRepository?.GetCurrentProfile()?.NumberOfButtons ?? 32;
+			int rowCount = Math.Clamp(profileButtonCount, 1, 32);
+			buttonCount = rowCount;
 			leftRemapColumn.Children.Clear();
 			rightRemapColumn.Children.Clear();
 			// All 32 entries are cleared, so slots above the new count stay null. Loops that check
@@ -1031,8 +1030,8 @@ namespace EmuControlers.Views
 			}
 			// Rows are split into two columns with the extra row on the left. For example, 13
 			// buttons give 7 rows on the left and 6 on the right.
-			int num3 = (num2 + 1) / 2;
-			for (int j = 0; j < num2; j++)
+			int leftColumnRows = (rowCount + 1) / 2;
+			for (int j = 0; j < rowCount; j++)
 			{
 				int targetButton = j;
 				Grid grid = new Grid
@@ -1073,7 +1072,7 @@ namespace EmuControlers.Views
 				grid.Children.Add(border);
 				buttonIndicators[targetButton] = border;
 				buttonIndicatorLabels[targetButton] = textBlock;
-				TextBlock textBlock2 = new TextBlock
+				TextBlock separatorText = new TextBlock
 				{
 					Text = StringTable.GetString372(),
 					Foreground = new SolidColorBrush(Color.FromRgb(100, 116, 139)),
@@ -1081,8 +1080,8 @@ namespace EmuControlers.Views
 					HorizontalAlignment = HorizontalAlignment.Center,
 					VerticalAlignment = VerticalAlignment.Center
 				};
-				Grid.SetColumn(textBlock2, 1);
-				grid.Children.Add(textBlock2);
+				Grid.SetColumn(separatorText, 1);
+				grid.Children.Add(separatorText);
 				// Captured per loop pass so each combo writes only its own button.
 				int capturedTargetButton = j;
 				ComboBox cb = new ComboBox
@@ -1096,7 +1095,7 @@ namespace EmuControlers.Views
 					if (!suppressEvents)
 					{
 						int selectedRemapDeviceIndex = GetSelectedRemapDeviceIndex();
-						if (selectedRemapDeviceIndex >= 0 && selectedRemapDeviceIndex < 32 && cb.SelectedItem is ComboBoxItem comboBoxItem && comboBoxItem.Tag is int num4)
+						if (selectedRemapDeviceIndex >= 0 && selectedRemapDeviceIndex < 32 && cb.SelectedItem is ComboBoxItem comboBoxItem && comboBoxItem.Tag is int mappedButton)
 						{
 							// A device without a mapping first gets an identity map of 32 entries
 							// (button k to k), then the one change is applied.
@@ -1110,16 +1109,16 @@ namespace EmuControlers.Views
 							}
 							if (capturedTargetButton >= 0 && capturedTargetButton < slotManager.GetButtonMappings()[selectedRemapDeviceIndex].Length)
 							{
-								slotManager.GetButtonMappings()[selectedRemapDeviceIndex][capturedTargetButton] = num4;
+								slotManager.GetButtonMappings()[selectedRemapDeviceIndex][capturedTargetButton] = mappedButton;
 								// The preset is worked out again from the edited map, with 0 as
 								// the fallback. It is shown under the guard so
 								// CbRemapPresets_SelectionChanged does not overwrite the map just
 								// edited.
-								int targetTag = SlotManager.DetectPreset(slotManager.GetButtonMappings()[selectedRemapDeviceIndex], 0);
-								slotManager.GetPresetIds()[selectedRemapDeviceIndex] = targetTag;
+								int presetId = SlotManager.DetectPreset(slotManager.GetButtonMappings()[selectedRemapDeviceIndex], 0);
+								slotManager.GetPresetIds()[selectedRemapDeviceIndex] = presetId;
 								slotManager.RebindSlot(selectedRemapDeviceIndex);
 								suppressEvents = true;
-								SelectRemapPresetInCombo(targetTag);
+								SelectRemapPresetInCombo(presetId);
 								suppressEvents = false;
 								OnConfigChanged?.Invoke();
 							}
@@ -1129,7 +1128,7 @@ namespace EmuControlers.Views
 				Grid.SetColumn(cb, 2);
 				grid.Children.Add(cb);
 				remapCombos[j] = cb;
-				if (j < num3)
+				if (j < leftColumnRows)
 				{
 					leftRemapColumn.Children.Add(grid);
 				}
@@ -1170,11 +1169,11 @@ namespace EmuControlers.Views
 			}
 		}
 
-		private static string GetButtonLabel(int targetBtn)
+		private static string GetButtonLabel(int button)
 		{
 			// Buttons 0..11 get an extra suffix after the number, and 12..31 show the number only.
 			// Any other value gets the same text as the "none" entry.
-			return targetBtn switch
+			return button switch
 			{
 				0 => Localizer.Translate(StringTable.GetString374(), 1) + StringTable.GetString375(), 
 				1 => Localizer.Translate(StringTable.GetString374(), 2) + StringTable.GetString376(), 
@@ -1188,13 +1187,13 @@ namespace EmuControlers.Views
 				9 => Localizer.Translate(StringTable.GetString374(), 10) + StringTable.GetString384(), 
 				10 => Localizer.Translate(StringTable.GetString374(), 11) + StringTable.GetString385(), 
 				11 => Localizer.Translate(StringTable.GetString374(), 12) + StringTable.GetString386(), 
-				_ => (targetBtn >= 12 && targetBtn < 32) ? Localizer.Translate(StringTable.GetString374(), targetBtn + 1) : Localizer.Translate(StringTable.GetString373()), 
+				_ => (button >= 12 && button < 32) ? Localizer.Translate(StringTable.GetString374(), button + 1) : Localizer.Translate(StringTable.GetString373()), 
 			};
 		}
 
-		private void UpdateRemapUiForDevice(int devIdx)
+		private void UpdateRemapUiForDevice(int deviceIndex)
 		{
-			if (devIdx < 0 || devIdx >= 32)
+			if (deviceIndex < 0 || deviceIndex >= 32)
 			{
 				buttonMapTab.IsEnabled = false;
 				return;
@@ -1207,20 +1206,20 @@ namespace EmuControlers.Views
 				{
 					// A device without a mapping is shown as identity (row i maps to i) without
 					// creating a map.
-					int targetTag = ((slotManager.GetButtonMappings()[devIdx] != null && i < slotManager.GetButtonMappings()[devIdx].Length) ? slotManager.GetButtonMappings()[devIdx][i] : i);
-					SelectComboTag(remapCombos[i], targetTag);
+					int mappedButton = ((slotManager.GetButtonMappings()[deviceIndex] != null && i < slotManager.GetButtonMappings()[deviceIndex].Length) ? slotManager.GetButtonMappings()[deviceIndex][i] : i);
+					SelectComboTag(remapCombos[i], mappedButton);
 				}
 			}
-			int num = slotManager.GetPresetIds()[devIdx];
+			int presetId = slotManager.GetPresetIds()[deviceIndex];
 			// The stored preset id is checked against the map, passed as the fallback, and written
 			// back.
-			num = SlotManager.DetectPreset(slotManager.GetButtonMappings()[devIdx], num);
-			slotManager.GetPresetIds()[devIdx] = num;
-			SelectRemapPresetInCombo(num);
+			presetId = SlotManager.DetectPreset(slotManager.GetButtonMappings()[deviceIndex], presetId);
+			slotManager.GetPresetIds()[deviceIndex] = presetId;
+			SelectRemapPresetInCombo(presetId);
 			suppressEvents = false;
 		}
 
-		private void SelectRemapPresetInCombo(int targetTag)
+		private void SelectRemapPresetInCombo(int presetId)
 		{
 			if (remapPresetCombo == null)
 			{
@@ -1228,7 +1227,7 @@ namespace EmuControlers.Views
 			}
 			for (int i = 0; i < remapPresetCombo.Items.Count; i++)
 			{
-				if (remapPresetCombo.Items[i] is ComboBoxItem comboBoxItem && comboBoxItem.Tag is int num && num == targetTag)
+				if (remapPresetCombo.Items[i] is ComboBoxItem comboBoxItem && comboBoxItem.Tag is int tag && tag == presetId)
 				{
 					remapPresetCombo.SelectedIndex = i;
 					return;
@@ -1242,7 +1241,7 @@ namespace EmuControlers.Views
 		{
 			for (int i = 0; i < cb.Items.Count; i++)
 			{
-				if (cb.Items[i] is ComboBoxItem comboBoxItem && comboBoxItem.Tag is int num && num == targetTag)
+				if (cb.Items[i] is ComboBoxItem comboBoxItem && comboBoxItem.Tag is int tag && tag == targetTag)
 				{
 					cb.SelectedIndex = i;
 					return;
@@ -1257,11 +1256,11 @@ namespace EmuControlers.Views
 			{
 				return;
 			}
-			bool flag = suppressEvents;
+			bool wasSuppressing = suppressEvents;
 			suppressEvents = true;
 			// Tags: 0 and -1 are entries that apply nothing; 1..5 are presets that
 			// CbRemapPresets_SelectionChanged applies.
-			int num = ((remapPresetCombo.SelectedItem is ComboBoxItem comboBoxItem && comboBoxItem.Tag is int num2) ? num2 : 0);
+			int selectedPresetId = ((remapPresetCombo.SelectedItem is ComboBoxItem comboBoxItem && comboBoxItem.Tag is int tag) ? tag : 0);
 			remapPresetCombo.Items.Clear();
 			remapPresetCombo.Items.Add(new ComboBoxItem
 			{
@@ -1298,8 +1297,8 @@ namespace EmuControlers.Views
 				Content = Localizer.Translate(StringTable.GetString393()),
 				Tag = -1
 			});
-			SelectRemapPresetInCombo(num);
-			suppressEvents = flag;
+			SelectRemapPresetInCombo(selectedPresetId);
+			suppressEvents = wasSuppressing;
 		}
 
 		private void CbRemapPresets_SelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -1313,9 +1312,9 @@ namespace EmuControlers.Views
 			{
 				return;
 			}
-			int num = ((!(remapPresetCombo.SelectedItem is ComboBoxItem comboBoxItem) || !(comboBoxItem.Tag is int num2)) ? 0 : num2);
+			int presetId = ((!(remapPresetCombo.SelectedItem is ComboBoxItem comboBoxItem) || !(comboBoxItem.Tag is int tag)) ? 0 : tag);
 			// Only tags 1..5 change the map. Picking 0 or -1 does nothing.
-			if (num <= 0)
+			if (presetId <= 0)
 			{
 				return;
 			}
@@ -1329,68 +1328,68 @@ namespace EmuControlers.Views
 			}
 			// The preset is copied into the existing array. Each preset array must hold at least
 			// 32 entries.
-			int[] array = slotManager.GetButtonMappings()[selectedRemapDeviceIndex];
-			switch (num)
+			int[] mapping = slotManager.GetButtonMappings()[selectedRemapDeviceIndex];
+			switch (presetId)
 			{
 			case 1:
 			{
-				for (int m = 0; m < 32; m++)
+				for (int i = 0; i < 32; i++)
 				{
-					array[m] = m;
+					mapping[i] = i;
 				}
 				break;
 			}
 			case 2:
 			{
-				int[] array3 = SlotManager.CreateMappingPreset2();
-				for (int k = 0; k < 32; k++)
+				int[] preset = SlotManager.CreateMappingPreset2();
+				for (int i = 0; i < 32; i++)
 				{
-					array[k] = array3[k];
+					mapping[i] = preset[i];
 				}
 				break;
 			}
 			case 3:
 			{
-				int[] array4 = SlotManager.CreateMappingPreset3();
-				for (int n = 0; n < 32; n++)
+				int[] preset = SlotManager.CreateMappingPreset3();
+				for (int i = 0; i < 32; i++)
 				{
-					array[n] = array4[n];
+					mapping[i] = preset[i];
 				}
 				break;
 			}
 			case 4:
 			{
-				int[] array2 = SlotManager.CreateMappingPreset4();
-				for (int j = 0; j < 32; j++)
+				int[] preset = SlotManager.CreateMappingPreset4();
+				for (int i = 0; i < 32; i++)
 				{
-					array[j] = array2[j];
+					mapping[i] = preset[i];
 				}
 				break;
 			}
 			case 5:
 			{
-				int[] array5 = SlotManager.CreateMappingPreset5();
-				for (int l = 0; l < 32; l++)
+				int[] preset = SlotManager.CreateMappingPreset5();
+				for (int i = 0; i < 32; i++)
 				{
-					array[l] = array5[l];
+					mapping[i] = preset[i];
 				}
 				break;
 			}
 			}
-			slotManager.GetPresetIds()[selectedRemapDeviceIndex] = num;
+			slotManager.GetPresetIds()[selectedRemapDeviceIndex] = presetId;
 			slotManager.RebindSlot(selectedRemapDeviceIndex);
 			// The rows are redrawn under the guard so their own handlers do not edit the map
 			// again.
 			suppressEvents = true;
-			for (int num3 = 0; num3 < buttonCount; num3++)
+			for (int i = 0; i < buttonCount; i++)
 			{
-				if (remapCombos[num3] != null)
+				if (remapCombos[i] != null)
 				{
-					int targetTag = ((slotManager.GetButtonMappings()[selectedRemapDeviceIndex] != null && num3 < slotManager.GetButtonMappings()[selectedRemapDeviceIndex].Length) ? slotManager.GetButtonMappings()[selectedRemapDeviceIndex][num3] : num3);
-					SelectComboTag(remapCombos[num3], targetTag);
+					int mappedButton = ((slotManager.GetButtonMappings()[selectedRemapDeviceIndex] != null && i < slotManager.GetButtonMappings()[selectedRemapDeviceIndex].Length) ? slotManager.GetButtonMappings()[selectedRemapDeviceIndex][i] : i);
+					SelectComboTag(remapCombos[i], mappedButton);
 				}
 			}
-			SelectRemapPresetInCombo(num);
+			SelectRemapPresetInCombo(presetId);
 			suppressEvents = false;
 			OnConfigChanged?.Invoke();
 		}
