@@ -1426,25 +1426,24 @@ namespace EmuControlers.Views
 				return;
 			}
 			int selectedDeviceIndex = GetSelectedDeviceIndex();
-			if (selectedDeviceIndex < 0 || selectedDeviceIndex >= 32 || !(preferredNumberCombo.SelectedItem is ComboBoxItem comboBoxItem) || !(comboBoxItem.Tag is int num))
+			if (selectedDeviceIndex < 0 || selectedDeviceIndex >= 32 || !(preferredNumberCombo.SelectedItem is ComboBoxItem comboBoxItem) || !(comboBoxItem.Tag is int tag))
 			{
 				return;
 			}
 			SignalState deviceInfo = slotManager.GetSlotState(selectedDeviceIndex);
-			string text = ((!string.IsNullOrWhiteSpace(deviceInfo.Tag)) ? deviceInfo.Tag : deviceInfo.Notes);
-			if (string.IsNullOrEmpty(text))
+			string deviceKey = ((!string.IsNullOrWhiteSpace(deviceInfo.Tag)) ? deviceInfo.Tag : deviceInfo.Notes);
+			if (string.IsNullOrEmpty(deviceKey))
 			{
-				text = deviceInfo.Title;
+				deviceKey = deviceInfo.Title;
 			}
 			ControllerProfile controllerProfile = profileRepository?.GetCurrentProfile();
-			bool? isChecked = scopeProfileRadio?.IsChecked;
-			if (isChecked.GetValueOrDefault() && controllerProfile != null && controllerProfile != null)
+			if (scopeProfileRadio?.IsChecked == true && controllerProfile != null)
 			{
 				// 9999 must be tested before the ">= 1000" branch. 9999 also passes that test and
 				// would otherwise be read as a merge into slot 8999.
-				if (num == 9999)
+				if (tag == 9999)
 				{
-					controllerProfile.SetDeviceSetting(text, ProfileDeviceMode.Disabled, -1, deviceInfo.Title);
+					controllerProfile.SetDeviceSetting(deviceKey, ProfileDeviceMode.Disabled, -1, deviceInfo.Title);
 					if (alwaysHideCheckBox != null)
 					{
 						suppressEvents = true;
@@ -1452,27 +1451,26 @@ namespace EmuControlers.Views
 						suppressEvents = false;
 					}
 				}
-				else if (num >= 1000)
+				else if (tag >= 1000)
 				{
-					int num2 = num - 1000;
-					controllerProfile.SetDeviceSetting(text, ProfileDeviceMode.Merged, num2, deviceInfo.Title);
+					controllerProfile.SetDeviceSetting(deviceKey, ProfileDeviceMode.Merged, tag - 1000, deviceInfo.Title);
 				}
-				else if (num >= 0)
+				else if (tag >= 0)
 				{
-					controllerProfile.SetDeviceSetting(text, ProfileDeviceMode.Active, num, deviceInfo.Title);
+					controllerProfile.SetDeviceSetting(deviceKey, ProfileDeviceMode.Active, tag, deviceInfo.Title);
 				}
 				else
 				{
 					// The automatic entry (tag -1) removes the profile's setting for this device,
 					// so the global rules apply again.
-					controllerProfile.RemoveDeviceSetting(text);
+					controllerProfile.RemoveDeviceSetting(deviceKey);
 				}
 				profileRepository?.SaveCurrentProfile();
 				slotManager.SetProfile(controllerProfile);
 				inputRouter?.ApplySlotModes(controllerProfile);
 				inputRouter?.PublishDeviceReport();
 			}
-			else if (num == 9999)
+			else if (tag == 9999)
 			{
 				// In global scope, disabling sets always-hide and drops any anchor. It is saved
 				// here at once; the other global choices are saved only through OK.
@@ -1486,17 +1484,16 @@ namespace EmuControlers.Views
 				}
 				slotManager.SaveSettings();
 			}
-			else if (num >= 1000)
+			else if (tag >= 1000)
 			{
-				int num3 = num - 1000;
-				slotManager.SetAnchorSlot(selectedDeviceIndex, num3);
+				slotManager.SetAnchorSlot(selectedDeviceIndex, tag - 1000);
 			}
 			else
 			{
 				// Picking automatic while auto-lock is on turns auto-lock off and unticks its box.
 				// The box is changed under suppressEvents so its own handler does not write the
 				// setting a second time.
-				if (num < 0 && AppSettings.IsAutoLockOrderEnabled())
+				if (tag < 0 && AppSettings.IsAutoLockOrderEnabled())
 				{
 					AppSettings.SetAutoLockOrder(false);
 					if (lockOrderAutoCheckBox != null)
@@ -1506,7 +1503,7 @@ namespace EmuControlers.Views
 						suppressEvents = false;
 					}
 				}
-				slotManager.SetPreferredSlot(selectedDeviceIndex, num);
+				slotManager.SetPreferredSlot(selectedDeviceIndex, tag);
 			}
 			OnConfigChanged?.Invoke();
 			RefreshDeviceList();
@@ -1601,33 +1598,32 @@ namespace EmuControlers.Views
 			{
 				return;
 			}
-			bool value = alwaysHideCheckBox.IsChecked == true;
+			bool hide = alwaysHideCheckBox.IsChecked == true;
 			SignalState deviceInfo = slotManager.GetSlotState(selectedDeviceIndex);
-			string text = ((!string.IsNullOrWhiteSpace(deviceInfo.Tag)) ? deviceInfo.Tag : deviceInfo.Notes);
-			if (string.IsNullOrEmpty(text))
+			string deviceKey = ((!string.IsNullOrWhiteSpace(deviceInfo.Tag)) ? deviceInfo.Tag : deviceInfo.Notes);
+			if (string.IsNullOrEmpty(deviceKey))
 			{
-				text = deviceInfo.Title;
+				deviceKey = deviceInfo.Title;
 			}
 			ControllerProfile controllerProfile = profileRepository?.GetCurrentProfile();
-			bool? isChecked = scopeProfileRadio?.IsChecked;
-			if (isChecked.GetValueOrDefault() && controllerProfile != null)
+			if (scopeProfileRadio?.IsChecked == true && controllerProfile != null)
 			{
-				ProfileDeviceSetting deviceSetting = controllerProfile.GetDeviceSetting(text);
+				ProfileDeviceSetting deviceSetting = controllerProfile.GetDeviceSetting(deviceKey);
 				// An existing profile setting only has its hide flag changed. Without a setting,
 				// one is created: disabled when hidden, otherwise active on the device's own slot.
 				if (deviceSetting != null)
 				{
-					deviceSetting.HideFromWindows = value;
+					deviceSetting.HideFromWindows = hide;
 				}
 				else
 				{
-					controllerProfile.SetDeviceSetting(text, value ? ProfileDeviceMode.Disabled : ProfileDeviceMode.Active, selectedDeviceIndex, deviceInfo.Title);
+					controllerProfile.SetDeviceSetting(deviceKey, hide ? ProfileDeviceMode.Disabled : ProfileDeviceMode.Active, selectedDeviceIndex, deviceInfo.Title);
 				}
 				profileRepository?.SaveCurrentProfile();
 			}
 			else
 			{
-				slotManager.GetAlwaysHide()[selectedDeviceIndex] = value;
+				slotManager.GetAlwaysHide()[selectedDeviceIndex] = hide;
 				slotManager.RebindSlot(selectedDeviceIndex);
 			}
 			inputRouter?.PublishDeviceReport();
@@ -1645,8 +1641,8 @@ namespace EmuControlers.Views
 				return;
 			}
 			// The slot state is read on the UI thread before the background task runs.
-			SignalState di = slotManager.GetSlotState(selectedDeviceIndex);
-			if (!di.Active)
+			SignalState deviceInfo = slotManager.GetSlotState(selectedDeviceIndex);
+			if (!deviceInfo.Active)
 			{
 				return;
 			}
@@ -1661,17 +1657,17 @@ namespace EmuControlers.Views
 			await Task.Run(async delegate
 			{
 				int xinputIndex = slotManager.GetXInputIndex(selectedDeviceIndex);
-				if (xinputIndex < 0 && (di.Period != 0 || di.LongPeriod != 0))
+				if (xinputIndex < 0 && (deviceInfo.Period != 0 || deviceInfo.LongPeriod != 0))
 				{
-					xinputIndex = XInput.FindControllerIndex(di.Period, di.LongPeriod, null, false);
+					xinputIndex = XInput.FindControllerIndex(deviceInfo.Period, deviceInfo.LongPeriod, null, false);
 				}
 				if (xinputIndex >= 0)
 				{
 					XInput.SetVibration(xinputIndex, byte.MaxValue, byte.MaxValue);
 				}
-				if (LedService.IsRumbleSupported(di.Period, di.LongPeriod) && !string.IsNullOrWhiteSpace(di.Tag))
+				if (LedService.IsRumbleSupported(deviceInfo.Period, deviceInfo.LongPeriod) && !string.IsNullOrWhiteSpace(deviceInfo.Tag))
 				{
-					LedService.SetRumble(di.Tag, di.LongPeriod, byte.MaxValue, byte.MaxValue);
+					LedService.SetRumble(deviceInfo.Tag, deviceInfo.LongPeriod, byte.MaxValue, byte.MaxValue);
 				}
 				// Full strength for 600 ms, then both paths are set back to zero.
 				await Task.Delay(600);
@@ -1679,9 +1675,9 @@ namespace EmuControlers.Views
 				{
 					XInput.SetVibration(xinputIndex, 0, 0);
 				}
-				if (LedService.IsRumbleSupported(di.Period, di.LongPeriod) && !string.IsNullOrWhiteSpace(di.Tag))
+				if (LedService.IsRumbleSupported(deviceInfo.Period, deviceInfo.LongPeriod) && !string.IsNullOrWhiteSpace(deviceInfo.Tag))
 				{
-					LedService.SetRumble(di.Tag, di.LongPeriod, 0, 0);
+					LedService.SetRumble(deviceInfo.Tag, deviceInfo.LongPeriod, 0, 0);
 				}
 			});
 			if (testVibrationButton != null)
@@ -1890,16 +1886,16 @@ namespace EmuControlers.Views
 			{
 				topologyRows.Clear();
 				ControllerProfile controllerProfile = profileRepository?.GetCurrentProfile();
-				int num = Math.Max(controllerProfile?.NumberOfJoysticks ?? 2, slotManager.GetHighestActiveSlot() + 1);
-				num = Math.Clamp(num, 2, 32);
-				List<string> list = new List<string>();
+				int slotCount = Math.Max(controllerProfile?.NumberOfJoysticks ?? 2, slotManager.GetHighestActiveSlot() + 1);
+				slotCount = Math.Clamp(slotCount, 2, 32);
+				List<string> slotLabels = new List<string>();
 				// The label at list index i names slot i, matching the TargetSlot binding to
 				// SelectedIndex.
-				for (int i = 1; i <= num; i++)
+				for (int i = 1; i <= slotCount; i++)
 				{
-					list.Add($"{StringTable.TextEntry300()}{i}");
+					slotLabels.Add($"{StringTable.TextEntry300()}{i}");
 				}
-				int num2 = 0;
+				int activeCount = 0;
 				for (int j = 0; j < 32; j++)
 				{
 					SignalState deviceInfo = slotManager.GetSlotState(j);
@@ -1907,15 +1903,15 @@ namespace EmuControlers.Views
 					{
 						continue;
 					}
-					num2++;
-					string text = ((!string.IsNullOrWhiteSpace(deviceInfo.Tag)) ? deviceInfo.Tag : deviceInfo.Notes);
-					if (string.IsNullOrEmpty(text))
+					activeCount++;
+					string deviceKey = ((!string.IsNullOrWhiteSpace(deviceInfo.Tag)) ? deviceInfo.Tag : deviceInfo.Notes);
+					if (string.IsNullOrEmpty(deviceKey))
 					{
-						text = deviceInfo.Title;
+						deviceKey = deviceInfo.Title;
 					}
 					string busType = ((slotManager.GetBinding(j).SlotType == SlotManager.PhysicalSlotType.XInput) ? StringTable.GetString400() : StringTable.GetString399());
 					// A slot with no valid anchor counts as anchored to itself.
-					int num3 = ((slotManager.GetAnchorSlots()[j] >= 0 && slotManager.GetAnchorSlots()[j] < 32) ? slotManager.GetAnchorSlots()[j] : j);
+					int anchorSlot = ((slotManager.GetAnchorSlots()[j] >= 0 && slotManager.GetAnchorSlots()[j] < 32) ? slotManager.GetAnchorSlots()[j] : j);
 					bool resolvedHide = slotManager.GetAlwaysHide()[j];
 					ProfileDeviceMode mode;
 					int targetSlot;
@@ -1926,42 +1922,38 @@ namespace EmuControlers.Views
 						// anchored elsewhere means merged, anything else is active.
 						if (!resolvedHide)
 						{
-							mode = ((num3 == j) ? ProfileDeviceMode.Active : ProfileDeviceMode.Merged);
+							mode = ((anchorSlot == j) ? ProfileDeviceMode.Active : ProfileDeviceMode.Merged);
 						}
 						else
 						{
 							mode = ProfileDeviceMode.Disabled;
 						}
-						targetSlot = num3;
+						targetSlot = anchorSlot;
 						hideFromWindows = resolvedHide;
 					}
 					else
 					{
-						(ProfileDeviceMode, int, bool) tuple = controllerProfile.ResolveDeviceState(text, j, num3, resolvedHide);
-						mode = tuple.Item1;
-						targetSlot = tuple.Item2;
-						hideFromWindows = tuple.Item3;
+						(mode, targetSlot, hideFromWindows) = controllerProfile.ResolveDeviceState(deviceKey, j, anchorSlot, resolvedHide);
 					}
 					// A TargetSlot outside 0..31 falls back to the device's own slot. Each row
 					// gets its own copy of the label list.
-					ProfileDeviceRowViewModel value = new ProfileDeviceRowViewModel
+					topologyRows.Add(new ProfileDeviceRowViewModel
 					{
 						PhysicalSlot = j,
-						DeviceKey = text,
+						DeviceKey = deviceKey,
 						DeviceName = deviceInfo.Title,
 						BusType = busType,
 						IsConnected = true,
 						Mode = mode,
 						TargetSlot = ((targetSlot >= 0 && targetSlot < 32) ? targetSlot : j),
 						HideFromWindows = hideFromWindows,
-						AvailableTargetSlots = new List<string>(list)
-					};
-					topologyRows.Add(value);
+						AvailableTargetSlots = new List<string>(slotLabels)
+					});
 				}
 				topologyList.ItemsSource = topologyRows;
 				if (topologyEmptyText != null)
 				{
-					topologyEmptyText.Visibility = ((num2 == 0) ? Visibility.Visible : Visibility.Collapsed);
+					topologyEmptyText.Visibility = ((activeCount == 0) ? Visibility.Visible : Visibility.Collapsed);
 				}
 			}
 			finally
@@ -2058,11 +2050,11 @@ namespace EmuControlers.Views
 			inputRouter?.PublishDeviceReport();
 			// The row is rebuilt from the global anchor and hide flag by the same rule used
 			// without a profile.
-			int num = ((slotManager.GetAnchorSlots()[profileDeviceRowViewModel.PhysicalSlot] >= 0 && slotManager.GetAnchorSlots()[profileDeviceRowViewModel.PhysicalSlot] < 32) ? slotManager.GetAnchorSlots()[profileDeviceRowViewModel.PhysicalSlot] : profileDeviceRowViewModel.PhysicalSlot);
-			bool flag = slotManager.GetAlwaysHide()[profileDeviceRowViewModel.PhysicalSlot];
-			profileDeviceRowViewModel.Mode = ((!flag) ? ((num != profileDeviceRowViewModel.PhysicalSlot) ? ProfileDeviceMode.Merged : ProfileDeviceMode.Active) : ProfileDeviceMode.Disabled);
-			profileDeviceRowViewModel.TargetSlot = num;
-			profileDeviceRowViewModel.HideFromWindows = flag;
+			int anchorSlot = ((slotManager.GetAnchorSlots()[profileDeviceRowViewModel.PhysicalSlot] >= 0 && slotManager.GetAnchorSlots()[profileDeviceRowViewModel.PhysicalSlot] < 32) ? slotManager.GetAnchorSlots()[profileDeviceRowViewModel.PhysicalSlot] : profileDeviceRowViewModel.PhysicalSlot);
+			bool alwaysHide = slotManager.GetAlwaysHide()[profileDeviceRowViewModel.PhysicalSlot];
+			profileDeviceRowViewModel.Mode = ((!alwaysHide) ? ((anchorSlot != profileDeviceRowViewModel.PhysicalSlot) ? ProfileDeviceMode.Merged : ProfileDeviceMode.Active) : ProfileDeviceMode.Disabled);
+			profileDeviceRowViewModel.TargetSlot = anchorSlot;
+			profileDeviceRowViewModel.HideFromWindows = alwaysHide;
 			OnConfigChanged?.Invoke();
 		}
 
@@ -2086,14 +2078,14 @@ namespace EmuControlers.Views
 			// Labels are the slot prefix followed by a 1-based number. Stripping the prefix leaves
 			// the number, so a label ending in 3 becomes slot 2. Anything that does not parse is
 			// ignored.
-			if (comboBox.SelectedItem is string && int.TryParse(((string)comboBox.SelectedItem).Replace(StringTable.TextEntry300(), StringTable.TextEntry4()), out var result))
+			if (comboBox.SelectedItem is string slotLabel && int.TryParse(slotLabel.Replace(StringTable.TextEntry300(), StringTable.TextEntry4()), out var slotNumber))
 			{
 				// The slot is clamped to 0..31 even if the label list is longer or the number is
 				// zero.
-				int num2 = Math.Clamp(result - 1, 0, 31);
-				if (profileDeviceRowViewModel.TargetSlot != num2 || profileDeviceRowViewModel.Mode != ProfileDeviceMode.Active)
+				int targetSlot = Math.Clamp(slotNumber - 1, 0, 31);
+				if (profileDeviceRowViewModel.TargetSlot != targetSlot || profileDeviceRowViewModel.Mode != ProfileDeviceMode.Active)
 				{
-					profileDeviceRowViewModel.TargetSlot = num2;
+					profileDeviceRowViewModel.TargetSlot = targetSlot;
 					// A disabled device becomes active when given a slot. A merged device stays
 					// merged and moves its merge target to the new slot.
 					if (profileDeviceRowViewModel.Mode == ProfileDeviceMode.Disabled)
