@@ -187,9 +187,9 @@ namespace EmuControlers.Views
 			calibrationTitle.Text = Localizer.Translate(StringTable.TextEntry313());
 			calibrationDescription.Text = Localizer.Translate(StringTable.TextEntry314());
 			calibrateWindowsButton.Content = Localizer.Translate(StringTable.TextEntry315());
-			if (forceRefreshHint != null)
+			if (forceRefreshTitle != null)
 			{
-				forceRefreshHint.Text = Localizer.Translate(StringTable.TextEntry316());
+				forceRefreshTitle.Text = Localizer.Translate(StringTable.TextEntry316());
 			}
 			if (forceRefreshDescription != null)
 			{
@@ -199,9 +199,9 @@ namespace EmuControlers.Views
 			{
 				forceRefreshButton.Content = Localizer.Translate(StringTable.TextEntry318());
 			}
-			if (resetMemoryHint != null)
+			if (resetMemoryTitle != null)
 			{
-				resetMemoryHint.Text = Localizer.Translate(StringTable.TextEntry319());
+				resetMemoryTitle.Text = Localizer.Translate(StringTable.TextEntry319());
 			}
 			if (resetMemoryDescription != null)
 			{
@@ -252,9 +252,9 @@ namespace EmuControlers.Views
 			{
 				remapDetailText.Text = Localizer.Translate(StringTable.TextEntry336());
 			}
-			if (leftStickLabel != null)
+			if (leftStickXLabel != null)
 			{
-				leftStickLabel.Text = Localizer.Translate(StringTable.TextEntry337());
+				leftStickXLabel.Text = Localizer.Translate(StringTable.TextEntry337());
 			}
 			if (leftStickYLabel != null)
 			{
@@ -827,8 +827,8 @@ namespace EmuControlers.Views
 				leftYBar.Value = 32767.0;
 				rightXBar.Value = 32767.0;
 				rightYBar.Value = 32767.0;
-				buttonBarOne.Value = 32767.0;
-				buttonBarTwo.Value = 32767.0;
+				fifthAxisBar.Value = 32767.0;
+				sixthAxisBar.Value = 32767.0;
 				leftTriggerBar.Value = 0.0;
 				rightTriggerBar.Value = 0.0;
 				if (leftStickGrid != null)
@@ -860,8 +860,8 @@ namespace EmuControlers.Views
 				leftYBar.Value = 32767.0;
 				rightXBar.Value = 32767.0;
 				rightYBar.Value = 32767.0;
-				buttonBarOne.Value = 32767.0;
-				buttonBarTwo.Value = 32767.0;
+				fifthAxisBar.Value = 32767.0;
+				sixthAxisBar.Value = 32767.0;
 				leftTriggerBar.Value = 0.0;
 				rightTriggerBar.Value = 0.0;
 				if (leftStickGrid != null)
@@ -897,8 +897,8 @@ namespace EmuControlers.Views
 			leftYBar.Value = selectedDeviceInfo.Score2;
 			rightXBar.Value = selectedDeviceInfo.Score3;
 			rightYBar.Value = selectedDeviceInfo.Score4;
-			buttonBarOne.Value = selectedDeviceInfo.Score5;
-			buttonBarTwo.Value = selectedDeviceInfo.Score6;
+			fifthAxisBar.Value = selectedDeviceInfo.Score5;
+			sixthAxisBar.Value = selectedDeviceInfo.Score6;
 			leftTriggerBar.Value = selectedDeviceInfo.Score7;
 			rightTriggerBar.Value = selectedDeviceInfo.Score8;
 			SlotManager.PhysicalSlotBinding physicalSlotBinding = slotManager.GetBinding(selectedDeviceIndex);
