@@ -20,11 +20,11 @@ public class SlotManagerTests
             SignalState s = slots.GetSlotState(0);
             Assert.Equal(SlotManager.PhysicalSlotType.XInput, slots.GetBinding(0).SlotType);
             // Preset 2 swaps A and B; the left trigger past the threshold is button 11.
-            Assert.Equal(new[] { 1, 10 }, Enumerable.Range(0, 32).Where(i => s.Patterns[i]));
+            Assert.Equal(new[] { 1, 10 }, Enumerable.Range(0, 32).Where(i => s.Buttons[i]));
             // 3000 is inside the 15 % threshold; Y grows upwards.
-            Assert.Equal((0.0, 1.0), (s.Momentum, s.Trend));
-            Assert.Equal(200 / 255.0, s.Peak, 6);
-            Assert.Equal((true, true, false, false), (s.Breakout, s.Squeeze, s.Reversal, s.Divergence));
+            Assert.Equal((0.0, 1.0), (s.LeftStickX, s.LeftStickY));
+            Assert.Equal(200 / 255.0, s.LeftTrigger, 6);
+            Assert.Equal((true, true, false, false), (s.DPadUp, s.DPadRight, s.DPadDown, s.DPadLeft));
         }
         finally
         {
@@ -45,18 +45,18 @@ public class SlotManagerTests
             slots.SetAnchorSlot(1, 0);
 
             SignalState merged = slots.GetMergedSlotState(0);
-            Assert.True(merged.Patterns[0] && merged.Patterns[1]);
-            Assert.Equal((-1.0, 1.0), (merged.Momentum, merged.Trend));
+            Assert.True(merged.Buttons[0] && merged.Buttons[1]);
+            Assert.Equal((-1.0, 1.0), (merged.LeftStickX, merged.LeftStickY));
             Assert.False(slots.GetMergedSlotState(1).Active);
             Assert.True(slots.TryGetAnchorRedirect(1, out int target) && target == 0);
             Assert.Equal(new[] { 1 }, slots.GetSlotsAnchoredTo(0));
 
             // A profile's device setting wins over the global anchor.
             var profile = new ControllerProfile();
-            profile.SetDeviceSetting(slots.GetSlotState(1).Title, ProfileDeviceMode.Disabled, -1);
+            profile.SetDeviceSetting(slots.GetSlotState(1).Name, ProfileDeviceMode.Disabled, -1);
             slots.SetProfile(profile);
             Assert.True(slots.IsSlotDisabled(1));
-            Assert.False(slots.GetMergedSlotState(0).Patterns[1]);
+            Assert.False(slots.GetMergedSlotState(0).Buttons[1]);
 
             // Choosing Automatic for the device ends its merge.
             slots.SetPreferredSlot(1, -1);

@@ -33,9 +33,9 @@ public class VirtualGamepadHostTests
     {
         using var host = new VirtualGamepadHost();
         var target = Connect(host, 0, VirtualGamepadMode.Xbox360);
-        var state = new SignalState { Active = true, Breakout = true, Momentum = 0.10, Trend = 0.5, Volatility = -1.0, Pressure = 2.0, Peak = 0.5 };
-        state.Patterns[0] = true;
-        state.Patterns[11] = true;
+        var state = new SignalState { Active = true, DPadUp = true, LeftStickX = 0.10, LeftStickY = 0.5, RightStickX = -1.0, RightStickY = 2.0, LeftTrigger = 0.5 };
+        state.Buttons[0] = true;
+        state.Buttons[11] = true;
         host.SubmitState(0, state);
 
         var r = ReportWhen(target, Xbox360Button.A, true);
@@ -77,7 +77,7 @@ public class VirtualGamepadHostTests
     {
         using var host = new VirtualGamepadHost();
         var target = Connect(host, 0, VirtualGamepadMode.DualShock4);
-        host.SubmitState(0, new SignalState { Active = true, Breakout = true, Squeeze = true, Trend = 1.0, Pressure = -0.5, Peak = 0.1, Trough = 0.2 });
+        host.SubmitState(0, new SignalState { Active = true, DPadUp = true, DPadRight = true, LeftStickY = 1.0, RightStickY = -0.5, LeftTrigger = 0.1, RightTrigger = 0.2 });
 
         var r = ReportWhen(target, typeof(DualShock4DPadDirection), DualShock4DPadDirection.Northeast);
         Assert.Equal((byte)127, r[DualShock4Axis.LeftThumbX]);
@@ -87,7 +87,7 @@ public class VirtualGamepadHostTests
         Assert.Equal(false, r[DualShock4Button.TriggerLeft]);
         Assert.Equal(true, r[DualShock4Button.TriggerRight]);
 
-        host.SubmitState(0, new SignalState { Active = true, Reversal = true, Divergence = true });
+        host.SubmitState(0, new SignalState { Active = true, DPadDown = true, DPadLeft = true });
         ReportWhen(target, typeof(DualShock4DPadDirection), DualShock4DPadDirection.Southwest);
     }
 

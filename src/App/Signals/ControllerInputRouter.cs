@@ -373,9 +373,9 @@ public class ControllerInputRouter
         for (int slot = 0; slot < MaxSlots; slot++)
         {
             var state = _slotManager.GetSlotState(slot);
-            if (!state.Active || string.IsNullOrWhiteSpace(state.Tag)) continue;
+            if (!state.Active || string.IsNullOrWhiteSpace(state.DevicePath)) continue;
 
-            string devicePath = state.Tag;
+            string devicePath = state.DevicePath;
             // An anchor outside 0–31 falls back to the slot itself.
             int anchor = _slotManager.GetAnchorSlots()[slot] >= 0 && _slotManager.GetAnchorSlots()[slot] < MaxSlots
                 ? _slotManager.GetAnchorSlots()[slot]
@@ -402,7 +402,7 @@ public class ControllerInputRouter
 
             if (mode == ProfileDeviceMode.Disabled || hide)
             {
-                pendingReports.Add((state.Tag, state.Period, state.LongPeriod));
+                pendingReports.Add((state.DevicePath, state.VendorId, state.ProductId));
             }
             else
             {
@@ -415,7 +415,7 @@ public class ControllerInputRouter
                     || _virtualGamepad.HasActiveSlots() && (_slotManager.GetAnchorSlots()[slot] >= 0 || _slotManager.GetSlotsAnchoredTo(slot).Count > 0);
                 if (virtualized && _slotManager.GetHidePhysical()[slot])
                 {
-                    pendingReports.Add((state.Tag, state.Period, state.LongPeriod));
+                    pendingReports.Add((state.DevicePath, state.VendorId, state.ProductId));
                 }
             }
         }
@@ -921,13 +921,13 @@ public class ControllerInputRouter
                     {
                         double deflection;
                         if (itemId == StringTable.GetString540() || itemId == StringTable.GetString544())
-                            deflection = Math.Abs(state.Momentum);
+                            deflection = Math.Abs(state.LeftStickX);
                         else if (itemId == StringTable.GetString541() || itemId == StringTable.GetString546())
-                            deflection = Math.Abs(state.Trend);
+                            deflection = Math.Abs(state.LeftStickY);
                         else if (itemId == StringTable.GetString542() || itemId == StringTable.GetString545())
-                            deflection = Math.Abs(state.Volatility);
+                            deflection = Math.Abs(state.RightStickX);
                         else if (itemId == StringTable.GetString543() || itemId == StringTable.GetString547())
-                            deflection = Math.Abs(state.Pressure);
+                            deflection = Math.Abs(state.RightStickY);
                         else
                             deflection = 1.0;
                         // Deflection is clamped to 0.2–1.0, so a barely tilted stick still moves
@@ -1265,18 +1265,18 @@ public class ControllerInputRouter
 
         // At most MaxSlots button bits are processed. Item ids are 1-based, so bit 0 becomes item
         // number 1.
-        for (int i = 0; i < MaxSlots && i < state.Patterns.Length; i++)
+        for (int i = 0; i < MaxSlots && i < state.Buttons.Length; i++)
         {
             string itemId = $"{StringTable.TextEntry136()}{i + 1}";
-            bool isPhysicallyPressed = state.Patterns[i];
+            bool isPhysicallyPressed = state.Buttons[i];
 
             // 索引 10 / 11 对应左右扳机，按下超过阈值视为按键
-            if (i == 10 && state.Peak > 0.3) isPhysicallyPressed = true;
-            if (i == 11 && state.Trough > 0.3) isPhysicallyPressed = true;
+            if (i == 10 && state.LeftTrigger > 0.3) isPhysicallyPressed = true;
+            if (i == 11 && state.RightTrigger > 0.3) isPhysicallyPressed = true;
 
             bool isPressed = ResolveLogicalPress(itemId, isPhysicallyPressed, physicalIndex, profile, currentTime);
 
-            state.Patterns[i] = isPressed;
+            state.Buttons[i] = isPressed;
 
             // 扳机的逻辑状态同步到模拟量
             if (i == 10)
@@ -1286,9 +1286,9 @@ public class ControllerInputRouter
                     && (action.AutoRepeat || action.ToggleMode))
                 {
                     // A logically pressed trigger reports at least 0.5, which keeps it above the
-                    // 0.3 press threshold, and a resting trigger reports full travel. Peak 0.2
-                    // gives 0.5, Peak 0 gives 1.0, and a logical release forces 0.
-                    state.Peak = isPressed ? Math.Max(0.5, state.Peak > 0 ? state.Peak : 1.0) : 0.0;
+                    // 0.3 press threshold, and a resting trigger reports full travel. LeftTrigger 0.2
+                    // gives 0.5, LeftTrigger 0 gives 1.0, and a logical release forces 0.
+                    state.LeftTrigger = isPressed ? Math.Max(0.5, state.LeftTrigger > 0 ? state.LeftTrigger : 1.0) : 0.0;
                 }
             }
             else if (i == 11)
@@ -1297,17 +1297,17 @@ public class ControllerInputRouter
                 if (action != null && action.Type == ActionType.Keyboard
                     && (action.AutoRepeat || action.ToggleMode))
                 {
-                    state.Trough = isPressed ? Math.Max(0.5, state.Trough > 0 ? state.Trough : 1.0) : 0.0;
+                    state.RightTrigger = isPressed ? Math.Max(0.5, state.RightTrigger > 0 ? state.RightTrigger : 1.0) : 0.0;
                 }
             }
         }
 
         // The four named flags go through the same toggle and repeat logic under their own item
         // ids.
-        state.Breakout = ResolveLogicalPress(StringTable.GetString548(), state.Breakout, physicalIndex, profile, currentTime);
-        state.Reversal = ResolveLogicalPress(StringTable.GetString549(), state.Reversal, physicalIndex, profile, currentTime);
-        state.Divergence = ResolveLogicalPress(StringTable.GetString550(), state.Divergence, physicalIndex, profile, currentTime);
-        state.Squeeze = ResolveLogicalPress(StringTable.GetString551(), state.Squeeze, physicalIndex, profile, currentTime);
+        state.DPadUp = ResolveLogicalPress(StringTable.GetString548(), state.DPadUp, physicalIndex, profile, currentTime);
+        state.DPadDown = ResolveLogicalPress(StringTable.GetString549(), state.DPadDown, physicalIndex, profile, currentTime);
+        state.DPadLeft = ResolveLogicalPress(StringTable.GetString550(), state.DPadLeft, physicalIndex, profile, currentTime);
+        state.DPadRight = ResolveLogicalPress(StringTable.GetString551(), state.DPadRight, physicalIndex, profile, currentTime);
     }
 
     /// <summary>

@@ -10,53 +10,53 @@ namespace App.Signals
     {
         public bool Active { get; set; }
 
-        public string Title { get; set; } = StringTable.TextEntry147();
+        public string Name { get; set; } = StringTable.TextEntry147();
 
         public string Notes { get; set; } = string.Empty;
 
-        public string Tag { get; set; } = string.Empty;
+        public string DevicePath { get; set; } = string.Empty;
 
-        public ushort Period { get; set; }
+        public ushort VendorId { get; set; }
 
-        public ushort LongPeriod { get; set; }
+        public ushort ProductId { get; set; }
 
-        public double Momentum { get; set; }
+        public double LeftStickX { get; set; }
 
-        public double Trend { get; set; }
+        public double LeftStickY { get; set; }
 
-        public double Volatility { get; set; }
+        public double RightStickX { get; set; }
 
-        public double Pressure { get; set; }
+        public double RightStickY { get; set; }
 
-        public double Peak { get; set; }
+        public double LeftTrigger { get; set; }
 
-        public double Trough { get; set; }
+        public double RightTrigger { get; set; }
 
-        public int Score1 { get; set; } = 32767;
+        public int RawLeftStickX { get; set; } = 32767;
 
-        public int Score2 { get; set; } = 32767;
+        public int RawLeftStickY { get; set; } = 32767;
 
-        public int Score3 { get; set; } = 32767;
+        public int RawRightStickX { get; set; } = 32767;
 
-        public int Score4 { get; set; } = 32767;
+        public int RawRightStickY { get; set; } = 32767;
 
-        public int Score5 { get; set; } = 32767;
+        public int RawAxis5 { get; set; } = 32767;
 
-        public int Score6 { get; set; } = 32767;
+        public int RawAxis6 { get; set; } = 32767;
 
-        public int Score7 { get; set; } = 32767;
+        public int RawLeftTrigger { get; set; } = 32767;
 
-        public int Score8 { get; set; } = 32767;
+        public int RawRightTrigger { get; set; } = 32767;
 
-        public bool Breakout { get; set; }
+        public bool DPadUp { get; set; }
 
-        public bool Reversal { get; set; }
+        public bool DPadDown { get; set; }
 
-        public bool Divergence { get; set; }
+        public bool DPadLeft { get; set; }
 
-        public bool Squeeze { get; set; }
+        public bool DPadRight { get; set; }
 
-        public bool[] Patterns { get; set; } = new bool[32];
+        public bool[] Buttons { get; set; } = new bool[32];
 
         public SignalState()
         {
@@ -77,74 +77,74 @@ namespace App.Signals
 
             if (name == StringTable.GetString540())
             {
-                return Momentum < -threshold;
+                return LeftStickX < -threshold;
             }
             if (name == StringTable.GetString544())
             {
-                return Momentum > threshold;
+                return LeftStickX > threshold;
             }
             if (name == StringTable.GetString546())
             {
-                return Trend > threshold;
+                return LeftStickY > threshold;
             }
             if (name == StringTable.GetString541())
             {
-                return Trend < -threshold;
+                return LeftStickY < -threshold;
             }
             if (name == StringTable.GetString542())
             {
-                return Volatility < -threshold;
+                return RightStickX < -threshold;
             }
             if (name == StringTable.GetString545())
             {
-                return Volatility > threshold;
+                return RightStickX > threshold;
             }
             if (name == StringTable.GetString547())
             {
-                return Pressure > threshold;
+                return RightStickY > threshold;
             }
             if (name == StringTable.GetString543())
             {
-                return Pressure < -threshold;
+                return RightStickY < -threshold;
             }
             if (name == StringTable.GetString548())
             {
-                return Breakout;
+                return DPadUp;
             }
             if (name == StringTable.GetString549())
             {
-                return Reversal;
+                return DPadDown;
             }
             if (name == StringTable.GetString550())
             {
-                return Divergence;
+                return DPadLeft;
             }
             if (name == StringTable.GetString551())
             {
-                return Squeeze;
+                return DPadRight;
             }
 
             int number;
             // Parsing starts after the sixth character, and the number that follows is 1-based, so
-            // a suffix of 11 reads Patterns[10].
+            // a suffix of 11 reads Buttons[10].
             if (name.StartsWith(StringTable.TextEntry136()) && int.TryParse(name.Substring(6), out number))
             {
                 int index = number - 1;
                 // Only numbers 1 to 32 reach the array; anything else falls through to false.
                 if (index >= 0 && index < 32)
                 {
-                    // Inputs 11 and 12 also count as pressed when Peak or Trough is above a fixed
-                    // 0.3, even if the pattern flag is clear; the deadzone argument does not apply
-                    // here.
-                    if (number == 11 && Peak > 0.3)
+                    // Inputs 11 and 12 also count as pressed when LeftTrigger or RightTrigger is
+                    // above a fixed 0.3, even if the button flag is clear; the deadzone argument
+                    // does not apply here.
+                    if (number == 11 && LeftTrigger > 0.3)
                     {
                         return true;
                     }
-                    if (number == 12 && Trough > 0.3)
+                    if (number == 12 && RightTrigger > 0.3)
                     {
                         return true;
                     }
-                    return Patterns[index];
+                    return Buttons[index];
                 }
             }
 
@@ -159,35 +159,35 @@ namespace App.Signals
             SignalState copy = new SignalState
             {
                 Active = Active,
-                Title = Title,
+                Name = Name,
                 Notes = Notes,
-                Tag = Tag,
-                Period = Period,
-                LongPeriod = LongPeriod,
-                Momentum = Momentum,
-                Trend = Trend,
-                Volatility = Volatility,
-                Pressure = Pressure,
-                Peak = Peak,
-                Trough = Trough,
-                Score1 = Score1,
-                Score2 = Score2,
-                Score3 = Score3,
-                Score4 = Score4,
-                Score5 = Score5,
-                Score6 = Score6,
-                Score7 = Score7,
-                Score8 = Score8,
-                Breakout = Breakout,
-                Reversal = Reversal,
-                Divergence = Divergence,
-                Squeeze = Squeeze,
-                Patterns = new bool[32]
+                DevicePath = DevicePath,
+                VendorId = VendorId,
+                ProductId = ProductId,
+                LeftStickX = LeftStickX,
+                LeftStickY = LeftStickY,
+                RightStickX = RightStickX,
+                RightStickY = RightStickY,
+                LeftTrigger = LeftTrigger,
+                RightTrigger = RightTrigger,
+                RawLeftStickX = RawLeftStickX,
+                RawLeftStickY = RawLeftStickY,
+                RawRightStickX = RawRightStickX,
+                RawRightStickY = RawRightStickY,
+                RawAxis5 = RawAxis5,
+                RawAxis6 = RawAxis6,
+                RawLeftTrigger = RawLeftTrigger,
+                RawRightTrigger = RawRightTrigger,
+                DPadUp = DPadUp,
+                DPadDown = DPadDown,
+                DPadLeft = DPadLeft,
+                DPadRight = DPadRight,
+                Buttons = new bool[32]
             };
 
             // The copy is capped at 32 so a longer source cannot overrun the new array; a shorter
             // one leaves the rest false.
-            Array.Copy(Patterns, copy.Patterns, Math.Min(Patterns.Length, 32));
+            Array.Copy(Buttons, copy.Buttons, Math.Min(Buttons.Length, 32));
             return copy;
         }
 
@@ -204,53 +204,53 @@ namespace App.Signals
             if (!Active)
             {
                 Active = true;
-                Title = other.Title;
+                Name = other.Name;
                 Notes = other.Notes;
-                Tag = other.Tag;
-                Period = other.Period;
-                LongPeriod = other.LongPeriod;
+                DevicePath = other.DevicePath;
+                VendorId = other.VendorId;
+                ProductId = other.ProductId;
             }
 
             // Keep the stronger axis deflection
-            if (Math.Abs(other.Momentum) > Math.Abs(Momentum))
+            if (Math.Abs(other.LeftStickX) > Math.Abs(LeftStickX))
             {
-                Momentum = other.Momentum;
+                LeftStickX = other.LeftStickX;
             }
-            if (Math.Abs(other.Trend) > Math.Abs(Trend))
+            if (Math.Abs(other.LeftStickY) > Math.Abs(LeftStickY))
             {
-                Trend = other.Trend;
+                LeftStickY = other.LeftStickY;
             }
-            if (Math.Abs(other.Volatility) > Math.Abs(Volatility))
+            if (Math.Abs(other.RightStickX) > Math.Abs(RightStickX))
             {
-                Volatility = other.Volatility;
+                RightStickX = other.RightStickX;
             }
-            if (Math.Abs(other.Pressure) > Math.Abs(Pressure))
+            if (Math.Abs(other.RightStickY) > Math.Abs(RightStickY))
             {
-                Pressure = other.Pressure;
+                RightStickY = other.RightStickY;
             }
 
             // Keep the stronger trigger values
-            if (other.Peak > Peak)
+            if (other.LeftTrigger > LeftTrigger)
             {
-                Peak = other.Peak;
+                LeftTrigger = other.LeftTrigger;
             }
-            if (other.Trough > Trough)
+            if (other.RightTrigger > RightTrigger)
             {
-                Trough = other.Trough;
+                RightTrigger = other.RightTrigger;
             }
 
-            // Buttons are OR'd, so a merge never releases an input already pressed. Score1 to
-            // Score8 are left unchanged by a merge.
-            Breakout = Breakout | other.Breakout;
-            Reversal = Reversal | other.Reversal;
-            Divergence = Divergence | other.Divergence;
-            Squeeze = Squeeze | other.Squeeze;
+            // Buttons are OR'd, so a merge never releases an input already pressed. RawLeftStickX to
+            // RawRightTrigger are left unchanged by a merge.
+            DPadUp = DPadUp | other.DPadUp;
+            DPadDown = DPadDown | other.DPadDown;
+            DPadLeft = DPadLeft | other.DPadLeft;
+            DPadRight = DPadRight | other.DPadRight;
 
-            for (int i = 0; i < 32 && i < other.Patterns.Length; i++)
+            for (int i = 0; i < 32 && i < other.Buttons.Length; i++)
             {
-                if (other.Patterns[i])
+                if (other.Buttons[i])
                 {
-                    Patterns[i] = true;
+                    Buttons[i] = true;
                 }
             }
         }

@@ -28,7 +28,7 @@ public class SlotManager
     public readonly record struct PhysicalSlotBinding(PhysicalSlotType SlotType, int Index, ushort VendorId, ushort ProductId, string Name, string Path, uint WinMMCapsFlags);
 
     /// <summary>
-    /// Patterns order for XInput buttons: A, B, X, Y, LB, RB, Back, Start, LS, RS, (LT, RT from the
+    /// Buttons order for XInput buttons: A, B, X, Y, LB, RB, Back, Start, LS, RS, (LT, RT from the
     /// triggers), Guide.
     /// </summary>
     private static readonly ushort[] XInputButtons = { XInput.ButtonA, XInput.ButtonB, XInput.ButtonX, XInput.ButtonY, XInput.LeftShoulder, XInput.RightShoulder, XInput.Back, XInput.Start, XInput.LeftThumb, XInput.RightThumb, 0, 0, 0x0400 };
@@ -466,39 +466,39 @@ public class SlotManager
             hat = (int)info.Pov;
         }
 
-        var state = new SignalState { Active = true, Title = b.Name, Tag = b.Path, Period = b.VendorId, LongPeriod = b.ProductId };
+        var state = new SignalState { Active = true, Name = b.Name, DevicePath = b.Path, VendorId = b.VendorId, ProductId = b.ProductId };
         int Pick(int[] choice) => axes[Math.Clamp(choice[slot], 0, 5)];
         double Stick(int value)
         {
             double v = Math.Clamp((value - 32767.5) / 32767.5, -1, 1);
             return Math.Abs(v) * 65535 < threshold ? 0 : v;
         }
-        state.Score1 = Pick(Stick1HorizontalAxes);
-        state.Score2 = Pick(Stick1VerticalAxes);
-        state.Score3 = Pick(Stick2HorizontalAxes);
-        state.Score4 = Pick(Stick2VerticalAxes);
-        state.Score5 = axes[4];
-        state.Score6 = axes[5];
-        state.Score7 = lt;
-        state.Score8 = rt;
-        state.Momentum = Stick(state.Score1);
-        state.Trend = -Stick(state.Score2);
-        state.Volatility = Stick(state.Score3);
-        state.Pressure = -Stick(state.Score4);
-        state.Peak = lt / 65535.0;
-        state.Trough = rt / 65535.0;
+        state.RawLeftStickX = Pick(Stick1HorizontalAxes);
+        state.RawLeftStickY = Pick(Stick1VerticalAxes);
+        state.RawRightStickX = Pick(Stick2HorizontalAxes);
+        state.RawRightStickY = Pick(Stick2VerticalAxes);
+        state.RawAxis5 = axes[4];
+        state.RawAxis6 = axes[5];
+        state.RawLeftTrigger = lt;
+        state.RawRightTrigger = rt;
+        state.LeftStickX = Stick(state.RawLeftStickX);
+        state.LeftStickY = -Stick(state.RawLeftStickY);
+        state.RightStickX = Stick(state.RawRightStickX);
+        state.RightStickY = -Stick(state.RawRightStickY);
+        state.LeftTrigger = lt / 65535.0;
+        state.RightTrigger = rt / 65535.0;
         int[]? map = _settings.ButtonMappings[slot];
         for (int t = 0; t < MaxSlots; t++)
         {
             int source = map == null || t >= map.Length ? t : map[t];
-            state.Patterns[t] = source >= 0 && source < MaxSlots && (buttons >> source & 1) != 0;
+            state.Buttons[t] = source >= 0 && source < MaxSlots && (buttons >> source & 1) != 0;
         }
         // Hundredths of a degree clockwise from up; a diagonal sets both neighbours.
         bool centred = hat < 0 || hat >= 36000;
-        state.Breakout = !centred && (hat >= 31500 || hat <= 4500);
-        state.Squeeze = !centred && hat >= 4500 && hat <= 13500;
-        state.Reversal = !centred && hat >= 13500 && hat <= 22500;
-        state.Divergence = !centred && hat >= 22500 && hat <= 31500;
+        state.DPadUp = !centred && (hat >= 31500 || hat <= 4500);
+        state.DPadRight = !centred && hat >= 4500 && hat <= 13500;
+        state.DPadDown = !centred && hat >= 13500 && hat <= 22500;
+        state.DPadLeft = !centred && hat >= 22500 && hat <= 31500;
         return state;
     }
 
@@ -512,8 +512,8 @@ public class SlotManager
     private (ProfileDeviceMode Mode, int Target) Route(int slot)
     {
         SignalState s = _states[slot];
-        string key = !string.IsNullOrWhiteSpace(s.Tag) ? s.Tag : s.Notes;
-        if (string.IsNullOrEmpty(key)) key = s.Title;
+        string key = !string.IsNullOrWhiteSpace(s.DevicePath) ? s.DevicePath : s.Notes;
+        if (string.IsNullOrEmpty(key)) key = s.Name;
         int anchor = _settings.DeviceAnchorSlots[slot];
         var (mode, target, _) = (_profile ?? NoProfile).ResolveDeviceState(key, slot, anchor >= 0 && anchor < MaxSlots ? anchor : slot, _settings.AlwaysHidePhysicalControllers[slot]);
         return (mode, target);
@@ -588,7 +588,7 @@ public class SlotManager
     }
 
     /// <summary>
-    /// Button maps: entry t names the physical button that drives output button t (Patterns
+    /// Button maps: entry t names the physical button that drives output button t (Buttons
     /// order A, B, X, Y, LB, RB, Back, Start, LS, RS, LT, RT, Guide); -1 drives nothing. 2 swaps
     /// A/B and X/Y, 3 reads a DirectInput pad in PlayStation order (square, cross, circle,
     /// triangle, L1, R1, L2, R2, share, options, L3, R3), 4 one in Nintendo order (B, A, Y, X, L,

@@ -273,28 +273,28 @@ namespace App.Signals
                     {
                         var target = _xboxTargets[slotIndex];
                         if (target == null) return;
-                        target.SetButtonState(Xbox360Button.A, state.Patterns[0]);
-                        target.SetButtonState(Xbox360Button.B, state.Patterns[1]);
-                        target.SetButtonState(Xbox360Button.X, state.Patterns[2]);
-                        target.SetButtonState(Xbox360Button.Y, state.Patterns[3]);
-                        target.SetButtonState(Xbox360Button.LeftShoulder, state.Patterns[4]);
-                        target.SetButtonState(Xbox360Button.RightShoulder, state.Patterns[5]);
-                        target.SetButtonState(Xbox360Button.Back, state.Patterns[6]);
-                        target.SetButtonState(Xbox360Button.Start, state.Patterns[7]);
-                        target.SetButtonState(Xbox360Button.LeftThumb, state.Patterns[8]);
-                        target.SetButtonState(Xbox360Button.RightThumb, state.Patterns[9]);
+                        target.SetButtonState(Xbox360Button.A, state.Buttons[0]);
+                        target.SetButtonState(Xbox360Button.B, state.Buttons[1]);
+                        target.SetButtonState(Xbox360Button.X, state.Buttons[2]);
+                        target.SetButtonState(Xbox360Button.Y, state.Buttons[3]);
+                        target.SetButtonState(Xbox360Button.LeftShoulder, state.Buttons[4]);
+                        target.SetButtonState(Xbox360Button.RightShoulder, state.Buttons[5]);
+                        target.SetButtonState(Xbox360Button.Back, state.Buttons[6]);
+                        target.SetButtonState(Xbox360Button.Start, state.Buttons[7]);
+                        target.SetButtonState(Xbox360Button.LeftThumb, state.Buttons[8]);
+                        target.SetButtonState(Xbox360Button.RightThumb, state.Buttons[9]);
                         // Indices 0–11 must always exist. Guide is read only when the array has a
                         // 13th entry.
-                        if (state.Patterns.Length > 12)
-                            target.SetButtonState(Xbox360Button.Guide, state.Patterns[12]);
-                        target.SetButtonState(Xbox360Button.Up, state.Breakout);
-                        target.SetButtonState(Xbox360Button.Down, state.Reversal);
-                        target.SetButtonState(Xbox360Button.Left, state.Divergence);
-                        target.SetButtonState(Xbox360Button.Right, state.Squeeze);
+                        if (state.Buttons.Length > 12)
+                            target.SetButtonState(Xbox360Button.Guide, state.Buttons[12]);
+                        target.SetButtonState(Xbox360Button.Up, state.DPadUp);
+                        target.SetButtonState(Xbox360Button.Down, state.DPadDown);
+                        target.SetButtonState(Xbox360Button.Left, state.DPadLeft);
+                        target.SetButtonState(Xbox360Button.Right, state.DPadRight);
                         // Dead zone: a magnitude below 0.14 becomes 0. For example, 0.10 becomes 0
                         // and 0.5 stays 0.5.
-                        double lx = Math.Abs(state.Momentum) < 0.14 ? 0 : state.Momentum;
-                        double ly = Math.Abs(state.Trend) < 0.14 ? 0 : state.Trend;
+                        double lx = Math.Abs(state.LeftStickX) < 0.14 ? 0 : state.LeftStickX;
+                        double ly = Math.Abs(state.LeftStickY) < 0.14 ? 0 : state.LeftStickY;
                         // Scales −1..1 to a signed 16-bit axis. 0.5 gives 16383 and 1.0 gives
                         // 32767. The clamp stops values outside ±1 from wrapping, so 2.0 gives
                         // 32767.
@@ -302,19 +302,19 @@ namespace App.Signals
                         short lyV = (short)Math.Clamp((int)(ly * 32767), -32768, 32767);
                         target.SetAxisValue(Xbox360Axis.LeftThumbX, lxV);
                         target.SetAxisValue(Xbox360Axis.LeftThumbY, lyV);
-                        double rx = Math.Abs(state.Volatility) < 0.14 ? 0 : state.Volatility;
-                        double ry = Math.Abs(state.Pressure) < 0.14 ? 0 : state.Pressure;
+                        double rx = Math.Abs(state.RightStickX) < 0.14 ? 0 : state.RightStickX;
+                        double ry = Math.Abs(state.RightStickY) < 0.14 ? 0 : state.RightStickY;
                         short rxV = (short)Math.Clamp((int)(rx * 32767), -32768, 32767);
                         short ryV = (short)Math.Clamp((int)(ry * 32767), -32768, 32767);
                         target.SetAxisValue(Xbox360Axis.RightThumbX, rxV);
                         target.SetAxisValue(Xbox360Axis.RightThumbY, ryV);
-                        byte ltV = (byte)Math.Clamp((int)(state.Peak * 255), 0, 255);
+                        byte ltV = (byte)Math.Clamp((int)(state.LeftTrigger * 255), 0, 255);
                         // If the analog trigger is 0 and the digital pattern 10 is set, the
                         // trigger goes to full.
-                        if (ltV == 0 && state.Patterns[10]) ltV = 255;
+                        if (ltV == 0 && state.Buttons[10]) ltV = 255;
                         target.SetSliderValue(Xbox360Slider.LeftTrigger, ltV);
-                        byte rtV = (byte)Math.Clamp((int)(state.Trough * 255), 0, 255);
-                        if (rtV == 0 && state.Patterns[11]) rtV = 255;
+                        byte rtV = (byte)Math.Clamp((int)(state.RightTrigger * 255), 0, 255);
+                        if (rtV == 0 && state.Buttons[11]) rtV = 255;
                         target.SetSliderValue(Xbox360Slider.RightTrigger, rtV);
                         target.SubmitReport();
                     }
@@ -322,32 +322,32 @@ namespace App.Signals
                     {
                         var target = _ds4Targets[slotIndex];
                         if (target == null) return;
-                        target.SetButtonState(DualShock4Button.Cross, state.Patterns[0]);
-                        target.SetButtonState(DualShock4Button.Circle, state.Patterns[1]);
-                        target.SetButtonState(DualShock4Button.Square, state.Patterns[2]);
-                        target.SetButtonState(DualShock4Button.Triangle, state.Patterns[3]);
-                        target.SetButtonState(DualShock4Button.ShoulderLeft, state.Patterns[4]);
-                        target.SetButtonState(DualShock4Button.ShoulderRight, state.Patterns[5]);
-                        target.SetButtonState(DualShock4Button.Share, state.Patterns[6]);
-                        target.SetButtonState(DualShock4Button.Options, state.Patterns[7]);
-                        target.SetButtonState(DualShock4Button.ThumbLeft, state.Patterns[8]);
-                        target.SetButtonState(DualShock4Button.ThumbRight, state.Patterns[9]);
+                        target.SetButtonState(DualShock4Button.Cross, state.Buttons[0]);
+                        target.SetButtonState(DualShock4Button.Circle, state.Buttons[1]);
+                        target.SetButtonState(DualShock4Button.Square, state.Buttons[2]);
+                        target.SetButtonState(DualShock4Button.Triangle, state.Buttons[3]);
+                        target.SetButtonState(DualShock4Button.ShoulderLeft, state.Buttons[4]);
+                        target.SetButtonState(DualShock4Button.ShoulderRight, state.Buttons[5]);
+                        target.SetButtonState(DualShock4Button.Share, state.Buttons[6]);
+                        target.SetButtonState(DualShock4Button.Options, state.Buttons[7]);
+                        target.SetButtonState(DualShock4Button.ThumbLeft, state.Buttons[8]);
+                        target.SetButtonState(DualShock4Button.ThumbRight, state.Buttons[9]);
 
                         DualShock4DPadDirection direction = DualShock4DPadDirection.None;
-                        // Diagonals are checked first. If Breakout and Reversal are both set with
-                        // no side direction, North wins because Breakout is tested first.
-                        if (state.Breakout && state.Squeeze) direction = DualShock4DPadDirection.Northeast;
-                        else if (state.Breakout && state.Divergence) direction = DualShock4DPadDirection.Northwest;
-                        else if (state.Reversal && state.Squeeze) direction = DualShock4DPadDirection.Southeast;
-                        else if (state.Reversal && state.Divergence) direction = DualShock4DPadDirection.Southwest;
-                        else if (state.Breakout) direction = DualShock4DPadDirection.North;
-                        else if (state.Reversal) direction = DualShock4DPadDirection.South;
-                        else if (state.Divergence) direction = DualShock4DPadDirection.West;
-                        else if (state.Squeeze) direction = DualShock4DPadDirection.East;
+                        // Diagonals are checked first. If DPadUp and DPadDown are both set with
+                        // no side direction, North wins because DPadUp is tested first.
+                        if (state.DPadUp && state.DPadRight) direction = DualShock4DPadDirection.Northeast;
+                        else if (state.DPadUp && state.DPadLeft) direction = DualShock4DPadDirection.Northwest;
+                        else if (state.DPadDown && state.DPadRight) direction = DualShock4DPadDirection.Southeast;
+                        else if (state.DPadDown && state.DPadLeft) direction = DualShock4DPadDirection.Southwest;
+                        else if (state.DPadUp) direction = DualShock4DPadDirection.North;
+                        else if (state.DPadDown) direction = DualShock4DPadDirection.South;
+                        else if (state.DPadLeft) direction = DualShock4DPadDirection.West;
+                        else if (state.DPadRight) direction = DualShock4DPadDirection.East;
                         target.SetDPadDirection(direction);
 
-                        double lx = Math.Abs(state.Momentum) < 0.14 ? 0 : state.Momentum;
-                        double ly = Math.Abs(state.Trend) < 0.14 ? 0 : state.Trend;
+                        double lx = Math.Abs(state.LeftStickX) < 0.14 ? 0 : state.LeftStickX;
+                        double ly = Math.Abs(state.LeftStickY) < 0.14 ? 0 : state.LeftStickY;
                         // DS4 sticks are bytes centred near 127. 0 gives 127, 1.0 gives 255 and
                         // −1.0 gives 0.
                         byte lxV = (byte)Math.Clamp((int)((lx + 1.0) * 127.5), 0, 255);
@@ -356,22 +356,22 @@ namespace App.Signals
                         target.SetAxisValue(DualShock4Axis.LeftThumbX, lxV);
                         target.SetAxisValue(DualShock4Axis.LeftThumbY, lyV);
 
-                        double rx = Math.Abs(state.Volatility) < 0.14 ? 0 : state.Volatility;
-                        double ry = Math.Abs(state.Pressure) < 0.14 ? 0 : state.Pressure;
+                        double rx = Math.Abs(state.RightStickX) < 0.14 ? 0 : state.RightStickX;
+                        double ry = Math.Abs(state.RightStickY) < 0.14 ? 0 : state.RightStickY;
                         byte rxV = (byte)Math.Clamp((int)((rx + 1.0) * 127.5), 0, 255);
                         byte ryV = (byte)Math.Clamp((int)((-ry + 1.0) * 127.5), 0, 255);
                         target.SetAxisValue(DualShock4Axis.RightThumbX, rxV);
                         target.SetAxisValue(DualShock4Axis.RightThumbY, ryV);
 
-                        byte ltV = (byte)Math.Clamp((int)(state.Peak * 255), 0, 255);
-                        if (ltV == 0 && state.Patterns[10]) ltV = 255;
+                        byte ltV = (byte)Math.Clamp((int)(state.LeftTrigger * 255), 0, 255);
+                        if (ltV == 0 && state.Buttons[10]) ltV = 255;
                         target.SetSliderValue(DualShock4Slider.LeftTrigger, ltV);
                         // The digital trigger bit is set only when the analog value exceeds 30 of
                         // 255.
                         target.SetButtonState(DualShock4Button.TriggerLeft, ltV > 30);
 
-                        byte rtV = (byte)Math.Clamp((int)(state.Trough * 255), 0, 255);
-                        if (rtV == 0 && state.Patterns[11]) rtV = 255;
+                        byte rtV = (byte)Math.Clamp((int)(state.RightTrigger * 255), 0, 255);
+                        if (rtV == 0 && state.Buttons[11]) rtV = 255;
                         target.SetSliderValue(DualShock4Slider.RightTrigger, rtV);
                         target.SetButtonState(DualShock4Button.TriggerRight, rtV > 30);
 

@@ -342,12 +342,12 @@ namespace EmuControlers.Views
 				SignalState deviceInfo = slotManager.GetSlotState(i);
 				if (deviceInfo.Active)
 				{
-					stringBuilder.Append(i).Append(':').Append(deviceInfo.Title)
+					stringBuilder.Append(i).Append(':').Append(deviceInfo.Name)
 						.Append(';');
 				}
-				else if (!string.IsNullOrWhiteSpace(deviceInfo.Title) && !deviceInfo.Title.StartsWith(StringTable.TextEntry146(), StringComparison.OrdinalIgnoreCase) && !deviceInfo.Title.Equals(StringTable.TextEntry147(), StringComparison.OrdinalIgnoreCase))
+				else if (!string.IsNullOrWhiteSpace(deviceInfo.Name) && !deviceInfo.Name.StartsWith(StringTable.TextEntry146(), StringComparison.OrdinalIgnoreCase) && !deviceInfo.Name.Equals(StringTable.TextEntry147(), StringComparison.OrdinalIgnoreCase))
 				{
-					stringBuilder.Append(i).Append(':').Append(deviceInfo.Title)
+					stringBuilder.Append(i).Append(':').Append(deviceInfo.Name)
 						.Append(StringTable.TextEntry355());
 				}
 			}
@@ -437,10 +437,10 @@ namespace EmuControlers.Views
 				// Devices are keyed by Tag, else Notes, else Title. Profile settings are stored
 				// under this key, and every place in this window that builds a key uses the same
 				// order.
-				selectedKey = ((!string.IsNullOrWhiteSpace(selectedInfo.Tag)) ? selectedInfo.Tag : selectedInfo.Notes);
+				selectedKey = ((!string.IsNullOrWhiteSpace(selectedInfo.DevicePath)) ? selectedInfo.DevicePath : selectedInfo.Notes);
 				if (string.IsNullOrEmpty(selectedKey))
 				{
-					selectedKey = selectedInfo.Title;
+					selectedKey = selectedInfo.Name;
 				}
 			}
 			suppressEvents = true;
@@ -450,10 +450,10 @@ namespace EmuControlers.Views
 			for (int i = 0; i < 32; i++)
 			{
 				SignalState deviceInfo = slotManager.GetSlotState(i);
-				string deviceKey = ((!string.IsNullOrWhiteSpace(deviceInfo.Tag)) ? deviceInfo.Tag : deviceInfo.Notes);
+				string deviceKey = ((!string.IsNullOrWhiteSpace(deviceInfo.DevicePath)) ? deviceInfo.DevicePath : deviceInfo.Notes);
 				if (string.IsNullOrEmpty(deviceKey))
 				{
-					deviceKey = deviceInfo.Title;
+					deviceKey = deviceInfo.Name;
 				}
 				if (deviceInfo.Active)
 				{
@@ -479,7 +479,7 @@ namespace EmuControlers.Views
 					}
 					int itemIndex = deviceSelector.Items.Add(new ComboBoxItem
 					{
-						Content = $"{StringTable.TextEntry289()}{i + 1}{StringTable.TextEntry70()}{deviceInfo.Title}{modeSuffix}",
+						Content = $"{StringTable.TextEntry289()}{i + 1}{StringTable.TextEntry70()}{deviceInfo.Name}{modeSuffix}",
 						Tag = i
 					});
 					// The old selection is restored by key, compared without case, so the same pad
@@ -500,13 +500,13 @@ namespace EmuControlers.Views
 					// Inactive slots are listed only if they have a title that is not one of the
 					// placeholder titles. The same filter is used in ComputeDeviceFingerprint, so
 					// the two stay in step.
-					if (string.IsNullOrWhiteSpace(deviceInfo.Title) || deviceInfo.Title.StartsWith(StringTable.TextEntry146(), StringComparison.OrdinalIgnoreCase) || deviceInfo.Title.Equals(StringTable.TextEntry147(), StringComparison.OrdinalIgnoreCase))
+					if (string.IsNullOrWhiteSpace(deviceInfo.Name) || deviceInfo.Name.StartsWith(StringTable.TextEntry146(), StringComparison.OrdinalIgnoreCase) || deviceInfo.Name.Equals(StringTable.TextEntry147(), StringComparison.OrdinalIgnoreCase))
 					{
 						continue;
 					}
 					int itemIndex = deviceSelector.Items.Add(new ComboBoxItem
 					{
-						Content = $"{StringTable.TextEntry289()}{i + 1}{StringTable.TextEntry70()}{deviceInfo.Title}{StringTable.TextEntry137()}{Localizer.Translate(StringTable.TextEntry138())}{StringTable.TextEntry107()}",
+						Content = $"{StringTable.TextEntry289()}{i + 1}{StringTable.TextEntry70()}{deviceInfo.Name}{StringTable.TextEntry137()}{Localizer.Translate(StringTable.TextEntry138())}{StringTable.TextEntry107()}",
 						Tag = i
 					});
 					if (!string.IsNullOrEmpty(selectedKey) && string.Equals(deviceKey, selectedKey, StringComparison.OrdinalIgnoreCase))
@@ -618,12 +618,12 @@ namespace EmuControlers.Views
 			try
 			{
 				SignalState deviceInfo = ((slotManager != null) ? slotManager.GetSlotState(selectedDeviceIndex) : new SignalState());
-				string deviceKey = ((!string.IsNullOrWhiteSpace(deviceInfo.Tag)) ? deviceInfo.Tag : (deviceInfo.Notes ?? string.Empty));
+				string deviceKey = ((!string.IsNullOrWhiteSpace(deviceInfo.DevicePath)) ? deviceInfo.DevicePath : (deviceInfo.Notes ?? string.Empty));
 				if (string.IsNullOrEmpty(deviceKey))
 				{
-					deviceKey = deviceInfo.Title ?? $"{StringTable.TextEntry146()}{selectedDeviceIndex + 1}";
+					deviceKey = deviceInfo.Name ?? $"{StringTable.TextEntry146()}{selectedDeviceIndex + 1}";
 				}
-				DeviceConfig deviceConfig = slotManager?.GetOrCreateDevice(deviceInfo.Period, deviceInfo.LongPeriod, deviceInfo.Title, deviceInfo.Tag, false);
+				DeviceConfig deviceConfig = slotManager?.GetOrCreateDevice(deviceInfo.VendorId, deviceInfo.ProductId, deviceInfo.Name, deviceInfo.DevicePath, false);
 				int slotTag = -1;
 				ProfileDeviceSetting profileDeviceSetting = profileRepository?.GetCurrentProfile()?.GetDeviceSetting(deviceKey);
 				// If the profile has a setting for this device, the profile radio is checked and
@@ -755,26 +755,26 @@ namespace EmuControlers.Views
 					continue;
 				}
 				bool inUse = false;
-				if (deviceInfo.Patterns != null)
+				if (deviceInfo.Buttons != null)
 				{
 					for (int j = 0; j < 32; j++)
 					{
-						if (deviceInfo.Patterns[j])
+						if (deviceInfo.Buttons[j])
 						{
 							inUse = true;
 							break;
 						}
 					}
 				}
-				if (!inUse && (deviceInfo.Peak > 0.35 || deviceInfo.Trough > 0.35))
+				if (!inUse && (deviceInfo.LeftTrigger > 0.35 || deviceInfo.RightTrigger > 0.35))
 				{
 					inUse = true;
 				}
-				if (!inUse && (Math.Abs(deviceInfo.Momentum) > 0.45 || Math.Abs(deviceInfo.Trend) > 0.45 || Math.Abs(deviceInfo.Volatility) > 0.45 || Math.Abs(deviceInfo.Pressure) > 0.45))
+				if (!inUse && (Math.Abs(deviceInfo.LeftStickX) > 0.45 || Math.Abs(deviceInfo.LeftStickY) > 0.45 || Math.Abs(deviceInfo.RightStickX) > 0.45 || Math.Abs(deviceInfo.RightStickY) > 0.45))
 				{
 					inUse = true;
 				}
-				if (!inUse && (deviceInfo.Breakout || deviceInfo.Reversal || deviceInfo.Divergence || deviceInfo.Squeeze))
+				if (!inUse && (deviceInfo.DPadUp || deviceInfo.DPadDown || deviceInfo.DPadLeft || deviceInfo.DPadRight))
 				{
 					inUse = true;
 				}
@@ -789,7 +789,7 @@ namespace EmuControlers.Views
 				SignalState usedDeviceInfo = slotManager.GetSlotState(usedSlot);
 				if (statusText != null)
 				{
-					statusText.Text = string.Format(Localizer.Translate(StringTable.GetString364()), usedSlot + 1, usedDeviceInfo.Title);
+					statusText.Text = string.Format(Localizer.Translate(StringTable.GetString364()), usedSlot + 1, usedDeviceInfo.Name);
 					statusText.Foreground = activeAccentBrush;
 				}
 				// Selecting it in deviceSelector raises CbDevices_SelectionChanged, which syncs
@@ -885,22 +885,22 @@ namespace EmuControlers.Views
 			// The dot moves 45 pixels per unit around the centre: 1.0 gives 96 and -1.0 gives 6. Y
 			// is subtracted so up is positive. The clamp to 2..100 keeps the dot inside the
 			// canvas.
-			double leftDotX = 51.0 + selectedDeviceInfo.Momentum * 45.0;
-			double leftDotY = 51.0 - selectedDeviceInfo.Trend * 45.0;
+			double leftDotX = 51.0 + selectedDeviceInfo.LeftStickX * 45.0;
+			double leftDotY = 51.0 - selectedDeviceInfo.LeftStickY * 45.0;
 			Canvas.SetLeft(leftStickDot, Math.Clamp(leftDotX, 2.0, 100.0));
 			Canvas.SetTop(leftStickDot, Math.Clamp(leftDotY, 2.0, 100.0));
-			double rightDotX = 51.0 + selectedDeviceInfo.Volatility * 45.0;
-			double rightDotY = 51.0 - selectedDeviceInfo.Pressure * 45.0;
+			double rightDotX = 51.0 + selectedDeviceInfo.RightStickX * 45.0;
+			double rightDotY = 51.0 - selectedDeviceInfo.RightStickY * 45.0;
 			Canvas.SetLeft(rightStickDot, Math.Clamp(rightDotX, 2.0, 100.0));
 			Canvas.SetTop(rightStickDot, Math.Clamp(rightDotY, 2.0, 100.0));
-			leftXBar.Value = selectedDeviceInfo.Score1;
-			leftYBar.Value = selectedDeviceInfo.Score2;
-			rightXBar.Value = selectedDeviceInfo.Score3;
-			rightYBar.Value = selectedDeviceInfo.Score4;
-			fifthAxisBar.Value = selectedDeviceInfo.Score5;
-			sixthAxisBar.Value = selectedDeviceInfo.Score6;
-			leftTriggerBar.Value = selectedDeviceInfo.Score7;
-			rightTriggerBar.Value = selectedDeviceInfo.Score8;
+			leftXBar.Value = selectedDeviceInfo.RawLeftStickX;
+			leftYBar.Value = selectedDeviceInfo.RawLeftStickY;
+			rightXBar.Value = selectedDeviceInfo.RawRightStickX;
+			rightYBar.Value = selectedDeviceInfo.RawRightStickY;
+			fifthAxisBar.Value = selectedDeviceInfo.RawAxis5;
+			sixthAxisBar.Value = selectedDeviceInfo.RawAxis6;
+			leftTriggerBar.Value = selectedDeviceInfo.RawLeftTrigger;
+			rightTriggerBar.Value = selectedDeviceInfo.RawRightTrigger;
 			SlotManager.PhysicalSlotBinding physicalSlotBinding = slotManager.GetBinding(selectedDeviceIndex);
 			// XInput slots always count as having both sticks. Other slots use bits 4 and 8 of
 			// WinMMCapsFlags for the left and right stick panels.
@@ -930,13 +930,13 @@ namespace EmuControlers.Views
 				if (selectedRemapDeviceIndex >= 0 && selectedRemapDeviceIndex < 32)
 				{
 					SignalState remapDeviceInfo = slotManager.GetSlotState(selectedRemapDeviceIndex);
-					if (remapDeviceInfo.Patterns != null)
+					if (remapDeviceInfo.Buttons != null)
 					{
-						for (int m = 0; m < buttonCount && m < remapDeviceInfo.Patterns.Length && m < buttonIndicators.Length; m++)
+						for (int m = 0; m < buttonCount && m < remapDeviceInfo.Buttons.Length && m < buttonIndicators.Length; m++)
 						{
 							if (buttonIndicators[m] != null && buttonIndicatorLabels[m] != null)
 							{
-								bool pressed = remapDeviceInfo.Patterns[m];
+								bool pressed = remapDeviceInfo.Buttons[m];
 								// A light is repainted only when its state changes. The
 								// buttonPressed cache is reset in BuildRemapControls so new lights
 								// start idle.
@@ -1431,10 +1431,10 @@ namespace EmuControlers.Views
 				return;
 			}
 			SignalState deviceInfo = slotManager.GetSlotState(selectedDeviceIndex);
-			string deviceKey = ((!string.IsNullOrWhiteSpace(deviceInfo.Tag)) ? deviceInfo.Tag : deviceInfo.Notes);
+			string deviceKey = ((!string.IsNullOrWhiteSpace(deviceInfo.DevicePath)) ? deviceInfo.DevicePath : deviceInfo.Notes);
 			if (string.IsNullOrEmpty(deviceKey))
 			{
-				deviceKey = deviceInfo.Title;
+				deviceKey = deviceInfo.Name;
 			}
 			ControllerProfile controllerProfile = profileRepository?.GetCurrentProfile();
 			if (scopeProfileRadio?.IsChecked == true && controllerProfile != null)
@@ -1443,7 +1443,7 @@ namespace EmuControlers.Views
 				// would otherwise be read as a merge into slot 8999.
 				if (tag == 9999)
 				{
-					controllerProfile.SetDeviceSetting(deviceKey, ProfileDeviceMode.Disabled, -1, deviceInfo.Title);
+					controllerProfile.SetDeviceSetting(deviceKey, ProfileDeviceMode.Disabled, -1, deviceInfo.Name);
 					if (alwaysHideCheckBox != null)
 					{
 						suppressEvents = true;
@@ -1453,11 +1453,11 @@ namespace EmuControlers.Views
 				}
 				else if (tag >= 1000)
 				{
-					controllerProfile.SetDeviceSetting(deviceKey, ProfileDeviceMode.Merged, tag - 1000, deviceInfo.Title);
+					controllerProfile.SetDeviceSetting(deviceKey, ProfileDeviceMode.Merged, tag - 1000, deviceInfo.Name);
 				}
 				else if (tag >= 0)
 				{
-					controllerProfile.SetDeviceSetting(deviceKey, ProfileDeviceMode.Active, tag, deviceInfo.Title);
+					controllerProfile.SetDeviceSetting(deviceKey, ProfileDeviceMode.Active, tag, deviceInfo.Name);
 				}
 				else
 				{
@@ -1600,10 +1600,10 @@ namespace EmuControlers.Views
 			}
 			bool hide = alwaysHideCheckBox.IsChecked == true;
 			SignalState deviceInfo = slotManager.GetSlotState(selectedDeviceIndex);
-			string deviceKey = ((!string.IsNullOrWhiteSpace(deviceInfo.Tag)) ? deviceInfo.Tag : deviceInfo.Notes);
+			string deviceKey = ((!string.IsNullOrWhiteSpace(deviceInfo.DevicePath)) ? deviceInfo.DevicePath : deviceInfo.Notes);
 			if (string.IsNullOrEmpty(deviceKey))
 			{
-				deviceKey = deviceInfo.Title;
+				deviceKey = deviceInfo.Name;
 			}
 			ControllerProfile controllerProfile = profileRepository?.GetCurrentProfile();
 			if (scopeProfileRadio?.IsChecked == true && controllerProfile != null)
@@ -1617,7 +1617,7 @@ namespace EmuControlers.Views
 				}
 				else
 				{
-					controllerProfile.SetDeviceSetting(deviceKey, hide ? ProfileDeviceMode.Disabled : ProfileDeviceMode.Active, selectedDeviceIndex, deviceInfo.Title);
+					controllerProfile.SetDeviceSetting(deviceKey, hide ? ProfileDeviceMode.Disabled : ProfileDeviceMode.Active, selectedDeviceIndex, deviceInfo.Name);
 				}
 				profileRepository?.SaveCurrentProfile();
 			}
@@ -1651,23 +1651,23 @@ namespace EmuControlers.Views
 				// The button stays disabled until the rumble is stopped, so tests cannot overlap.
 				testVibrationButton.IsEnabled = false;
 			}
-			// Both rumble paths may fire for one pad: the XInput index, found by the Period and
-			// LongPeriod values when the slot has none, and LedService when it supports rumble and
-			// the device has a Tag.
+			// Both rumble paths may fire for one pad: the XInput index, found by the VendorId and
+			// ProductId values when the slot has none, and LedService when it supports rumble and
+			// the device has a DevicePath.
 			await Task.Run(async delegate
 			{
 				int xinputIndex = slotManager.GetXInputIndex(selectedDeviceIndex);
-				if (xinputIndex < 0 && (deviceInfo.Period != 0 || deviceInfo.LongPeriod != 0))
+				if (xinputIndex < 0 && (deviceInfo.VendorId != 0 || deviceInfo.ProductId != 0))
 				{
-					xinputIndex = XInput.FindControllerIndex(deviceInfo.Period, deviceInfo.LongPeriod, null, false);
+					xinputIndex = XInput.FindControllerIndex(deviceInfo.VendorId, deviceInfo.ProductId, null, false);
 				}
 				if (xinputIndex >= 0)
 				{
 					XInput.SetVibration(xinputIndex, byte.MaxValue, byte.MaxValue);
 				}
-				if (LedService.IsRumbleSupported(deviceInfo.Period, deviceInfo.LongPeriod) && !string.IsNullOrWhiteSpace(deviceInfo.Tag))
+				if (LedService.IsRumbleSupported(deviceInfo.VendorId, deviceInfo.ProductId) && !string.IsNullOrWhiteSpace(deviceInfo.DevicePath))
 				{
-					LedService.SetRumble(deviceInfo.Tag, deviceInfo.LongPeriod, byte.MaxValue, byte.MaxValue);
+					LedService.SetRumble(deviceInfo.DevicePath, deviceInfo.ProductId, byte.MaxValue, byte.MaxValue);
 				}
 				// Full strength for 600 ms, then both paths are set back to zero.
 				await Task.Delay(600);
@@ -1675,9 +1675,9 @@ namespace EmuControlers.Views
 				{
 					XInput.SetVibration(xinputIndex, 0, 0);
 				}
-				if (LedService.IsRumbleSupported(deviceInfo.Period, deviceInfo.LongPeriod) && !string.IsNullOrWhiteSpace(deviceInfo.Tag))
+				if (LedService.IsRumbleSupported(deviceInfo.VendorId, deviceInfo.ProductId) && !string.IsNullOrWhiteSpace(deviceInfo.DevicePath))
 				{
-					LedService.SetRumble(deviceInfo.Tag, deviceInfo.LongPeriod, 0, 0);
+					LedService.SetRumble(deviceInfo.DevicePath, deviceInfo.ProductId, 0, 0);
 				}
 			});
 			if (testVibrationButton != null)
@@ -1904,10 +1904,10 @@ namespace EmuControlers.Views
 						continue;
 					}
 					activeCount++;
-					string deviceKey = ((!string.IsNullOrWhiteSpace(deviceInfo.Tag)) ? deviceInfo.Tag : deviceInfo.Notes);
+					string deviceKey = ((!string.IsNullOrWhiteSpace(deviceInfo.DevicePath)) ? deviceInfo.DevicePath : deviceInfo.Notes);
 					if (string.IsNullOrEmpty(deviceKey))
 					{
-						deviceKey = deviceInfo.Title;
+						deviceKey = deviceInfo.Name;
 					}
 					string busType = ((slotManager.GetBinding(j).SlotType == SlotManager.PhysicalSlotType.XInput) ? StringTable.GetString400() : StringTable.GetString399());
 					// A slot with no valid anchor counts as anchored to itself.
@@ -1941,7 +1941,7 @@ namespace EmuControlers.Views
 					{
 						PhysicalSlot = j,
 						DeviceKey = deviceKey,
-						DeviceName = deviceInfo.Title,
+						DeviceName = deviceInfo.Name,
 						BusType = busType,
 						IsConnected = true,
 						Mode = mode,
