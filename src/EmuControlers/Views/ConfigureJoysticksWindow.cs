@@ -434,7 +434,7 @@ namespace EmuControlers.Views
 			{
 				selectedSlot = slot;
 				SignalState selectedInfo = slotManager.GetSlotState(slot);
-				// Devices are keyed by Tag, else Notes, else Title. Profile settings are stored
+				// Devices are keyed by DevicePath, else Notes, else Name. Profile settings are stored
 				// under this key, and every place in this window that builds a key uses the same
 				// order.
 				selectedKey = ((!string.IsNullOrWhiteSpace(selectedInfo.DevicePath)) ? selectedInfo.DevicePath : selectedInfo.Notes);
